@@ -1,0 +1,6 @@
+namespace IxlaRia.Common
+{
+    public partial class Translations
+    {
+    }
+}

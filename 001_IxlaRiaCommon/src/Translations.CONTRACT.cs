@@ -1,0 +1,9 @@
+namespace IxlaRia.Common
+{
+    public partial class Translations
+    {
+        public partial class CONTRACT
+        {
+        }
+    }
+}

@@ -1,0 +1,1 @@
+using System; using System.Collections.Generic; using System.Linq; using System.Threading.Tasks;  namespace IxlaRia.Tablet.MAUI.Services { public class AuthenticateResult {  public AuthenticateResult() { }  public bool IsSuccess { get; set; } public bool UpdateRequired { get; set; } public bool UpdateAvailable { get; set; } public string Message { get; set; }  } }

@@ -1,0 +1,19 @@
+using Microsoft.Maui;
+using Microsoft.Maui.Controls;
+
+namespace IxlaRia.Tablet.MAUI.Controls
+{
+    /// <summary>
+    /// Adds no behaviour to Entry yet; gives views a project-owned type to target.
+    /// </summary>
+    public class IxlaRiaEntry : Entry
+    {
+        public IxlaRiaEntry()
+        {
+
+        }
+
+
+
+    }
+}

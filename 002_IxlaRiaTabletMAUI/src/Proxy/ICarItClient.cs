@@ -1,0 +1,17 @@
+namespace IxlaRia.Tablet.MAUI.Proxy
+{
+    using System = global::System;
+
+    
+    [System.CodeDom.Compiler.GeneratedCode("NSwag", "13.20.0.0 (NJsonSchema v10.9.0.0 (Newtonsoft.Json v11.0.0.0))")]
+    public interface ICarItClient
+    {
+        System.Threading.Tasks.Task<GenericJobResponseOfBoolean> SendPriceLineSummaryAsync(GenericCommandRequestOfCarItSendPriceLineSummaryCommand request);
+        
+        System.Threading.Tasks.Task<GenericJobResponseOfBoolean> SendPriceLineSummaryAsync(GenericCommandRequestOfCarItSendPriceLineSummaryCommand request, System.Threading.CancellationToken cancellationToken);
+        
+        System.Threading.Tasks.Task<GenericJobResponseOfBoolean> CancelPriceLineSummaryAsync(GenericCommandRequestOfCarItSendPriceLineSummaryCommand request);
+        
+        System.Threading.Tasks.Task<GenericJobResponseOfBoolean> CancelPriceLineSummaryAsync(GenericCommandRequestOfCarItSendPriceLineSummaryCommand request, System.Threading.CancellationToken cancellationToken);
+    }
+}

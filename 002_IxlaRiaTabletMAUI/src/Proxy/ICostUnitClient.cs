@@ -1,0 +1,19 @@
+namespace IxlaRia.Tablet.MAUI.Proxy
+{
+    using System = global::System;
+
+    [System.CodeDom.Compiler.GeneratedCode("NSwag", "13.20.0.0 (NJsonSchema v10.9.0.0 (Newtonsoft.Json v11.0.0.0))")]
+    public partial interface ICostUnitClient
+    {
+        /// <param name="request">The request to Add new or updated cost unit.</param>
+        /// <returns>Exported cost unit result</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<GenericJobResponseOfBoolean> CreateCostUnitForResourceAsync(GenericCommandRequestOfCreateCostUnitForResourceCommand request);
+
+        /// <param name="request">The request to Add new or updated cost unit.</param>
+        /// <returns>Exported cost unit result</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<GenericJobResponseOfBoolean> CreateCostUnitForResourceAsync(GenericCommandRequestOfCreateCostUnitForResourceCommand request, System.Threading.CancellationToken cancellationToken);
+
+    }
+}
