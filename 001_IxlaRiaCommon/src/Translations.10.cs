@@ -6,7 +6,7 @@ namespace IxlaRia.Common {
         /// string is set entirely by identifiers. Renaming this class or any field changes the key,
         /// and help texts stored under the old name are no longer found.
         /// </summary>
-        public class HELP {
+        public partial class HELP {
             /// <summary>
             /// nameof gives the simple identifier, so this key is ("HELP",
             /// "Accounting_CostCenterCode") exactly. The part before the underscore is part of the

@@ -1,5 +1,4 @@
 using IxlaRia.Common;
-using IxlaRia.Common.Models;
 // ReSharper disable InconsistentNaming
 namespace IxlaRia.Common
 {

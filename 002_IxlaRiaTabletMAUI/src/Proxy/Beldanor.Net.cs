@@ -1,7 +1,7 @@
-using System = global::System;
 
 namespace IxlaRia.Tablet.MAUI.Proxy
 {
+    using System = global::System;
     /// <summary>
     /// Generated from a JSON schema by NJsonSchema. Hand edits here are lost when the file is
     /// generated again, so add behaviour in a partial class or a subclass instead.

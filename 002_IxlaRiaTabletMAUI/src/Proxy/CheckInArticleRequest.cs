@@ -9,10 +9,10 @@
 #pragma warning disable CS8602
 #pragma warning disable CS8604
 
-using System = global::System;
 
 namespace IxlaRia.Tablet.MAUI.Proxy
 {
+    using System = global::System;
     #pragma warning disable 1591 // Missing XML comment for publicly visible type or member
 
     

@@ -1,8 +1,8 @@
-using System = global::System;
 using System.ComponentModel;
 
 namespace IxlaRia.Tablet.MAUI.Proxy
 {
+    using System = global::System;
 	/// <summary>
 	/// Branch address and contact data, tagged with a language and culture code. Every member is
 	/// optional: nulls are left out when written and missing members are accepted when read, so a

@@ -1,5 +1,5 @@
-using System = global::System;
 namespace IxlaRia.Tablet.MAUI.Proxy {
+    using System = global::System;
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.20.0.0 (NJsonSchema v10.9.0.0 (Newtonsoft.Json v11.0.0.0))")]
     public class LinkedCustomerDriverStatus : System.ComponentModel.INotifyPropertyChanged {
         private System.Nullable<int> _iD;

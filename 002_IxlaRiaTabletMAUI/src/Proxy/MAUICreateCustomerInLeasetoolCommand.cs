@@ -1,7 +1,7 @@
-using System = global::System;
 
 namespace IxlaRia.Tablet.MAUI.Proxy
 {
+    using System = global::System;
     [global::System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.20.0.0 (NJsonSchema v10.9.0.0 (Newtonsoft.Json v11.0.0.0))")]
     public class SendContractPricelinesToIReachCommand : global::System.ComponentModel.INotifyPropertyChanged
     {

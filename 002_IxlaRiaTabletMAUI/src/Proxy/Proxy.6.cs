@@ -1,4 +1,5 @@
-namespace IxlaRia.Tablet.MAUI.Proxy;
+namespace IxlaRia.Tablet.MAUI.Proxy
+{
 
 [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.20.0.0 (NJsonSchema v10.9.0.0 (Newtonsoft.Json v11.0.0.0))")]
 public enum GlobalValidationInfoBlockingLevel
@@ -162,4 +163,5 @@ public interface IAdfinityClient
     System.Threading.Tasks.Task<GenericResponseOfBoolean> ExportInvoiceAsync(ExportInvoiceHeaderRequest request);
 
     System.Threading.Tasks.Task<GenericResponseOfBoolean> ExportInvoiceAsync(ExportInvoiceHeaderRequest request, System.Threading.CancellationToken cancellationToken);
+}
 }

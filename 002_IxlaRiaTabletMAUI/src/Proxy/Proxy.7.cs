@@ -1,7 +1,7 @@
-using System = global::System;
 
 namespace IxlaRia.Tablet.MAUI.Proxy
 {
+    using System = global::System;
     /// <summary>
     /// Generated from the service's schema, so hand edits are lost on regeneration. The EnumMember
     /// string is the wire form when the serializer is set to write enum names (a

@@ -1,8 +1,8 @@
-using System = global::System;
 
 
 namespace IxlaRia.Tablet.MAUI.Proxy
 {
+    using System = global::System;
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.20.0.0 (NJsonSchema v10.9.0.0 (Newtonsoft.Json v11.0.0.0))")]
     public class RecalculatePricingCommand : System.ComponentModel.INotifyPropertyChanged
     {

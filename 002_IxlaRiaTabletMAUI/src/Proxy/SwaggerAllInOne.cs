@@ -1,4 +1,3 @@
-using System = global::System;
 
 
 
@@ -6,6 +5,7 @@ using System = global::System;
 
 
 namespace IxlaRia.Tablet.MAUI.Proxy {
+    using System = global::System;
 
 
 	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.20.0.0 (NJsonSchema v10.9.0.0 (Newtonsoft.Json v11.0.0.0))")]
@@ -216,6 +216,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy {
 
 
 namespace IxlaRia.Tablet.MAUI.Proxy {
+    using System = global::System;
 
 
 	/// <summary>
@@ -477,6 +478,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy {
 
 
 namespace IxlaRia.Tablet.MAUI.Proxy {
+    using System = global::System;
 
 
 	/// <summary>

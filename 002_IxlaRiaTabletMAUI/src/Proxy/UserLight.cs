@@ -1,8 +1,8 @@
 using Newtonsoft.Json;
-using System = global::System;
 
 namespace IxlaRia.Tablet.MAUI.Proxy
 {
+    using System = global::System;
     #pragma warning disable 8618 // Non-nullable field is uninitialized. Consider declaring as nullable.
     /// <summary>
     /// Data object for one user as exchanged with the server. Every property is optional: on read,
