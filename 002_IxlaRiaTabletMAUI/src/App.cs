@@ -51,6 +51,7 @@ public partial class App
         {
             // Only the app's own picker and entry subclasses get the blue underline, so stock
             // controls keep the platform default.
+#if ANDROID
             if (view is IxlaRiaPicker)
             {
                 // This code touches Android types directly, so it builds only for the Android
@@ -58,17 +59,20 @@ public partial class App
                 handler.PlatformView.BackgroundTintList =
                     Android.Content.Res.ColorStateList.ValueOf(PPBlueColor.ToPlatform());
             }
+#endif
         });
 
         // Kind of fixes this issue: Picker underlines don't honor marketing color for UWP platform
         // https://github.com/xamarin/Xamarin.Forms/issues/8288#issue-706776316
         Microsoft.Maui.Handlers.EntryHandler.Mapper.AppendToMapping("UWPEntryCustomization", (handler, view) =>
         {
+#if ANDROID
             if (view is IxlaRiaEntry)
             {
                 handler.PlatformView.BackgroundTintList =
                     Android.Content.Res.ColorStateList.ValueOf(PPBlueColor.ToPlatform());
             }
+#endif
         });
     }
 }

@@ -116,3 +116,17 @@ using System; using System.Collections.Concurrent; using System.Collections.Gene
             }
         }
     }
+
+namespace IxlaRia.Tablet.MAUI.Translate
+{
+    /// <summary>
+    /// Lets code translate a label key as "KEY".Translate().
+    /// </summary>
+    public static class TranslateStringExtensions
+    {
+        public static string Translate(this string text)
+        {
+            return TranslateExtension.Translate(text);
+        }
+    }
+}

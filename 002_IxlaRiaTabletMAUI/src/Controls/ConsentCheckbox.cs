@@ -1,3 +1,5 @@
+using CommunityToolkit.Mvvm.Messaging;
+using CommunityToolkit.Mvvm.Messaging.Messages;
 using IxlaRia.Tablet.MAUI.ViewModels.Wizard;
 
 namespace IxlaRia.Tablet.MAUI.Controls;
@@ -5,15 +7,17 @@ namespace IxlaRia.Tablet.MAUI.Controls;
 public class ConsentCheckbox : CheckBox
 {
     /// <summary>
-    /// The subscription has no matching unsubscribe here, so every instance follows
+    /// The registration has no matching unregister here, so every instance follows
     /// "SetAllConsents" from StepMarketingChannelsViewModel for as long as the messenger keeps it.
     /// </summary>
     public ConsentCheckbox(int marketingChannelID)
     {
         MarketingChannelID = marketingChannelID;
-        MessagingCenter.Instance.Subscribe<StepMarketingChannelsViewModel, bool>(this, "SetAllConsents", (sender, arg) =>
+        // MAUI 10 no longer offers MessagingCenter; the same "SetAllConsents" channel runs over the
+        // MVVM toolkit's messenger, which StepMarketingChannelsViewModel sends on.
+        WeakReferenceMessenger.Default.Register<ConsentCheckbox, ValueChangedMessage<bool>, string>(this, "SetAllConsents", (recipient, message) =>
         {
-            IsChecked = arg;
+            recipient.IsChecked = message.Value;
         });
     }
     

@@ -243,6 +243,18 @@ public partial class DamageAnnotationControl : AbsoluteLayout
     }
 
     /// <summary>
+    /// Puts the dragged marker's DamageID into the drag data, where DropGestureRecongizer_Drop
+    /// reads it.
+    /// </summary>
+    static void HandleDragStarting(object sender, DragStartingEventArgs e)
+    {
+        if (((Element)sender).Parent is DamageOnVehicle damage)
+        {
+            e.Data.Properties["DamageID"] = damage.DamageID;
+        }
+    }
+
+    /// <summary>
     /// The ID is kept in a static field, so all instances share the last value that was set. A null
     /// value leaves the old selection unchanged and does not redraw.
     /// </summary>

@@ -5,6 +5,7 @@ using System.Linq;
 using IxlaRia.Tablet.MAUI.Constants;
 using IxlaRia.Tablet.MAUI.Proxy;
 using IxlaRia.Tablet.MAUI.Translate;
+using Label = Microsoft.Maui.Controls.Label;
 namespace IxlaRia.Tablet.MAUI.Controls;
 
 public partial class MarketingChannelGrid

@@ -2,6 +2,7 @@ using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using IxlaRia.Tablet.MAUI.Proxy;
 using IView = Microsoft.Maui.IView;
+using Label = Microsoft.Maui.Controls.Label;
 
 namespace IxlaRia.Tablet.MAUI.Controls
 {

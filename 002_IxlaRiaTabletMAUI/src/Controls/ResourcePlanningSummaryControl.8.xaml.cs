@@ -1,4 +1,5 @@
 using IxlaRia.Tablet.MAUI.Proxy;
+using Label = Microsoft.Maui.Controls.Label;
 
 namespace IxlaRia.Tablet.MAUI.Controls;
 

@@ -1,7 +1,7 @@
 using System.Timers;
 using CommunityToolkit.Mvvm.Messaging;
 using Microsoft.Extensions.DependencyInjection;
-using IxlaRia.Common.Constants;
+using static IxlaRia.Common.Constants;
 using IxlaRia.Tablet.MAUI.Constants;
 using IxlaRia.Tablet.MAUI.Messages;
 using IxlaRia.Tablet.MAUI.Pages.Popup;
@@ -92,11 +92,11 @@ public partial class TimeRegistrationTimer: IRecipient<TimerMessage> {
                 ResourceID,
                 Remember.Remember.Direction ==
                 CheckDirectionEnum
-                    .CheckOut// When checkout we take alreadyWorkedOnLunch, when checkin we take alreadyWorkedBeforeLunch
+                    .CheckOut // The process the wizard registered its start under (WizardService)
                     ? TimeRegistrationProcess
-                        .CheckInTimeElapsedSinceLunch
+                        .CheckOut
                     : TimeRegistrationProcess
-                        .CheckInTimeElapsedBeforeLunch);
+                        .CheckIn);
 
 
         // Without a stored registration the counter and timer are left as they are.
@@ -107,11 +107,11 @@ public partial class TimeRegistrationTimer: IRecipient<TimerMessage> {
                             ResourceID,
                             Remember.Remember.Direction ==
                             CheckDirectionEnum
-                                .CheckOut // When checkout we take alreadyWorkedOnLunch, when checkin we take alreadyWorkedBeforeLunch
+                                .CheckOut // The process the wizard registered its start under (WizardService)
                                 ? TimeRegistrationProcess
-                                    .CheckInTimeElapsedSinceLunch
+                                    .CheckOut
                                 : TimeRegistrationProcess
-                                    .CheckInTimeElapsedBeforeLunch);
+                                    .CheckIn);
                 
             // Resumes counting from the stored total, e.g. 754 seconds shows as 12:34.
             timer.Start();
@@ -189,9 +189,9 @@ public partial class TimeRegistrationTimer: IRecipient<TimerMessage> {
             ContractID,
             AlertID,
             ResourceID,
-            Remember.Remember.Direction == CheckDirectionEnum.CheckOut // When checkout we take alreadyWorkedOnLunch, when checkin we take alreadyWorkedBeforeLunch
-                ? TimeRegistrationProcess.CheckInTimeElapsedSinceLunch
-                : TimeRegistrationProcess.CheckInTimeElapsedBeforeLunch);
+            Remember.Remember.Direction == CheckDirectionEnum.CheckOut // The process the wizard registered its start under (WizardService)
+                ? TimeRegistrationProcess.CheckOut
+                : TimeRegistrationProcess.CheckIn);
         // Kept in step with the timer so bindings see the paused state.
         IsPaused = !timer.Enabled;
         ChangeIcon();

@@ -1,5 +1,6 @@
 using IxlaRia.Tablet.MAUI.Helpers;
 using IxlaRia.Tablet.MAUI.Controls.BaseControls;
+using Microsoft.Maui.Controls.Shapes;
 
 namespace IxlaRia.Tablet.MAUI.Controls;
 public partial class WizardControl : Grid

@@ -1,5 +1,7 @@
+#if ANDROID
 using Android.Views;
 using Android.Widget;
+#endif
 using Microsoft.AppCenter.Crashes;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Platform;

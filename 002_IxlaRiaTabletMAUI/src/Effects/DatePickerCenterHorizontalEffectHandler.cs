@@ -1,3 +1,4 @@
+#if ANDROID
 using Android.Views;
 using Android.Widget;
 using Microsoft.AppCenter.Crashes;
@@ -42,3 +43,4 @@ namespace IxlaRia.Tablet.MAUI.Effects
 
     }
 }
+#endif

@@ -15,6 +15,7 @@ public class CameraPermissionHelper
         var tcs = new TaskCompletionSource<bool>();
         // we need this because .RequestAsync opens a dialog if needed, and that needs to be on the main loop
         MainThread.BeginInvokeOnMainThread(async () => {
+#if ANDROID
             PermissionStatus status = await Permissions.RequestAsync<Permissions.Camera>();
             if (status != PermissionStatus.Granted)
             {
@@ -37,6 +38,7 @@ public class CameraPermissionHelper
                     return;
                 }
             }
+#endif
 
             tcs.SetResult(true);  
         });

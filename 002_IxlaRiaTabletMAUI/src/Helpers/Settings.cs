@@ -3,7 +3,6 @@ using IxlaRia.Tablet.MAUI.Constants;
 using IxlaRia.Tablet.MAUI.Proxy;
 using System;
 using System.Collections.Generic;
-using APIConstants = IxlaRia.Tablet.MAUI.Constants.Constants;
 
 namespace IxlaRia.Tablet.MAUI.Helpers
 {

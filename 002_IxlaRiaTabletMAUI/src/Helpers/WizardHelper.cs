@@ -1,12 +1,10 @@
 using Microsoft.AppCenter.Crashes;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
-using IxlaRia.Tablet.MAUI.Controls.Buttons;
 using IxlaRia.Tablet.MAUI.Model;
 using IxlaRia.Tablet.MAUI.Remember;
 using IxlaRia.Tablet.MAUI.Services.Interfaces;
 using IxlaRia.Tablet.MAUI.Translate;
-using IxlaRia.Tablet.MAUI.Views;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -251,29 +249,29 @@ namespace IxlaRia.Tablet.MAUI.Helpers
             switch (nextStep)
             {
                 case "WIZARD_RESOURCE_DAMAGE_EXTERIOR":
-                    return $"//{nameof(ExteriorDamage)}";
+                    return $"//ExteriorDamage";
                 case "WIZARD_RESOURCE_DAMAGE_INTERIOR":
-                    return $"//{nameof(InteriorDamage)}";
+                    return $"//InteriorDamage";
                 case "WIZARD_RESOURCE_DATA":
-                    return $"//{nameof(ResourceData)}";
+                    return $"//ResourceData";
                 case "WIZARD_CONTRACT_ARTICLES":
-                    return $"//{nameof(Articles)}";
+                    return $"//Articles";
                 case "WIZARD_CONTRACT_SUMMARY":
-                    return $"//{nameof(Confirmation)}";
+                    return $"//Confirmation";
                 case "WIZARD_CONTRACT_CONFIRMATION":
-                    return $"//{nameof(AfterWizard)}";
+                    return $"//AfterWizard";
                 case "WIZARD_CONTRACT_CUSTOMERDRIVER":
-                    return $"//{nameof(CustomerDriver)}";
+                    return $"//CustomerDriver";
                 // Inspection pages are nested under the inspection wizard route, unlike the other
                 // pages, which are absolute top-level routes.
                 case "WIZARD_RESOURCEINSPECTION_DATA":
-                    return $"//{nameof(InspectionWizard)}/{nameof(InspectionResourceData)}";
+                    return $"//InspectionWizard/InspectionResourceData";
                 case "WIZARD_RESOURCEINSPECTION_CONFIRMATION":
-                    return $"//{nameof(InspectionWizard)}/{nameof(InspectionConfirmation)}";
+                    return $"//InspectionWizard/InspectionConfirmation";
                 case "WIZARD_RESOURCE_PICTURES":
-                    return $"//{nameof(ResourcePictures)}";
+                    return $"//ResourcePictures";
                 case "WIZARD_CONTRACT_MARKETINGCHANNELS":
-                    return $"//{nameof(MarketingChannels)}";
+                    return $"//MarketingChannels";
                 default:
                     return "";
             }

@@ -1,8 +1,6 @@
 using System.Windows.Input;
 using Microsoft.Extensions.DependencyInjection;
 using IxlaRia.Tablet.MAUI.Constants;
-using IxlaRia.Tablet.MAUI.CustomElements;
-using IxlaRia.Tablet.MAUI.CustomElements.ItemControlsInWizardPhases;
 using IxlaRia.Tablet.MAUI.Converters;
 using IxlaRia.Tablet.MAUI.Proxy;
 using IxlaRia.Tablet.MAUI.Remember;

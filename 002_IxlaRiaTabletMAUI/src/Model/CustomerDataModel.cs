@@ -3,7 +3,6 @@ using System.Text.RegularExpressions;
 using CommunityToolkit.Mvvm.ComponentModel;
 using Microsoft.Extensions.DependencyInjection;
 using IxlaRia.Tablet.MAUI.Constants;
-using IxlaRia.Tablet.MAUI.Exceptions;
 using IxlaRia.Tablet.MAUI.Model.Interfaces;
 using IxlaRia.Tablet.MAUI.Proxy;
 using IxlaRia.Tablet.MAUI.Services.Interfaces;

@@ -3,12 +3,10 @@ using System.ComponentModel;
 using System.Windows.Input;
 using Microsoft.AppCenter.Analytics;
 using IxlaRia.Tablet.MAUI.Constants;
-using IxlaRia.Tablet.MAUI.Events;
 using IxlaRia.Tablet.MAUI.Proxy;
 using IxlaRia.Tablet.MAUI.Remember;
 using IxlaRia.Tablet.MAUI.Services.Interfaces;
 using IxlaRia.Tablet.MAUI.Translate;
-using IxlaRia.Tablet.MAUI.ViewModel;
 
 namespace IxlaRia.Tablet.MAUI.Model;
 

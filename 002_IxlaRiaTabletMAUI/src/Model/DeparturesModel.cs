@@ -3,9 +3,7 @@ using IxlaRia.Tablet.MAUI.Proxy;
 using IxlaRia.Tablet.MAUI.Remember;
 using IxlaRia.Tablet.MAUI.Services;
 using IxlaRia.Tablet.MAUI.Services.Interfaces;
-using IxlaRia.Tablet.MAUI.Services.ProxyConversion;
 using IxlaRia.Tablet.MAUI.Translate;
-using IxlaRia.Tablet.MAUI.ViewModel;
 
 namespace IxlaRia.Tablet.MAUI.Model;
 

@@ -1,16 +1,18 @@
   using Microsoft.Extensions.DependencyInjection;
   using IxlaRia.Tablet.MAUI.Controls;
-  using IxlaRia.Tablet.MAUI.Models;
   using IxlaRia.Tablet.MAUI.ViewModels;
   using System.Windows.Input;
   using IxlaRia.Tablet.MAUI.Proxy;
-  using IxlaRia.Maui.Common.Proxy;
-  using IxlaRia.Tablet.MAUI.Misc;
+  using Label = Microsoft.Maui.Controls.Label;
 
 namespace IxlaRia.Tablet.MAUI.Pages;
 
 public partial class CarwashPage : ContentPage
 {
+    // The constructor and the washing-port popup handlers below were written for another app's
+    // page (CarwashPageViewModel, listTablet and the WashingportPopup views exist nowhere here);
+    // they stay out of the build. CarwashPage.xaml.cs builds this page and uses the row template.
+#if false
     /// <summary>
     /// Page for the car-wash list; the view model becomes both the BindingContext and the ViewModel
     /// property, which the template's width bindings read through this page.
@@ -21,6 +23,8 @@ public partial class CarwashPage : ContentPage
           this.BindingContext = (this.ViewModel = viewmodel);
           this.listTablet.ItemTemplate = CreatePitStopResourceTemplate();
     }
+
+#endif
 
       #region ItemTemplate
       private DataTemplate CreatePitStopResourceTemplate()
@@ -105,6 +109,7 @@ public partial class CarwashPage : ContentPage
       }
       #endregion
 
+#if false
       #region VirtualViewPopups
       /// <summary>
       /// Hides the washing-port popup and shows the time-registration popup at once; the show step
@@ -139,4 +144,5 @@ public partial class CarwashPage : ContentPage
           this.WashingportPopupOpacityTimeExtend.IsVisible = false;
       }
       #endregion
+#endif
 } 

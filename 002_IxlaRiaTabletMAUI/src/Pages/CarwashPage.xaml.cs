@@ -23,11 +23,31 @@ public partial class CarwashPage : ContentPage
     private void OnHandlerChanged(object? sender, EventArgs e)
     {
         // Now it's safe to access Handler.ChildrenCount or search for child views
+#if ANDROID
         var count = this.Handler?.PlatformView is Android.Views.ViewGroup group
             ? group.ChildCount
             : 0;
+#else
+        var count = 0;
+#endif
 
         Debug.WriteLine($"View structure ready. Initial child count: {count}");
+    }
+
+    public CarwashViewModel ViewModel => (CarwashViewModel)BindingContext;
+
+    /// <summary>
+    /// Row template of the resource list; the rows are built by CreatePitStopResourceTemplate
+    /// (CarwashPage.2.xaml.cs).
+    /// </summary>
+    private object LoadPitStopResourceCell() => CreatePitStopResourceTemplate().CreateContent();
+
+    /// <summary>
+    /// Pressing return in the search entry reloads the list.
+    /// </summary>
+    private void Entry_Completed(object sender, EventArgs e)
+    {
+        ViewModel.RefreshCommand.Execute(null);
     }
 
     // Disable swipe to go back

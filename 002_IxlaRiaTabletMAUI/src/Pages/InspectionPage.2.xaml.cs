@@ -1,6 +1,7 @@
 using IxlaRia.Tablet.MAUI.Proxy;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Graphics;
+using Label = Microsoft.Maui.Controls.Label;
 
 
 namespace IxlaRia.Tablet.MAUI.Pages;

@@ -27,6 +27,13 @@ public partial class InspectionPage : ContentPage
         await viewModel.GetResourceInspectionList();
     }
 
+    public InspectionViewModel ViewModel => (InspectionViewModel)BindingContext;
+
+    /// <summary>
+    /// Row template of the resource list, built by CreateResourceTemplate (InspectionPage.2.xaml.cs).
+    /// </summary>
+    private object CreateResourceInspectionCell() => CreateResourceTemplate().CreateContent();
+
     private void InitializeComponent()
     {
         Title = "InspectionPage";

@@ -19,6 +19,10 @@ public partial class MainMenuPage : global::Microsoft.Maui.Controls.ContentPage
 	/// </summary>
 	private static readonly Color HeaderColor = new Color(0.18039216f, 0.3764706f, 0.46666667f, 1f);
 
+	private FontAwesomeIcon arrowIcon;
+	private AbsoluteLayout BranchDropDownBackdrop;
+	private BranchDropdownControl branchDropDown;
+
 	/// <summary>
 	/// Registers each named element in the page name scope and assigns the backing fields, so
 	/// FindByName and the fields refer to the same instances.

@@ -69,12 +69,14 @@ using IxlaRia.Tablet.MAUI.ViewModels;
 	    {
 	        base.OnAppearing();
 	
+#if ANDROID
 	        // Keep the content inside the system bars
 	        AndroidX.Core.View.WindowCompat.SetDecorFitsSystemWindows(Microsoft.Maui.ApplicationModel.Platform.CurrentActivity.Window, true);
 	
 	        // Then show them
 	        var insetsController = new AndroidX.Core.View.WindowInsetsControllerCompat(Microsoft.Maui.ApplicationModel.Platform.CurrentActivity.Window, Microsoft.Maui.ApplicationModel.Platform.CurrentActivity.Window.DecorView);
 	        insetsController.Show(AndroidX.Core.View.WindowInsetsCompat.Type.SystemBars());
+#endif
 	
 	        var vm = (MainMenuViewModel)BindingContext;
 	

@@ -9,6 +9,8 @@ public partial class SelectDeparturePage : ContentPage
 {
 	private sealed partial class DepartureRowTemplate
 	{
+		internal SelectDeparturePage root;
+
 		internal object LoadDataTemplate()
 		{
 			var viewCell = new ViewCell();

@@ -11,7 +11,6 @@ using Microsoft.Maui.Layouts;
 using Controls.UserDialogs.Maui;
 using IxlaRia.Tablet.MAUI.Proxy;
 using IxlaRia.Tablet.MAUI.SharedInterfaces;
-using IxlaRia.Tablet.MAUI.Converter;
 using IxlaRia.Tablet.MAUI.ViewModels;
 using Microsoft.Maui.Controls;
 

@@ -1,11 +1,7 @@
 #nullable disable
 using Microsoft.Maui.Controls;
-using IxlaRia.Tablet.MAUI.Common;
-using IxlaRia.Tablet.MAUI.Domain;
 using IxlaRia.Tablet.MAUI.Proxy;
-using IxlaRia.Tablet.MAUI.Service;
 using IxlaRia.Tablet.MAUI.ViewModels;
-using IxlaRia.Tablet.MAUI.Xaml.Styles;
 using System;
 
 namespace IxlaRia.Tablet.MAUI.Pages

@@ -9,13 +9,15 @@ namespace IxlaRia.Tablet.MAUI.Pages;
 
 public partial class SettingsPage : ContentPage
 {
-	public SettingsPage()
+	/// <summary>
+	/// Builds the RadioButton control template that InitializeComponent registers as
+	/// "RadioButtonTemplate".
+	/// </summary>
+	private object LoadRadioButtonTemplate()
 	{
-		InitializeComponent();
-
         // The factory runs for every templated option, so each one gets its own dot, name scope
         // and visual states instead of sharing one instance.
-        ColTemplate = new DataTemplate(() =>
+        DataTemplate ColTemplate = new DataTemplate(() =>
         {
             // The "Primary" resource must exist when the template is built; the dictionary indexer
             // throws if the key is missing.
@@ -84,5 +86,6 @@ public partial class SettingsPage : ContentPage
             });
             return colGridTemplate;
         });
+        return ColTemplate.CreateContent();
     }
 }

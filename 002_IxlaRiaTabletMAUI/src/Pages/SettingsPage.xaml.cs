@@ -13,7 +13,6 @@ using Microsoft.Maui.Graphics;
 using Microsoft.Maui.Storage;
 using Newtonsoft.Json;
 using IxlaRia.Tablet.MAUI.Model;
-using IxlaRia.Tablet.MAUI.Resources.Translations;
 using IxlaRia.Tablet.MAUI.Translate;
 using IxlaRia.Tablet.MAUI.ViewModels;
 
@@ -22,6 +21,8 @@ public partial class SettingsPage : ContentPage
 {
 	private StackLayout slEmptyList = null!;
 	private Button btnEmptyList = null!;
+
+	public SettingsViewModel ViewModel { get; private set; }
 
 	public SettingsPage(SettingsViewModel viewModel)
 	{
@@ -276,6 +277,10 @@ public partial class SettingsPage : ContentPage
 	private static string Localize(string key) =>
 		(string)((IMarkupExtension)new TranslateExtension { Text = key }).ProvideValue(null!);
 
+	// SaveSettings was written for another app: ServerError, SettingsRepository, PageService, Rest,
+	// SyncViewModel and AuthenticationViewModel exist nowhere here, and nothing here calls it. The
+	// settings of this app are saved by SettingsViewModel's setters. Kept out of the build.
+#if false
 	public static async Task<List<ServerError>?> SaveSettings(SettingsViewModel viewModel, bool goBack = true)
 	{
 		Preferences.Default.Set("RememberNothing", viewModel.RememberNothing);
@@ -352,4 +357,5 @@ public partial class SettingsPage : ContentPage
 		
 		return null;
 	}
+#endif
 }

@@ -10,7 +10,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
-using IxlaRia.Tablet.MAUI.SharedClasses;
 
 namespace IxlaRia.Tablet.MAUI.Proxy
 {

@@ -22,7 +22,6 @@ namespace IxlaRia.Tablet.MAUI.Proxy
     using Application = Microsoft.Maui.Controls.Application;
     using System.Resources;
     using RGPopup.Maui.Pages;
-    using IxlaRia.Tablet.MAUI.Variables;
 
     /// <exclude />
     [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "13.20.0.0 (NJsonSchema v10.9.0.0 (Newtonsoft.Json v11.0.0.0))")]
@@ -119,7 +118,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
                 RaisePropertyChanged(nameof(CountVisibleColumnWidth));
                 RaisePropertyChanged(nameof(PriceColumnWidth));
 
-                MessagingCenter.Instance.Send(this, "CountChanged");
+                CommunityToolkit.Mvvm.Messaging.WeakReferenceMessenger.Default.Send(this, "CountChanged");
             }
         }
 

@@ -377,7 +377,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
     /// <summary>
     /// Base class for all API endpoint clients
     /// </summary>
-    public abstract class ProxyClientBase
+    public abstract partial class ProxyClientBase
     {
         
         /// <summary>

@@ -72,7 +72,7 @@ public class IxlariaAuthenticationProxy: IxlaRia.Tablet.MAUI.Proxy.Interfaces.II
 		try
         {
             var client = new HttpClient();
-            var content_str = $"client_id={tokenRequestDto.client_id}&client_secret=+{WebUtility.UrlEncode(tokenRequestDto.client_secret)}&grant_type=client_credentials&user_id=&user_name={WebUtility.UrlEncode(tokenRequestDto.user_name)}&user_password={WebUtility.UrlEncode(tokenRequestDto.user_password)}";
+            var content_str = $"client_id={tokenRequestDto.client_id}&client_secret={WebUtility.UrlEncode(tokenRequestDto.client_secret)}&grant_type=client_credentials&user_id=&user_name={WebUtility.UrlEncode(tokenRequestDto.user_name)}&user_password={WebUtility.UrlEncode(tokenRequestDto.user_password)}";
             var url = Constants.AppMetaData.ServiceLocatorGetTokenUrl+"/Token";
                 var response = await client.PostAsync(url, new StringContent(content_str, Encoding.UTF8, "application/json"));
 

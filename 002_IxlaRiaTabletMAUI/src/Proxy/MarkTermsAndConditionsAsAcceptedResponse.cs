@@ -11,7 +11,6 @@ using Newtonsoft.Json.Converters;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
-using IxlaRia.Tablet.MAUI.SharedClasses;
 
 namespace IxlaRia.Tablet.MAUI.Proxy
 {

@@ -180,7 +180,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
                 RaisePropertyChanged();
                 // Listeners subscribe by this exact message string and this sender type. Renaming
                 // either silently stops the updates.
-                Microsoft.Maui.Controls.MessagingCenter.Send(this, "CheckBoxUpdate");             
+                CommunityToolkit.Mvvm.Messaging.WeakReferenceMessenger.Default.Send(this, "CheckBoxUpdate");             
             }
         }
         /// <summary>
@@ -219,7 +219,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
                 }
 
                 RaisePropertyChanged();
-                Microsoft.Maui.Controls.MessagingCenter.Send(this, "CheckBoxUpdate");
+                CommunityToolkit.Mvvm.Messaging.WeakReferenceMessenger.Default.Send(this, "CheckBoxUpdate");
             }
         }
         /// <summary>
@@ -257,7 +257,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
                     }
                 }
                 RaisePropertyChanged();
-                Microsoft.Maui.Controls.MessagingCenter.Send(this, "CheckBoxUpdate");
+                CommunityToolkit.Mvvm.Messaging.WeakReferenceMessenger.Default.Send(this, "CheckBoxUpdate");
             }
         }
         /// <summary>

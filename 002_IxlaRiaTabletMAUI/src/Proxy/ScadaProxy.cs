@@ -52,7 +52,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
 
             // register time
             var localTimeRegistrationService = Application.Current.MainPage.Handler.MauiContext.Services.GetService<ITimeRegistrationService>();
-            localTimeRegistrationService.WriteTimeRegistrationPauseToLocalDb(Timer.Enabled, null, CarwashSessionID, (int)ID, IxlaRia.Common.Constants.TimeRegistrationProcess.CarWash);
+            localTimeRegistrationService.WriteTimeRegistrationPauseToLocalDb(Timer.Enabled, null, CarwashSessionID, (int)ID, IxlaRia.Common.Constants.TimeRegistrationProcess.Carwash);
 
             //Update properties
             RaisePropertyChanged(nameof(TimeregistrationIcon));

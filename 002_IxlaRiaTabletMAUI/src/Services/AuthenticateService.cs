@@ -217,7 +217,7 @@ namespace IxlaRia.Tablet.MAUI.Services
                         return authenticateResult;
                     }
 
-                    var languages = new List<Language>();
+                    var languages = new List<Model.Language>();
                     await _settingsService.GetLanguages((langs) =>
                     {
                         languages = langs;

@@ -1,19 +1,25 @@
+#if ANDROID
 using Android;
 using Android.Content;
 using Android.Provider;
+#endif
 using Microsoft.AppCenter.Crashes;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Devices;
 using Microsoft.Maui.Networking;
 using IxlaRia.Tablet.MAUI.Services.Interfaces;
+#if ANDROID
 using IxlaRia.ZsBleidLib.Droid;
+#endif
 
 using System;
 using System.Collections.Generic;
+#if ANDROID
 using Application = Android.App.Application;
 using Settings = Android.Provider.Settings;
 using Permission = Android.Content.PM.Permission;
+#endif
 
 namespace IxlaRia.Tablet.MAUI.Services
 {

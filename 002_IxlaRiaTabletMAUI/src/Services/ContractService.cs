@@ -583,10 +583,10 @@ public class ContractService : IContractService
                 // language, and then to 1. If the download fails, the model is still returned,
                 // with no terms path set.
                 var downloadTermsResult = await _documentService.DownloadTermsAndConditions(
-                    contractId: contractID,
-                    documentTemplateId: 0,
-                    fileName: pdfFileName,
-                    languageId: customerDriverTabletInfo.ClientLanguageID ?? currentLanguageId ?? 1
+                    contractID,
+                    0,
+                    pdfFileName,
+                    customerDriverTabletInfo.ClientLanguageID ?? currentLanguageId ?? 1
                 );
                 if (downloadTermsResult.Result)
                     customerDataModel.TermsAndConditionsPath = downloadTermsResult.Path;

@@ -1,4 +1,3 @@
-using IxlaRia.Tablet.MAUI.Exceptions;
 using IxlaRia.Tablet.MAUI.Remember;
 
 namespace IxlaRia.Tablet.MAUI.Services

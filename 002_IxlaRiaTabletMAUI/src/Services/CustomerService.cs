@@ -1,11 +1,11 @@
-using IxlaRia.Tablet.MAUI.Exceptions;
 using IxlaRia.Tablet.MAUI.Helpers;
 using IxlaRia.Tablet.MAUI.Model;
-using IxlaRia.Tablet.MAUI.Multilanguage;
 using IxlaRia.Tablet.MAUI.Proxy;
 using IxlaRia.Tablet.MAUI.Translate;
 using IxlaRia.Tablet.MAUI.ViewModels.Base;
+#if ANDROID
 using IxlaRia.ZsBleidLib.Be.Depure.Domain.Eid;
+#endif
 using System.Collections.ObjectModel;
 using System.Linq;
 using IxlaRia.Tablet.MAUI.Remember;

@@ -1,4 +1,3 @@
-using IxlaRia.Tablet.MAUI.Exceptions;
 using IxlaRia.Tablet.MAUI.Model;
 using IxlaRia.Tablet.MAUI.Services.Interfaces;
 
@@ -23,7 +22,11 @@ namespace IxlaRia.Tablet.MAUI.Services
             try
             {
                 string sourceDir = FileSystem.CacheDirectory;
+#if ANDROID
                 string targetDir = Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryPictures).AbsolutePath;
+#else
+                string targetDir = Environment.GetFolderPath(Environment.SpecialFolder.MyPictures);
+#endif
                 
                 string[] listOfFilesInCache = Directory.GetFiles(sourceDir);
                 foreach (string file in listOfFilesInCache)

@@ -1,4 +1,3 @@
-using IxlaRia.Tablet.MAUI.Exceptions;
 using IxlaRia.Tablet.MAUI.Helpers;
 using IxlaRia.Tablet.MAUI.Proxy;
 using IxlaRia.Tablet.MAUI.Services.Interfaces;

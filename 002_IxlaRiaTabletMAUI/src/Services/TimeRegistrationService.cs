@@ -1,8 +1,7 @@
 using Microsoft.AppCenter.Crashes;
-using IxlaRia.Common.Constants;
+using static IxlaRia.Common.Constants;
 using IxlaRia.Tablet.MAUI.Database;
 using IxlaRia.Tablet.MAUI.DependencyInterfaces;
-using IxlaRia.Tablet.MAUI.Factories;
 using IxlaRia.Tablet.MAUI.Helpers;
 using IxlaRia.Tablet.MAUI.Model;
 using IxlaRia.Tablet.MAUI.Proxy;
@@ -230,7 +229,7 @@ public class TimeRegistrationService : ITimeRegistrationService
             {
                 CarwashSessionID = carwashSessionID,
                 ResourceID       = resourceID,
-                Process          = TimeRegistrationProcess.CleanCarwash,
+                Process          = TimeRegistrationProcess.Carwash,
                 From             = startDate,
                 UserName         = _localUserInfo.UserName
             };
@@ -275,7 +274,7 @@ public class TimeRegistrationService : ITimeRegistrationService
         {
             CarwashSessionID = carwashSessionID,
             ResourceID       = resourceID,
-            Process          = TimeRegistrationProcess.CleanCarwash,
+            Process          = TimeRegistrationProcess.Carwash,
             From             = DateTime.Now,
             UserName         = _localUserInfo.UserName
         };

@@ -1,4 +1,5 @@
 using IdentityModel.OidcClient.Browser;
+using IBrowser = IdentityModel.OidcClient.Browser.IBrowser;
 using Microsoft.Maui.Authentication;
 using System;
 using System.Linq;

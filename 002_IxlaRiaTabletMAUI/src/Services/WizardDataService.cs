@@ -1,4 +1,3 @@
-using IxlaRia.Tablet.MAUI.Factories;
 using IxlaRia.Tablet.MAUI.Helpers;
 using IxlaRia.Tablet.MAUI.Model;
 using IxlaRia.Tablet.MAUI.Model.Interfaces;

@@ -1,4 +1,4 @@
-using IxlaRia.Common.Constants;
+using static IxlaRia.Common.Constants;
 using IxlaRia.Common.Helpers;
 using IxlaRia.Tablet.MAUI.Constants;
 using IxlaRia.Tablet.MAUI.Helpers;
@@ -84,7 +84,9 @@ namespace IxlaRia.Tablet.MAUI.Services
                 // The storage-write permission request runs on the UI dispatcher, because
                 // permission prompts have to be shown from the main thread. It is awaited before
                 // any download starts.
+#if ANDROID
                 await Shell.Current.Dispatcher.DispatchAsync(async () => await Permissions.RequestAsync<Permissions.StorageWrite>());
+#endif
                 GetContractTabletInfoResponse response = await _contractClient.GetContractTabletInfoAsync(new(_localUserInfo)
                 {
                     ContractID = contractId,
@@ -1240,7 +1242,7 @@ namespace IxlaRia.Tablet.MAUI.Services
                 {
                     if (Application.Current != null)
                     {
-                        _ = Application.Current.MainPage.Handler?.MauiContext?.Services.GetService<IClientInfo>()?.SendManualException(ex, null, new List<string>() { "ManualException" });
+                        Application.Current.MainPage.Handler?.MauiContext?.Services.GetService<IClientInfo>()?.SendManualException(ex, null, new List<string>() { "ManualException" });
                     }
                     return null;
                 }

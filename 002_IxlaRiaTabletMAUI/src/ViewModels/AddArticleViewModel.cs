@@ -13,7 +13,6 @@ using IxlaRia.Tablet.MAUI.Proxy;
 using IxlaRia.Tablet.MAUI.Services.Interfaces;
 using IxlaRia.Tablet.MAUI.Translate;
 using IxlaRia.Tablet.MAUI.ViewModels.Base;
-using IxlaRia.Tablet.MAUI.ViewModels.Popups;
 using RGPopup.Maui.Services;
 using Command=Microsoft.Maui.Controls.Command;
 

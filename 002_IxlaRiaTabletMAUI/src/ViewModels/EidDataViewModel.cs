@@ -14,7 +14,6 @@ using Command = Microsoft.Maui.Controls.Command;
 using IxlaRia.Common.Helpers;
 using RGPopup.Maui.Services;
 using CommunityToolkit.Maui.Core;
-using IxlaRia.Tablet.MAUI.Config.AppCenter;
 
 namespace IxlaRia.Tablet.MAUI.ViewModels;
 

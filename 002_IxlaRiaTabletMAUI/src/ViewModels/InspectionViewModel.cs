@@ -10,6 +10,7 @@ using System.Windows.Input;
 using CommunityToolkit.Maui.Core;
 
 using static IxlaRia.Tablet.MAUI.Helpers.WizardHelper;
+using Branch = IxlaRia.Tablet.MAUI.Model.Branch;
 
 namespace IxlaRia.Tablet.MAUI.ViewModels;
 
@@ -151,7 +152,12 @@ public class InspectionViewModel : BaseWizardViewModel
     /// Both setters call this, so one branch change can start more than one search; each one clears
     /// the list first.
     /// </summary>
-    private async void GetInspectionResources()
+    /// <summary>
+    /// Runs the search for the current text, branch and pool (the search entry's Completed).
+    /// </summary>
+    public Task GetResourceInspectionList() => GetInspectionResources();
+
+    private async Task GetInspectionResources()
     {
         using var loading = userDialogs.Loading();
 

@@ -19,6 +19,7 @@ using System.Collections.Specialized;
 using System.Text.RegularExpressions;
 using System.Windows.Input;
 using static IxlaRia.Common.Constants;
+using Branch = IxlaRia.Tablet.MAUI.Model.Branch;
 
 namespace IxlaRia.Tablet.MAUI.ViewModels
 {
@@ -33,6 +34,7 @@ namespace IxlaRia.Tablet.MAUI.ViewModels
 
         private readonly IAuthenticateService _authenticateService;
         private readonly IClientInfo _clientInfo;
+        private readonly IUserDialogs cgg;
         private string _titleBranch = Remember.Remember.UserBranch.Description;
         private QRScanPopup _qrScanPopup;
         private UploadPicturePopup _uploadPicturePopup;
@@ -569,8 +571,8 @@ namespace IxlaRia.Tablet.MAUI.ViewModels
                 OnPropertyChanged("MemosAvailable");
                 OnPropertyChanged("MemoHeight");
 
-                HandleAlertValidations(alertValidationsNotBlockers, AlertLevel.WARNING);
-                HandleAlertValidations(alertValidationsSigningNecessery, AlertLevel.INFO);
+                HandleAlertValidations(alertValidationsNotBlockers, AlertLevel.Warning);
+                HandleAlertValidations(alertValidationsSigningNecessery, AlertLevel.Default);
 
                 this.SelectedBooking.ActiveResourcePlanning.Alerts = new ObservableCollection<AlertInfo>(this.SelectedBooking.ActiveResourcePlanning.Alerts.OrderByDescending(x => x.Level).ToList());
 

@@ -16,12 +16,14 @@ using System.Collections.ObjectModel;
 using System.Text.RegularExpressions;
 using System.Windows.Input;
 using static IxlaRia.Common.Constants;
+using Branch = IxlaRia.Tablet.MAUI.Model.Branch;
 
 
 namespace IxlaRia.Tablet.MAUI.ViewModels;
 
 public class SelectArrivalViewModel : BaseSaveWizard, IPlanningDetailViewModel
 {
+    private IUserDialogs cgg => userDialogs;
     private readonly IContractService _contractService;
     private readonly IWizardService _wizardService;
     private readonly IPoolService _poolService;
@@ -227,7 +229,7 @@ public class SelectArrivalViewModel : BaseSaveWizard, IPlanningDetailViewModel
             SelectedBooking.IsContractSignEnabled = true;
 
             HandleAlertValidations(checkoutValidations, AlertLevel.Warning);
-            HandleAlertValidations(contractSigningValidationsMessages, AlertLevel.Info);
+            HandleAlertValidations(contractSigningValidationsMessages, AlertLevel.Default);
 
             // Re-sorts by Level, highest first, and replaces the collection so the view gets the
             // new order.

@@ -10,17 +10,19 @@ using IxlaRia.Tablet.MAUI.Remember;
 using IxlaRia.Tablet.MAUI.Services.Interfaces;
 using System.Collections.ObjectModel;
 using System.Text.RegularExpressions;
-using IxlaRia.Common.Constants;
+using static IxlaRia.Common.Constants;
 using IxlaRia.Tablet.MAUI.Constants;
 using IxlaRia.Tablet.MAUI.Pages.Popup;
 using IxlaRia.Tablet.MAUI.Translate;
 using IxlaRia.Tablet.MAUI.ViewModels.Base;
 using RGPopup.Maui.Pages;
 using RGPopup.Maui.Services;
+using Branch = IxlaRia.Tablet.MAUI.Model.Branch;
 
 namespace IxlaRia.Tablet.MAUI.ViewModels;
 
 public class SelectDepartureViewModel : BaseSaveWizard, IPlanningDetailViewModel {
+    private IUserDialogs _dialogs => userDialogs;
 	
     private readonly IContractService _contractService;
     private readonly ICustomerService _customerService;
@@ -615,10 +617,10 @@ public class SelectDepartureViewModel : BaseSaveWizard, IPlanningDetailViewModel
         
         EvaluateAlerts();
         
-        OnPropertyChanged(nameof(HasOnlyOneResource));
-        OnPropertyChanged(nameof(ResourcePlanningsVisibleOnPopupList));
-        OnPropertyChanged(nameof(Alerts));
-        OnPropertyChanged(nameof(AlertsVisible));
+        OnPropertyChanged("HasOnlyOneResource");
+        OnPropertyChanged("ResourcePlanningsVisibleOnPopupList");
+        OnPropertyChanged("Alerts");
+        OnPropertyChanged("AlertsVisible");
         OnPropertyChanged(nameof(MemosAvailable));
         OnPropertyChanged(nameof(MemoHeight));
 
@@ -664,8 +666,8 @@ public class SelectDepartureViewModel : BaseSaveWizard, IPlanningDetailViewModel
             SelectedBooking.CheckOutEnabled = false;
         }
 
-        HandleAlertValidations(hardValidationMessages, AlertLevel.DangerAlert);
-        HandleAlertValidations(softValidationMessages, AlertLevel.WarningAlert);
+        HandleAlertValidations(hardValidationMessages, AlertLevel.Error);
+        HandleAlertValidations(softValidationMessages, AlertLevel.Warning);
 
         // Sorting by level descending puts the most severe alerts first, assuming the danger level
         // has the higher numeric value.

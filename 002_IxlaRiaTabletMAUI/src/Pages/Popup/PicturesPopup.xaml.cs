@@ -1,6 +1,4 @@
-using IxlaRia.Tablet.MAUI.Models;
 using IxlaRia.Tablet.MAUI.ViewModels.Base;
-using IxlaRia.Tablet.MAUI.ViewModels.Pages;
 using RGPopup.Maui.Pages;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;

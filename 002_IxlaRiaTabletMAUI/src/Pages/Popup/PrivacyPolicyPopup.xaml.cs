@@ -1,7 +1,6 @@
 using IxlaRia.Tablet.MAUI.Controls;
 using IxlaRia.Tablet.MAUI.ViewModels.Wizard;
 using Microsoft.Maui.Layouts;
-using Sharpnado.CollectionView.Maui;
 using IxlaRia.Tablet.MAUI.Model;
 using Microsoft.Maui.Platform;
 namespace IxlaRia.Tablet.MAUI.Pages.Popup;

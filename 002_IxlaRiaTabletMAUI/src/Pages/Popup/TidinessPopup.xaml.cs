@@ -1,4 +1,3 @@
-using IxlaRia.Tablet.MAUI.Resources.Styles;
 using IxlaRia.Tablet.MAUI.ViewModels.Wizard;
 using RGPopup.Maui.Pages;
 

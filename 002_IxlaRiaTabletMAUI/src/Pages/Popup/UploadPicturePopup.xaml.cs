@@ -2,10 +2,9 @@ namespace IxlaRia.Tablet.MAUI.Pages.Popup;
 
 using IxlaRia.Common.Enums;
 using IxlaRia.Tablet.MAUI.Controls;
-using IxlaRia.Tablet.MAUI.Models;
+using IxlaRia.Tablet.MAUI.Converters;
 using IxlaRia.Tablet.MAUI.SharedInterfaces;
-using IxlaRia.Tablet.MAUI.ViewModels.Popup;
-using IxlaRia.Tablet.MAUI.ViewModels.View;
+using IxlaRia.Tablet.MAUI.ViewModels;
 using RGPopup.Maui.Pages;
 
 #region UploadPicturePopup
@@ -16,6 +15,24 @@ using RGPopup.Maui.Pages;
 /// </summary>
 public partial class UploadPicturePopup : PopupPage
 {
+    // The named resources that InitializeComponent (UploadPicturePopup.xaml.sg.cs) assigns.
+    private Style LabelProperty;
+    private InvertedBoolConverter cnvInvertBool;
+
+    /// <summary>
+    /// The main menu passes itself: the list binds its PictureUploads, the buttons its commands.
+    /// </summary>
+    public UploadPicturePopup(MainMenuViewModel vm)
+    {
+        InitializeComponent();
+        BindingContext = vm;
+    }
+
+    /// <summary>
+    /// Builds one row of the upload list for the ListView's item template.
+    /// </summary>
+    private object LoadDataTemplate() => CreatePictureItemTemplate().CreateContent();
+
     /// <summary>
     /// Creates the row template that shows one picture with its details and actions.
     /// </summary>

@@ -12,7 +12,15 @@ public partial class EidDataPage : ContentPage
     /// Each binding below is a property getter, so every read builds a new Binding object; a
     /// binding instance is not shared between the elements that use it.
     /// </summary>
-    public EidDataPage() => InitializeComponent();
+    public EidDataPage(EidDataViewModel viewModel)
+    {
+        InitializeComponent();
+
+        // The result rows are built by ali.LoadDataTemplate (EidDataPage.3.xaml.cs).
+        ComparableDriversListView.ItemTemplate = new DataTemplate(new ali().LoadDataTemplate);
+
+        BindingContext = viewModel;
+    }
 
     // Bindings against EidDataViewModel used by the page layout.
     internal static BindingBase BackButtonVisibleBinding =>

@@ -2,6 +2,7 @@ using Microsoft.Maui.Controls.Xaml;
 using IxlaRia.Tablet.MAUI.Converters;
 using IxlaRia.Tablet.MAUI.Proxy;
 using IxlaRia.Tablet.MAUI.ViewModels.Wizard;
+using Label = Microsoft.Maui.Controls.Label;
 
 namespace IxlaRia.Tablet.MAUI.Pages.Wizard;
 

@@ -32,6 +32,9 @@ public partial class SelectCustomerPage : ContentPage
 	{
 		InitializeComponent();
 
+        // The result rows are built by LoadDataTemplate (SelectCustomerPage.2.xaml.cs).
+        CustomerListView.ItemTemplate = new DataTemplate(LoadDataTemplate);
+
         var icnStaticIcon = new FontAwesomeIcon(Icon.FASearch);
         icnStaticIcon.TextColor = Microsoft.Maui.Graphics.Color.FromHex("#DDDDDD");
         icnStaticIcon.FontSize = 16;

@@ -11,6 +11,78 @@ namespace IxlaRia.Tablet.MAUI.Pages.Wizard
 {
     public partial class StepArticlesPage : ContentPage
     {
+        // The page itself, the converters and the views that InitializeComponent assigns.
+        private StepArticlesPage stepArticlesPage;
+        private YesNoConverter YesNoConverter;
+        private NullableBoolConverter NullableBoolConverter;
+        private InvertedNullableBoolConverter InverterdNullableBoolConverter;
+        private WizardControl wizardControl;
+        private TimeRegistrationTimer Timer;
+
+        /// <summary>
+        /// The page's view model; the article rows bind their edit button to ViewModel.EditArticleCommand.
+        /// </summary>
+        public ViewModels.Wizard.StepArticlesViewModel ViewModel { get; }
+
+        public StepArticlesPage(ViewModels.Wizard.StepArticlesViewModel viewModel)
+        {
+            ViewModel = viewModel;
+
+            InitializeComponent();
+
+            BindingContext = viewModel;
+        }
+
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+
+            ViewModel.AfterStart();
+            wizardControl.RedrawWizardControl();
+        }
+
+        protected override void OnDisappearing()
+        {
+            base.OnDisappearing();
+
+            Timer.ClearUIEvents();
+        }
+
+        /// <summary>
+        /// The action column's cell: the edit button of alk, looked up by name on this page.
+        /// </summary>
+        private sealed class ActionCellTemplate
+        {
+            internal StepArticlesPage root;
+
+            internal object LoadDataTemplate()
+            {
+                var scope = new Microsoft.Maui.Controls.Internals.NameScope();
+                ((Microsoft.Maui.Controls.Internals.INameScope)scope).RegisterName("stepArticlesPage", root);
+                return new alk { _scope0 = scope }.LoadDataTemplate();
+            }
+        }
+
+        private sealed partial class alk
+        {
+            internal object _scope0;
+        }
+
+        /// <summary>
+        /// The stock column's cell: ChangesStockLevel shown as yes or no.
+        /// </summary>
+        private sealed class StockLevelCellTemplate
+        {
+            internal StepArticlesPage root;
+
+            internal object LoadDataTemplate()
+            {
+                var label = new Label { VerticalOptions = LayoutOptions.Center };
+                label.SetBinding(Label.TextProperty, new Binding(".", converter: root.YesNoConverter));
+                return label;
+            }
+        }
+
         /// <summary>
         /// Builds the page in code; the Resource helper looks in page resources first, then the
         /// app's, and throws if neither has the key.

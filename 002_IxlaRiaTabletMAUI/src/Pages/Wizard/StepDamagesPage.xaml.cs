@@ -8,9 +8,32 @@ namespace IxlaRia.Tablet.MAUI.Pages.Wizard;
 
 public partial class StepDamagesPage : ContentPage
 {
-    public StepDamagesPage()
+    public StepDamagesPage(StepDamagesViewModel viewModel)
     {
         InitializeComponent();
+
+        DamagePicturesView.ItemTemplate = CreateDocumentImageTemplate();
+
+        BindingContext = viewModel;
+    }
+
+    protected override void OnAppearing()
+    {
+        base.OnAppearing();
+
+        var viewModel = (StepDamagesViewModel)BindingContext;
+        // OnAppearing chooses interior or exterior (Init), then ViewAppearing takes back the
+        // supplement counts a forward move from this step added.
+        viewModel.OnAppearing();
+        viewModel.ViewAppearing();
+        wizardControl.RedrawWizardControl();
+    }
+
+    protected override void OnDisappearing()
+    {
+        base.OnDisappearing();
+
+        Timer.ClearUIEvents();
     }
 
     private DataTemplate CreateDocumentImageTemplate()

@@ -5,6 +5,9 @@ namespace IxlaRia.Tablet.MAUI.Pages.Wizard {
 
         private sealed partial class CheckListItemTemplate {
 
+            // The elements whose resources are searched before the application's; none are set.
+            private object[] parentValues;
+
             internal object LoadDataTemplate() {
                 Microsoft.Maui.Controls.Grid grid = new Microsoft.Maui.Controls.Grid();
 

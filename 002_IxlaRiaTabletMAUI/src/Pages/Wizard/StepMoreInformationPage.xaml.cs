@@ -2,23 +2,57 @@ using IxlaRia.Tablet.MAUI.ViewModels.Wizard;
 using IxlaRia.Tablet.MAUI.Model;
 using Newtonsoft.Json;
 using Microsoft.Extensions.DependencyInjection;
-using IxlaRia.Tablet.MAUI.Model.Wizard;
 
 namespace IxlaRia.Tablet.MAUI.Pages.Wizard;
 
 public partial class StepMoreInformationPage : ContentPage
 {
-    public StepMoreInformationPage()
+    private string selectedUnitId;
+
+    public StepMoreInformationPage(StepMoreInformationViewModel viewModel)
     {
         InitializeComponent();
 
+        // The checklist rows are built by CheckListItemTemplate (StepMoreInformationPage.g.cs).
+        CheckListView.ItemTemplate = new DataTemplate(new CheckListItemTemplate().LoadDataTemplate);
+
+        BindingContext = viewModel;
+    }
+
+    protected override void OnSizeAllocated(double width, double height)
+    {
+        base.OnSizeAllocated(width, height);
+
         // Scale factors relative to a 1180 by 800 design size; top follows width, bottom follows
-        // height.
-        double xScale = this.Width / 1180;
-        double yScale = this.Height / 800;
+        // height. The size is known only once the page is laid out.
+        double xScale = width / 1180;
+        double yScale = height / 800;
 
         topStack.Scale = xScale;
         bottomStack.Scale = yScale;
+    }
+
+    protected override void OnAppearing()
+    {
+        base.OnAppearing();
+
+        var viewModel = (StepMoreInformationViewModel)BindingContext;
+        viewModel.Prepare();
+        viewModel.OnAppearing();
+        wizardControl.RedrawWizardControl();
+    }
+
+    protected override void OnDisappearing()
+    {
+        base.OnDisappearing();
+
+        Timer.ClearUIEvents();
+    }
+
+    private void UpdateScreenData(StepMoreInformationViewModel viewModel)
+    {
+        labelPageTitle.Text = viewModel.PageTitle;
+        labelPageSubTitle.Text = viewModel.PageSubTitle;
     }
 
 

@@ -1,4 +1,4 @@
-using IxlaRia.Common.Constants;
+using static IxlaRia.Common.Constants;
 using IxlaRia.Tablet.MAUI.Model;
 
 namespace IxlaRia.Tablet.MAUI.Services.Interfaces;

@@ -7,7 +7,6 @@ using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Dispatching;
 using IxlaRia.Tablet.MAUI.Constants;
-using IxlaRia.Tablet.MAUI.Extentions;
 using IxlaRia.Tablet.MAUI.Helpers;
 using IxlaRia.Tablet.MAUI.Model;
 using IxlaRia.Tablet.MAUI.Pages.Popup;

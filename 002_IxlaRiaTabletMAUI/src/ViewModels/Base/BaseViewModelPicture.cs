@@ -16,7 +16,6 @@ using Microsoft.Maui.Storage;
 using IxlaRia.Tablet.MAUI.Constants;
 using IxlaRia.Tablet.MAUI.Extensions;
 using IxlaRia.Tablet.MAUI.Helpers;
-using IxlaRia.Tablet.MAUI.Pages.CheckInCheckOut;
 using IxlaRia.Tablet.MAUI.Pages.Popup;
 using IxlaRia.Tablet.MAUI.Proxy;
 using IxlaRia.Tablet.MAUI.Remember;

@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using IxlaRia.Tablet.MAUI.Constants;
 using IxlaRia.Tablet.MAUI.Helpers;
-using IxlaRia.Tablet.MAUI.Messaging;
 using IxlaRia.Tablet.MAUI.Model;
 using IxlaRia.Tablet.MAUI.Model.Interfaces;
 using IxlaRia.Tablet.MAUI.Remember;

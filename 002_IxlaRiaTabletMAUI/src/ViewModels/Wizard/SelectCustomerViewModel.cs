@@ -5,13 +5,11 @@ using CommunityToolkit.Maui.Views;
 using IxlaRia.Tablet.MAUI.Extensions;
 using IxlaRia.Tablet.MAUI.Helpers;
 using IxlaRia.Tablet.MAUI.Model;
-using IxlaRia.Tablet.MAUI.Popups.Modal;
 using IxlaRia.Tablet.MAUI.Proxy;
 using IxlaRia.Tablet.MAUI.Services.Interfaces;
 using IxlaRia.Tablet.MAUI.Translate;
 using IxlaRia.Tablet.MAUI.Remember;
 using IxlaRia.Tablet.MAUI.ViewModels.Base;
-using IxlaRia.Tablet.MAUI.ViewModels.Popups;
 using ICustomerService = IxlaRia.Tablet.MAUI.Services.Interfaces.ICustomerService;
 
 namespace IxlaRia.Tablet.MAUI.ViewModels.Wizard;

@@ -15,7 +15,6 @@ using IxlaRia.Tablet.MAUI.Services.Interfaces;
 using IxlaRia.Tablet.MAUI.ViewModels.Base;
 using IxlaRia.Tablet.MAUI.Pages.Wizard;
 using IxlaRia.Tablet.MAUI.Translate;
-using IxlaRia.Tablet.MAUI.ViewModels.Wizard.Model;
 using IPopupService = CommunityToolkit.Maui.Core.IPopupService;
 using IxlaRia.Tablet.MAUI.Helpers;
 using RGPopup.Maui.Pages;

@@ -184,10 +184,11 @@ public class StepChangeCustomerAndDriverViewModel : BaseDamageViewModel
         OnPropertyChanged(nameof(DriverSearchEnabled));
         OnPropertyChanged(nameof(SignContractButtonEnabled));
         OnPropertyChanged(nameof(ShowTermsEnabled));
-        ((Command)GoToDriverLicense).ChangeCanExecute();
-        ((Command)GoToDriverID).ChangeCanExecute();
-        ((Command)GoToSignContract).ChangeCanExecute();
-        ((Command)GoToShowTerms).ChangeCanExecute();
+        // Each getter builds a new command, so the buttons re-read them to re-evaluate CanExecute.
+        OnPropertyChanged(nameof(GoToDriverLicense));
+        OnPropertyChanged(nameof(GoToDriverID));
+        OnPropertyChanged(nameof(GoToSignContract));
+        OnPropertyChanged(nameof(GoToShowTerms));
     }
 
     public ICommand ConfirmDriverCommand

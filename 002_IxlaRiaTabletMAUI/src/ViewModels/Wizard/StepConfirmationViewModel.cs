@@ -36,6 +36,17 @@ public class StepConfirmationViewModel : BaseWizardViewModel
     private readonly IWizardDataService _wizardDataService;
     private readonly IConnectivityService _connectivityService;
 
+    public StepConfirmationViewModel(IUserDialogs dialogs, ILocalFileSystem localFileSystem, ILocalUserInfo localUserInfo, IWizardService wizardService, IContractService contractService, IUploadService uploadService, IWizardDataService wizardDataService, IConnectivityService connectivityService, IPopupService popupService) : base(dialogs, localFileSystem, localUserInfo, wizardDataService, connectivityService, popupService)
+    {
+        _wizardService = wizardService;
+        _contractService = contractService;
+        _uploadService = uploadService;
+        _wizardDataService = wizardDataService;
+        _connectivityService = connectivityService;
+        // AfterStart runs on a thread-pool thread, as on the other wizard steps.
+        Task.Run(() => { AfterStart(); });
+    }
+
     public ICommand ClearSignatureCommand => new Command(DoClearSignatureCommand);
 
     public ICommand GoToSignContract => new Command(() =>

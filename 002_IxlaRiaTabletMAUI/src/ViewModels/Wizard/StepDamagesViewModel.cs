@@ -16,6 +16,7 @@ using IxlaRia.Tablet.MAUI.ViewModels.Base;
 using RGPopup.Maui.Services;
 using System.Collections.ObjectModel;
 using System.Windows.Input;
+using DamageCategory = IxlaRia.Tablet.MAUI.Model.DamageCategory;
 
 namespace IxlaRia.Tablet.MAUI.ViewModels.Wizard;
 

@@ -63,7 +63,9 @@ public class StepMarketingChannelsViewModel : BaseWizardViewModel
     {
         // The current ToggleValue is broadcast before it is flipped, so subscribers receive the
         // state being applied now and the next tap sends the opposite value.
-        MessagingCenter.Instance.Send(this, "SetAllConsents", ToggleValue);
+        // MAUI 10 no longer offers MessagingCenter; ConsentCheckbox listens on the MVVM toolkit's
+        // messenger under the same "SetAllConsents" token.
+        CommunityToolkit.Mvvm.Messaging.WeakReferenceMessenger.Default.Send(new CommunityToolkit.Mvvm.Messaging.Messages.ValueChangedMessage<bool>(ToggleValue), "SetAllConsents");
         if (ToggleValue == true)
         {
             ToggleValue = false;

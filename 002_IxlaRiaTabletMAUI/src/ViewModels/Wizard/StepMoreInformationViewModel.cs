@@ -7,7 +7,6 @@ using Microsoft.Maui.Controls;
 using Microsoft.Maui.Storage;
 using Newtonsoft.Json;
 using IxlaRia.Tablet.MAUI.Constants;
-using IxlaRia.Tablet.MAUI.Enums;
 using IxlaRia.Tablet.MAUI.Extensions;
 using IxlaRia.Tablet.MAUI.Helpers;
 using IxlaRia.Tablet.MAUI.Model;
@@ -17,7 +16,6 @@ using IxlaRia.Tablet.MAUI.Remember;
 using IxlaRia.Tablet.MAUI.Services.Interfaces;
 using IxlaRia.Tablet.MAUI.Translate;
 using IxlaRia.Tablet.MAUI.ViewModels.Base;
-using IxlaRia.Tablet.MAUI.ViewModels.Data;
 using RGPopup.Maui.Services;
 using System;
 using System.Collections.ObjectModel;
@@ -413,6 +411,10 @@ namespace IxlaRia.Tablet.MAUI.ViewModels.Wizard
             }
         }
         public ResourcePlanningTabletBookingInfo Model { get; set; }
+        /// <summary>
+        /// The unit type chosen on the page (the Value of its radio button).
+        /// </summary>
+        public string SelectedUnitTypeId { get; set; }
         public bool SaveMemoEnabled
         {
             get
@@ -790,8 +792,8 @@ namespace IxlaRia.Tablet.MAUI.ViewModels.Wizard
                 0,
                 0,
                 EditableNowDate.Value.Kind);
-                WizardModelForCheckInCheckout.ActiveResourcePlanning.CheckInFuelLevelProcent = WizardModelForCheckInCheckout.CheckInFuelLevelProcent ?? 0;
-                WizardModelForCheckInCheckout.ActiveResourcePlanning.CheckInSecondaryFuelLevelProcent = WizardModelForCheckInCheckout.CheckInSecondaryFuelLevelProcent ?? 0;
+                WizardModelForCheckInCheckout.ActiveResourcePlanning.CheckInFuelLevelProcent = WizardModelForCheckInCheckout.CheckInFuelLevelProcent;
+                WizardModelForCheckInCheckout.ActiveResourcePlanning.CheckInSecondaryFuelLevelProcent = WizardModelForCheckInCheckout.CheckInSecondaryFuelLevelProcent;
             }
             else
             {
@@ -804,8 +806,8 @@ namespace IxlaRia.Tablet.MAUI.ViewModels.Wizard
                 0,
                 0,
                 EditableNowDate.Value.Kind);
-                WizardModelForCheckInCheckout.ActiveResourcePlanning.CheckOutFuelLevelProcent = WizardModelForCheckInCheckout.CheckOutFuelLevelProcent ?? 0;
-                WizardModelForCheckInCheckout.ActiveResourcePlanning.CheckOutSecondaryFuelLevelProcent = WizardModelForCheckInCheckout.CheckOutSecondaryFuelLevelProcent ?? 0;
+                WizardModelForCheckInCheckout.ActiveResourcePlanning.CheckOutFuelLevelProcent = WizardModelForCheckInCheckout.CheckOutFuelLevelProcent;
+                WizardModelForCheckInCheckout.ActiveResourcePlanning.CheckOutSecondaryFuelLevelProcent = WizardModelForCheckInCheckout.CheckOutSecondaryFuelLevelProcent;
             }
             // The base call runs first, then the shell navigates to whatever step the helper
             // resolves after it.
@@ -872,14 +874,14 @@ namespace IxlaRia.Tablet.MAUI.ViewModels.Wizard
 
             if (Remember.Remember.Direction == CheckDirectionEnum.CheckOut)
             {
-                WizardModelForCheckInCheckout.ActiveResourcePlanning.CheckOutFuelLevelProcent = WizardModelForCheckInCheckout.CheckOutFuelLevelProcent ?? 0;
-                WizardModelForCheckInCheckout.ActiveResourcePlanning.CheckOutSecondaryFuelLevelProcent = WizardModelForCheckInCheckout.CheckOutSecondaryFuelLevelProcent ?? 0;
+                WizardModelForCheckInCheckout.ActiveResourcePlanning.CheckOutFuelLevelProcent = WizardModelForCheckInCheckout.CheckOutFuelLevelProcent;
+                WizardModelForCheckInCheckout.ActiveResourcePlanning.CheckOutSecondaryFuelLevelProcent = WizardModelForCheckInCheckout.CheckOutSecondaryFuelLevelProcent;
             }
 
             if (Remember.Remember.Direction == CheckDirectionEnum.CheckIn)
             {
-                WizardModelForCheckInCheckout.ActiveResourcePlanning.CheckInFuelLevelProcent = WizardModelForCheckInCheckout.CheckInFuelLevelProcent ?? 0;
-                WizardModelForCheckInCheckout.ActiveResourcePlanning.CheckInSecondaryFuelLevelProcent = WizardModelForCheckInCheckout.CheckInSecondaryFuelLevelProcent ?? 0;
+                WizardModelForCheckInCheckout.ActiveResourcePlanning.CheckInFuelLevelProcent = WizardModelForCheckInCheckout.CheckInFuelLevelProcent;
+                WizardModelForCheckInCheckout.ActiveResourcePlanning.CheckInSecondaryFuelLevelProcent = WizardModelForCheckInCheckout.CheckInSecondaryFuelLevelProcent;
             }
 
             // An over-full tank is a hard stop with no way to continue. It is checked before the

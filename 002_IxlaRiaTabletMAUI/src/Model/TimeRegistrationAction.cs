@@ -1,0 +1,12 @@
+namespace IxlaRia.Tablet.MAUI.Model;
+
+/// <summary>
+/// What happens to a local time registration row.
+/// </summary>
+public enum TimeRegistrationAction
+{
+    Start,
+    Stop,
+    Pause,
+    Resume
+}

@@ -1,0 +1,145 @@
+// Stand-in for the company's server: JSON plumbing. Reads the app's Proxy request DTOs and writes its
+// response DTOs with Newtonsoft, as the generated clients do, and builds the common response shape
+// (StatusCode, Message, DataCount, Data) of any response DTO.
+using System.Collections;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Newtonsoft.Json.Serialization;
+
+namespace IxlaRiaServer;
+
+public static class Json
+{
+    public static readonly JsonSerializerSettings Settings = new()
+    {
+        ContractResolver = new DtoResolver(),
+        DateParseHandling = DateParseHandling.None,
+        // A getter that needs the app's UI (App, Remember...) is skipped rather than failing the answer.
+        Error = (_, e) => e.ErrorContext.Handled = true,
+    };
+
+    public static readonly JsonSerializer Serializer = JsonSerializer.Create(Settings);
+
+    public static T Read<T>(string body) => JsonConvert.DeserializeObject<T>(string.IsNullOrWhiteSpace(body) ? "{}" : body, Settings);
+    public static string Write(object o) => JsonConvert.SerializeObject(o, Settings);
+    /// <summary>A request DTO as JSON for the handlers, enums by name.</summary>
+    public static JObject Named(object o) => JObject.FromObject(o, JsonSerializer.Create(new JsonSerializerSettings
+    {
+        ContractResolver = Settings.ContractResolver, Error = Settings.Error, Converters = [new Newtonsoft.Json.Converters.StringEnumConverter()],
+    }));
+
+    public static JToken Tok(object o) => o == null ? JValue.CreateNull() : o as JToken ?? JToken.FromObject(o, Serializer);
+    public static object To(JToken t, Type type) => t.ToObject(type, Serializer);
+
+    /// <summary>Data DTOs only: leaves out UI members (commands, colours, timers) and computed getters,
+    /// and builds request DTOs whose only constructor wants the app's ILocalUserInfo without calling it.</summary>
+    private class DtoResolver : DefaultContractResolver
+    {
+        protected override IList<Newtonsoft.Json.Serialization.JsonProperty> CreateProperties(Type type, MemberSerialization ms) =>
+            base.CreateProperties(type, ms).Where(p => p.Writable && !IsUi(p.PropertyType)).ToList();
+
+        private static bool IsUi(Type t) => t.Namespace != null && (t.Namespace.StartsWith("Microsoft.Maui") ||
+            t.Namespace == "System.Windows.Input" || t.Namespace == "System.Timers" || t == typeof(System.Threading.Timer));
+
+        protected override JsonObjectContract CreateObjectContract(Type t)
+        {
+            var c = base.CreateObjectContract(t);
+            if (!t.IsAbstract && !t.IsValueType && t.GetConstructor(Type.EmptyTypes) == null)
+            {
+                c.DefaultCreator = () => RuntimeHelpers.GetUninitializedObject(t);
+                c.DefaultCreatorNonPublic = false;
+            }
+            return c;
+        }
+    }
+}
+
+/// <summary>Builds any response DTO of the API: "ok" with data, "empty" without, "error", "unauth".</summary>
+public static class Resp
+{
+    private static readonly Dictionary<string, string[]> StatusNames = new()
+    {
+        ["ok"] = ["SUCCESS", "Success", "OK", "Ok"],
+        ["empty"] = ["NO_RESULT", "NoData", "NoResult", "NO_DATA"],
+        ["error"] = ["ERROR", "Error", "_Invalid", "Invalid"],
+        ["unauth"] = ["UNAUTHORIZED", "Unauthorized"],
+    };
+
+    public static T Of<T>(IEnumerable items, string status = null, string message = null, object extra = null) =>
+        (T)Of(typeof(T), items, status, message, extra);
+
+    public static T Error<T>(string message) => Of<T>(null, "error", message);
+
+    public static object Of(Type type, IEnumerable items, string status, string message, object extra)
+    {
+        var resp = Json.To(new JObject(), type);
+        var list = items?.Cast<object>().ToList() ?? [];
+        var data = type.GetProperty("Data");
+        if (data != null && data.CanWrite)
+        {
+            var elem = data.PropertyType.IsArray ? data.PropertyType.GetElementType() : data.PropertyType.GetGenericArguments().FirstOrDefault() ?? typeof(object);
+            var coll = (IList)Activator.CreateInstance(data.PropertyType.IsInterface || data.PropertyType.IsArray ? typeof(List<>).MakeGenericType(elem) : data.PropertyType);
+            foreach (var item in list)
+            {
+                try { coll.Add(elem.IsInstanceOfType(item) ? item : Json.To(Json.Tok(item), elem)); }
+                catch (Exception e) { Console.Error.WriteLine($"[server] {type.Name}: item not a {elem.Name}: {e.Message}"); }
+            }
+            data.SetValue(resp, data.PropertyType.IsArray ? ToArray(coll, elem) : coll);
+            Set(resp, "DataCount", coll.Count);
+        }
+        status ??= list.Count > 0 ? "ok" : "empty";
+        var sc = type.GetProperty("StatusCode");
+        if (sc != null)
+        {
+            var st = Nullable.GetUnderlyingType(sc.PropertyType) ?? sc.PropertyType;
+            if (st.IsEnum)
+            {
+                var name = StatusNames[status].FirstOrDefault(n => Enum.GetNames(st).Contains(n));
+                if (name != null) sc.SetValue(resp, Enum.Parse(st, name));
+                else Console.Error.WriteLine($"[server] {st.Name} has no member for '{status}'");
+            }
+            else if (st == typeof(int)) sc.SetValue(resp, status switch { "ok" => 1, "empty" => 0, "unauth" => 2, _ => -1 });
+        }
+        if (message != null) Set(resp, "Message", message);
+        if (extra != null)
+            foreach (var p in JObject.FromObject(extra, Json.Serializer).Properties()) Set(resp, p.Name, p.Value);
+        FillNulls(resp, 2);
+        return resp;
+    }
+
+    /// <summary>Sets a property by name if the DTO has it, converting the value to its type.</summary>
+    public static void Set(object o, string name, object value)
+    {
+        var p = o.GetType().GetProperty(name);
+        if (p == null || !p.CanWrite) return;
+        try { p.SetValue(o, value == null ? null : p.PropertyType.IsInstanceOfType(value) ? value : Json.To(Json.Tok(value), p.PropertyType)); }
+        catch (Exception e) { Console.Error.WriteLine($"[server] {o.GetType().Name}.{name}: {e.Message}"); }
+    }
+
+    /// <summary>Empty lists instead of null (the app reads ErrorMessages, ValidationInfo.EntityValidationInfos...).</summary>
+    private static void FillNulls(object o, int depth)
+    {
+        foreach (var p in o.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+        {
+            if (!p.CanWrite || !p.CanRead || p.GetIndexParameters().Length > 0 || p.GetValue(o) != null) continue;
+            var t = p.PropertyType;
+            if (t != typeof(string) && typeof(IList).IsAssignableFrom(t) && !t.IsArray && !t.IsInterface)
+                p.SetValue(o, Activator.CreateInstance(t));
+            else if (depth > 1 && t.Name.StartsWith("ValidationInfo"))
+            {
+                var v = Json.To(new JObject(), t);
+                FillNulls(v, depth - 1);
+                p.SetValue(o, v);
+            }
+        }
+    }
+
+    private static Array ToArray(IList l, Type elem)
+    {
+        var a = Array.CreateInstance(elem, l.Count);
+        l.CopyTo(a, 0);
+        return a;
+    }
+}
