@@ -40,6 +40,41 @@ public static class Json
         protected override IList<Newtonsoft.Json.Serialization.JsonProperty> CreateProperties(Type type, MemberSerialization ms) =>
             base.CreateProperties(type, ms).Where(p => p.Writable && !IsUi(p.PropertyType)).ToList();
 
+        /// <summary>Reads leniently; writes a member the DTO marks required with a default value when it has none.</summary>
+        protected override Newtonsoft.Json.Serialization.JsonProperty CreateProperty(MemberInfo member, MemberSerialization ms)
+        {
+            var p = base.CreateProperty(member, ms);
+            if (p.Required == Required.AllowNull)
+            {
+                p.Required = Required.Default;
+                p.NullValueHandling = NullValueHandling.Include;
+            }
+            else if (p.Required is Required.Always or Required.DisallowNull)
+            {
+                p.Required = Required.Default;
+                p.NullValueHandling = NullValueHandling.Include;
+                p.ValueProvider = new Defaulting(p.ValueProvider, p.PropertyType);
+            }
+            return p;
+        }
+
+        private class Defaulting(Newtonsoft.Json.Serialization.IValueProvider inner, Type type) : Newtonsoft.Json.Serialization.IValueProvider
+        {
+            public void SetValue(object target, object value) => inner.SetValue(target, value);
+
+            public object GetValue(object target)
+            {
+                var v = inner.GetValue(target);
+                if (v != null) return v;
+                if (Nullable.GetUnderlyingType(type) is { } u) return Activator.CreateInstance(u);
+                if (type == typeof(string)) return "";
+                if (type.IsAbstract || type.IsInterface || type.GetConstructor(Type.EmptyTypes) == null) return null;
+                // Kept on the object: when reading, Json.NET fills the collection it gets here.
+                inner.SetValue(target, v = Activator.CreateInstance(type));
+                return v;
+            }
+        }
+
         private static bool IsUi(Type t) => t.Namespace != null && (t.Namespace.StartsWith("Microsoft.Maui") ||
             t.Namespace == "System.Windows.Input" || t.Namespace == "System.Timers" || t == typeof(System.Threading.Timer));
 

@@ -24,7 +24,7 @@ public partial class SettingsPage : ContentPage
             Ellipse check = new Ellipse
             {
                 StyleId = "check",
-                Fill = (Brush)Application.Current.Resources["Primary"],
+                Fill = new SolidColorBrush((Color)Application.Current.Resources["Primary"]),
                 WidthRequest = 8,
                 HeightRequest = 8,
                 HorizontalOptions = LayoutOptions.Center,
@@ -44,7 +44,7 @@ public partial class SettingsPage : ContentPage
                         {
                             new Ellipse
                             {
-                                Stroke = (Brush)Application.Current.Resources["Primary"],
+                                Stroke = new SolidColorBrush((Color)Application.Current.Resources["Primary"]),
                                 Fill = Brush.White,
                                 WidthRequest = 16,
                                 HeightRequest = 16,

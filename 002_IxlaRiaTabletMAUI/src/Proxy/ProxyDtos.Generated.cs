@@ -483,6 +483,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
 
     public partial class SaveDocumentResponse
     {
+        [JsonProperty("Message", NullValueHandling = NullValueHandling.Ignore)] public string Message { get; set; }
         [JsonProperty("Data", NullValueHandling = NullValueHandling.Ignore)] public System.Collections.ObjectModel.ObservableCollection<bool> Data { get; set; }
     }
 

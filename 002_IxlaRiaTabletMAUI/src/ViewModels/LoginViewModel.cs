@@ -412,7 +412,6 @@ public class LoginViewModel : BaseViewModel
         Credentials credentials;
         try
         {
-            _oidcIdentityService.SetAuthorityUrl(() => AppMetaData.OidcAuthorityUrl);
             credentials = await _oidcIdentityService.Authenticate(scheme);
             if (credentials.IsError || string.IsNullOrEmpty(credentials.AccessToken))
             {
