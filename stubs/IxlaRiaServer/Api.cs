@@ -429,6 +429,7 @@ public static class Api
         if (cti == null || s.Find("Contracts", "ContractID", (int?)cti["ContractID"]) is not { } c) return R.Fail("Contract not found");
         if (D(cti["ModifiedOn"]) is { } sent && D(c["ModifiedOn"]) is { } stored && Math.Abs((sent - stored).TotalSeconds) > 1)
             return new R(Status: "error", Message: $"The contract was changed on {stored:g} by {c["ModifiedBy"]}", Extra: new { ConcurrentSaveDetected = true, ModifiedOnDateTime = stored });
+        var moved = 0;
         foreach (var p in (cti["ResourcePlannings"] as JArray ?? []).OfType<JObject>())
         {
             var sp = (c["ResourcePlannings"] as JArray ?? []).OfType<JObject>().FirstOrDefault(x => Eq(x["ResourcePlanningID"], (int?)p["ResourcePlanningID"]));
@@ -437,7 +438,8 @@ public static class Api
             var status = (int?)sp["StatusID"];
             var checkOut = status == ToCheckOut && D(p["CheckedOutDate"]) != null;
             var checkIn = status == CheckedOut && D(p["CheckedInDate"]) != null;
-            if (!checkOut && !checkIn) return R.Fail($"Planning {p["ResourcePlanningID"]} cannot be {(status == ToCheckOut ? "checked in" : "checked out")} now");
+            if (!checkOut && !checkIn) continue;
+            moved++;
             if (res != null)
                 AddDamages(s, res, sp, p["DamageItems"] as JArray, ses, c);
             p.Remove("DamageItems");
@@ -455,6 +457,8 @@ public static class Api
                 if (checkIn) { res["NeedsCleaning"] = true; res["TidinessExternal"] = sp["TidinessExternal"]; res["TidinessInternal"] = sp["TidinessInternal"]; res["PoolID"] = sp["CheckInPoolID"] ?? res["PoolID"]; }
             }
         }
+        if (moved == 0)
+            return R.Fail("Nothing to save: no planning was sent with a new check-out date (waiting for check-out) or check-in date (checked out)");
         foreach (var list in new[] { "ClientIdentityCard", "ClientDriverLicense" })
             if (cti[list] is JArray docs) cti[list] = new JArray(docs.OfType<JObject>().Select(doc => Document(s, doc, c, null, ses)));
         foreach (var key in new[] { "ResourcePlannings", "ContractSteps", "ModifiedOn", "ContractID" }) cti.Remove(key);

@@ -139,7 +139,7 @@ public static class Resp
         }
         if (message != null) Set(resp, "Message", message);
         if (extra != null)
-            foreach (var p in JObject.FromObject(extra, Json.Serializer).Properties()) Set(resp, p.Name, p.Value);
+            foreach (var p in JObject.FromObject(extra).Properties()) Set(resp, p.Name, p.Value);
         FillNulls(resp, 2);
         return resp;
     }

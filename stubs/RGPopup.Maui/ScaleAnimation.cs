@@ -25,8 +25,10 @@ public class ScaleAnimation
 
     public uint DurationOut { get; set; } = 200;
 
+    [System.ComponentModel.TypeConverter(typeof(Microsoft.Maui.Converters.EasingTypeConverter))]
     public Easing EasingIn { get; set; } = Easing.Linear;
 
+    [System.ComponentModel.TypeConverter(typeof(Microsoft.Maui.Converters.EasingTypeConverter))]
     public Easing EasingOut { get; set; } = Easing.Linear;
 
     public bool HasBackgroundAnimation { get; set; } = true;

@@ -30,6 +30,7 @@ internal static class Essentials
         Hook(typeof(WebAuthenticator), "SetDefault", new HostWebAuthenticator(tablet));
         Hook(typeof(Launcher), "SetDefault", new HostLauncher(tablet));
         Hook(typeof(Microsoft.Maui.ApplicationModel.Browser), "SetDefault", new HostBrowser(tablet));
+        DependencyService.Register<Microsoft.Maui.Controls.Internals.IFontNamedSizeService, HostFontNamedSizeService>();
         var loop = UiLoop.Instance;
         typeof(MainThread).GetMethod("SetCustomImplementation", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)
             .Invoke(null, [(Func<bool>)(() => loop.IsOnLoop), (Action<Action>)(a => loop.Dispatch(a))]);
@@ -298,4 +299,22 @@ internal class HostBrowser(Tablet tablet) : Microsoft.Maui.ApplicationModel.IBro
         tablet.Opened("browser: " + uri);
         return Task.FromResult(true);
     }
+}
+
+/// <summary>Named font sizes (FontSize="Large" in XAML) as Android gives them, in sp.</summary>
+internal class HostFontNamedSizeService : Microsoft.Maui.Controls.Internals.IFontNamedSizeService
+{
+    public double GetNamedSize(NamedSize size, Type targetElementType, bool useOldSizes) => size switch
+    {
+        NamedSize.Micro => useOldSizes ? 9 : 10,
+        NamedSize.Small => useOldSizes ? 11 : 14,
+        NamedSize.Medium => useOldSizes ? 14 : 17,
+        NamedSize.Large => useOldSizes ? 18 : 22,
+        NamedSize.Body => 16,
+        NamedSize.Header => 96,
+        NamedSize.Title => 24,
+        NamedSize.Subtitle => 16,
+        NamedSize.Caption => 12,
+        _ => 14
+    };
 }

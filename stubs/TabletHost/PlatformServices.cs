@@ -129,7 +129,7 @@ internal class UploadJobService(Tablet tablet) : IJobSchedulerService
         {
             DefaultBranchID = pictureUpload.BranchID,
             UserID = pictureUpload.UserID,
-            Language = new Language() { ID = pictureUpload.LanguageID },
+            Language = new IxlaRia.Tablet.MAUI.Model.Language() { ID = pictureUpload.LanguageID },
             UserName = pictureUpload.UserName,
             AccessToken = pictureUpload.AccessToken,
             BaseUrl = pictureUpload.BaseUrl

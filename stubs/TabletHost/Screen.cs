@@ -153,7 +153,7 @@ public partial class Tablet
         lines.Add(new Line { Text = $"== {page.GetType().Name}{(string.IsNullOrWhiteSpace(page.Title) ? "" : $" \"{page.Title}\"")}{location}" });
         var r = new Renderer(this, lines);
         foreach (var item in page.ToolbarItems)
-            r.Add("[button] " + item.Text, 1, tap: () => ((IMenuItemController)item).Activate());
+            r.Add("[button] " + item.Text, 0, tap: () => ((IMenuItemController)item).Activate());
         r.Page(page);
 
         var ud = UserDialogs.Instance;
@@ -236,12 +236,12 @@ public partial class Tablet
     private class Renderer(Tablet tablet, List<Line> lines)
     {
         public void Add(string text, int indent, Action tap = null, Action<string> type = null, Action<string> pick = null, Action enter = null) =>
-            lines.Add(new Line { Text = Glyphs.Readable(text), Indent = indent, Numbered = true, OnPage = true, Tap = tap, Type = type, Pick = pick, Enter = enter });
+            lines.Add(new Line { Text = Glyphs.Readable(System.Text.RegularExpressions.Regex.Replace(text ?? "", @"\s+", " ").Trim()), Indent = indent, Numbered = true, OnPage = true, Tap = tap, Type = type, Pick = pick, Enter = enter });
 
         public void Page(Page page)
         {
             foreach (var child in ((IVisualTreeElement)page).GetVisualChildren().OfType<Element>())
-                Element(child, 1);
+                Element(child, 0);
         }
 
         private static bool Hidden(Element e) => e is VisualElement ve && !ve.IsVisible;
@@ -321,10 +321,10 @@ public partial class Tablet
                     Add($"[slider] {sl.Value}", indent, type: Typed(sl, t => sl.Value = double.Parse(t)));
                     return;
                 case ListView lv:
-                    ListView(lv, indent);
+                    RenderList(lv, indent);
                     return;
                 case ItemsView iv:
-                    ItemsView(iv, indent);
+                    RenderItems(iv, indent);
                     return;
                 case View v when TapOf(v) != null:
                     Collapsed("[tap] ", v, indent, Enabled(v, () => Tap(v)));
@@ -376,9 +376,10 @@ public partial class Tablet
                 Collect(child, texts, inner, false);
         }
 
-        private void ItemsView(ItemsView iv, int indent)
+        private void RenderItems(ItemsView iv, int indent)
         {
-            HeaderFooter(iv.Header, iv.HeaderTemplate, iv, indent);
+            if (iv is StructuredItemsView sh)
+                HeaderFooter(sh.Header, sh.HeaderTemplate, iv, indent);
             bool grouped = iv is GroupableItemsView g && g.IsGrouped;
             int count = 0;
             foreach (var item in iv.ItemsSource ?? Array.Empty<object>())
@@ -405,7 +406,8 @@ public partial class Tablet
                 else if (iv.EmptyView != null)
                     Add(Text(iv.EmptyView), indent);
             }
-            HeaderFooter(iv.Footer, iv.FooterTemplate, iv, indent);
+            if (iv is StructuredItemsView sf)
+                HeaderFooter(sf.Footer, sf.FooterTemplate, iv, indent);
         }
 
         private void HeaderFooter(object value, DataTemplate template, Element owner, int indent)
@@ -443,7 +445,7 @@ public partial class Tablet
                 throw new InvalidOperationException("this row cannot be tapped");
         }
 
-        private void ListView(ListView lv, int indent)
+        private void RenderList(ListView lv, int indent)
         {
             HeaderFooter(lv.Header, lv.HeaderTemplate, lv, indent);
             int groupIndex = 0;

@@ -126,6 +126,8 @@ namespace IxlaRia.Tablet.MAUI.ViewModels
                 x.TappedCommand = new Command(async () =>
                 {
                     _localUserInfo.DefaultBranchID = x.ID;
+                    // The lists (departures, arrivals, inspections) preselect the working branch.
+                    Remember.Remember.UserBranch = x;
                     this.TitleBranch = x.Description;
                     await this._authenticateService.LoadSettings();
                     await this._authenticateService.LoadTranslations(Settings.TranslationVersion);
