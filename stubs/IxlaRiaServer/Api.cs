@@ -579,7 +579,8 @@ public static class Api
             ["RentalTypeDescription"] = s.Find("ArticleRentalTypes", "ID", type)?["Description"], ["Amount"] = amountKey == "AmountOut" ? -n : n,
             ["ChangesStockLevel"] = amountKey != "Amount", ["OccuredOn"] = DateTime.Now, ["CreatedBy"] = ses.User["UserName"],
         });
-        return new R(ContractArticles(s, q["ContractID"]));
+        // The change is done: a success even when the contract has no articles left.
+        return new R(ContractArticles(s, q["ContractID"]), Status: "ok");
     }
 
     static object Stock(Store s, JObject row, int delta)

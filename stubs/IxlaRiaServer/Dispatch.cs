@@ -18,6 +18,29 @@ public record R(System.Collections.IEnumerable Items = null, string Status = nul
 
 public class Dispatch
 {
+    /// <summary>The StatusCode member each answer gets, as [data, no data, error], for the operations whose
+    /// callers read it otherwise than by its name (the app's checks follow the real server's wire values):
+    /// ContractService, PoolService and CustomerService.SearchCustomer take UNAUTHORIZED to the data and
+    /// report NO_RESULT as "No data found"; the saves, look-ups and ArticleService take NO_RESULT as
+    /// success, ERROR as no data (FindCustomerByRRNR: unknown card) and -1 as an error. Other operations
+    /// answer by the names' meaning (see Resp).</summary>
+    private static readonly string[] DataIsUnauthorized = ["UNAUTHORIZED", "NO_RESULT", "ERROR"], DataIsNoResult = ["NO_RESULT", "ERROR", "-1"];
+    public static readonly Dictionary<string, string[]> Codes = new(StringComparer.OrdinalIgnoreCase)
+    {
+        ["Contract/GetContractsToBeSigned"] = DataIsUnauthorized, ["Contract/GetArrivals"] = DataIsUnauthorized, ["Contract/GetDepartures"] = DataIsUnauthorized,
+        ["Contract/GetContractSummaryTabletInfo"] = DataIsUnauthorized, ["Contract/GetContractTabletInfoByResourceId"] = DataIsUnauthorized,
+        ["Contract/GetContractResourcePlanningByResourceId"] = DataIsUnauthorized, ["Contract/CreateCustomerView"] = DataIsUnauthorized,
+        ["Contract/LinkCustomerToContract"] = DataIsUnauthorized, ["Customer/SearchCustomers"] = DataIsUnauthorized, ["Pool/GetPoolsForUser"] = DataIsUnauthorized,
+        ["Contract/GetContractPricingSupplements"] = DataIsNoResult, ["Contract/SaveMarkResourceForCheckin"] = DataIsNoResult,
+        ["Contract/SaveContractTabletInfoWithConflictingSaveInfo"] = DataIsNoResult, ["Customer/SaveCustomerDriverTabletInfo"] = DataIsNoResult,
+        ["Customer/FindCustomerByRRN"] = DataIsNoResult, ["Customer/GetMarketingChannels"] = DataIsNoResult, ["User/GetUserByUsername"] = DataIsNoResult,
+        ["User/StoreTabletInfo"] = DataIsNoResult, ["TimeRegistration/SaveTimeRegistration"] = DataIsNoResult, ["TimeRegistration/CarwashSessionSave"] = DataIsNoResult,
+        ["ArticleContract/GetContractArticles"] = DataIsNoResult, ["ArticleContract/GetContractStockMovements"] = DataIsNoResult,
+        ["ArticleContract/SearchArticles"] = DataIsNoResult, ["ArticleContract/GetArticleRentalTypes"] = DataIsNoResult,
+        ["ArticleContract/AddArticleToContract"] = DataIsNoResult, ["ArticleContract/RemoveArticleFromContract"] = DataIsNoResult,
+        ["ArticleContract/CheckOutArticle"] = DataIsNoResult, ["ArticleContract/CheckInArticle"] = DataIsNoResult,
+    };
+
     private record Op(MethodInfo Method, Func<JObject, Session, R> Handler);
     private readonly Dictionary<string, Op> _ops = new(StringComparer.OrdinalIgnoreCase);
     private readonly Assembly _app = Assembly.Load("IxlaRia.Tablet.MAUI");
@@ -46,7 +69,7 @@ public class Dispatch
         lock (store.Lock)
         {
             var r = op.Handler(q, session);
-            var resp = r.HasRaw ? r.Raw : Resp.Of(respType, r.Items, r.Status, r.Message, r.Extra);
+            var resp = r.HasRaw ? r.Raw : Resp.Of(respType, r.Items, r.Status, r.Message, r.Extra, Codes.GetValueOrDefault($"{controller}/{operation}"));
             Console.WriteLine($"[server] {session.User["UserName"]} wapi/{controller}/{operation} -> {(r.HasRaw ? "raw" : r.Status ?? (r.Items?.Cast<object>().Any() == true ? "ok" : "empty"))}");
             return Results.Text(Json.Write(resp), "application/json");
         }

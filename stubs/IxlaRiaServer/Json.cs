@@ -91,7 +91,8 @@ public static class Json
     }
 }
 
-/// <summary>Builds any response DTO of the API: "ok" with data, "empty" without, "error", "unauth".</summary>
+/// <summary>Builds any response DTO of the API: "ok" with data, "empty" without, "error", "unauth"; codes
+/// (Dispatch.Codes) names the StatusCode member of "ok", "empty" and "error" where the caller reads it its own way.</summary>
 public static class Resp
 {
     private static readonly Dictionary<string, string[]> StatusNames = new()
@@ -107,7 +108,7 @@ public static class Resp
 
     public static T Error<T>(string message) => Of<T>(null, "error", message);
 
-    public static object Of(Type type, IEnumerable items, string status, string message, object extra)
+    public static object Of(Type type, IEnumerable items, string status, string message, object extra, string[] codes = null)
     {
         var resp = Json.To(new JObject(), type);
         var list = items?.Cast<object>().ToList() ?? [];
@@ -131,7 +132,8 @@ public static class Resp
             var st = Nullable.GetUnderlyingType(sc.PropertyType) ?? sc.PropertyType;
             if (st.IsEnum)
             {
-                var name = StatusNames[status].FirstOrDefault(n => Enum.GetNames(st).Contains(n));
+                var i = Array.IndexOf(new[] { "ok", "empty", "error" }, status);
+                var name = codes != null && i >= 0 ? codes[i] : StatusNames[status].FirstOrDefault(n => Enum.GetNames(st).Contains(n));
                 if (name != null) sc.SetValue(resp, Enum.Parse(st, name));
                 else Console.Error.WriteLine($"[server] {st.Name} has no member for '{status}'");
             }

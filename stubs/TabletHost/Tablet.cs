@@ -133,9 +133,23 @@ public partial class Tablet
             App.PageAppearing += (_, p) => GiveHandler(p);
             Window = (Window)((IApplication)App).CreateWindow(new ActivationState(_context));
             Window.Handler = new StandInHandler(_context);
+            // What the platform tells a new window (Created also starts the app: OnStart).
+            ((IWindow)Window).Created();
+            ((IWindow)Window).Activated();
+            ((IWindow)Window).Resumed();
+            SubscribeAlerts();
             EnsureHandlers();
         });
         await SettleAsync();
+    }
+
+    /// <summary>The window answers alerts through the keyed delegates above once it has subscribed.</summary>
+    private void SubscribeAlerts()
+    {
+        const System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+        var alerts = typeof(Window).GetProperty("AlertManager", flags)?.GetValue(Window);
+        if (alerts != null && alerts.GetType().GetProperty("Subscription", flags)?.GetValue(alerts) == null)
+            alerts.GetType().GetMethod("Subscribe", flags)?.Invoke(alerts, null);
     }
 
     /// <summary>Waits until the app is quiet (nothing on the UI thread, no HTTP request under way).</summary>
