@@ -277,14 +277,14 @@ public partial class Tablet
                     Add("[web] " + (wv.Source is UrlWebViewSource u ? u.Url : wv.Source is HtmlWebViewSource h ? $"html ({h.Html?.Length ?? 0} chars)" : ""), indent);
                     return;
                 case SearchBar sb:
-                    Add($"[search {sb.Placeholder}] {sb.Text}", indent, type: Typed(sb, t => sb.Text = t), enter: () => sb.OnSearchButtonPressed());
+                    Add($"[search{Hint(sb.Placeholder)}] {sb.Text}", indent, type: Typed(sb, t => sb.Text = t), enter: () => sb.OnSearchButtonPressed());
                     return;
                 case Entry en:
-                    Add($"[entry {en.Placeholder}] {(en.IsPassword && !string.IsNullOrEmpty(en.Text) ? new string('*', en.Text.Length) : en.Text)}",
+                    Add($"[entry{Hint(en.Placeholder)}] {(en.IsPassword && !string.IsNullOrEmpty(en.Text) ? new string('*', en.Text.Length) : en.Text)}",
                         indent, type: Typed(en, t => en.Text = t), enter: () => en.SendCompleted());
                     return;
                 case InputView input:
-                    Add($"[text {input.Placeholder}] {input.Text}", indent, type: Typed(input, t => input.Text = t));
+                    Add($"[text{Hint(input.Placeholder)}] {input.Text}", indent, type: Typed(input, t => input.Text = t));
                     return;
                 case Button b:
                     Add("[button] " + (string.IsNullOrEmpty(b.Text) ? ImageName(b.ImageSource) ?? b.AutomationId : b.Text) + Off(b), indent,
@@ -296,7 +296,7 @@ public partial class Tablet
                     return;
                 case Picker p:
                     var items = p.Items.ToList();
-                    Add($"[picker {p.Title}] {(p.SelectedIndex >= 0 && p.SelectedIndex < items.Count ? items[p.SelectedIndex] : "")} {{ {string.Join(" | ", items)} }}", indent,
+                    Add($"[picker{Hint(p.Title)}] {(p.SelectedIndex >= 0 && p.SelectedIndex < items.Count ? items[p.SelectedIndex] : "")} {{ {string.Join(" | ", items)} }}", indent,
                         pick: s => Enabled(p, () => p.SelectedIndex = Match(items, s))());
                     return;
                 case DatePicker dp:
@@ -343,6 +343,8 @@ public partial class Tablet
 
         private static Action<string> Typed(VisualElement v, Action<string> set) => t => Enabled(v, () => set(t))();
 
+        private static string Hint(string text) => string.IsNullOrWhiteSpace(text) ? "" : " " + text;
+
         private static string Off(VisualElement v) => v.IsEnabled ? "" : " (disabled)";
 
         /// <summary>One line with the texts inside, then the controls inside on their own lines.</summary>
@@ -370,6 +372,11 @@ public partial class Tablet
                 var text = LabelText(l);
                 if (!string.IsNullOrWhiteSpace(text))
                     texts.Add(text.Trim());
+                return;
+            }
+            if (e is Image image && ImageName(image.Source) is { } name)
+            {
+                texts.Add("<" + Path.GetFileNameWithoutExtension(name) + ">");
                 return;
             }
             foreach (var child in ((IVisualTreeElement)e).GetVisualChildren().OfType<Element>())
