@@ -197,7 +197,9 @@ public class CardReader(Tablet tablet) : IBleidLibScanner
     /// <summary>A card is put in the reader.</summary>
     public void Insert(string file)
     {
-        var tcs = _waiting ?? throw new InvalidOperationException("the eID reader is not waiting for a card");
+        var tcs = _waiting ?? throw new CommandException("the eID reader is not waiting for a card");
+        if (!File.Exists(file))
+            throw new CommandException("no card file " + file);
         var card = JObject.Parse(File.ReadAllText(file));
         _waiting = null;
 

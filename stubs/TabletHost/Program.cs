@@ -28,7 +28,7 @@ while ((line = Console.ReadLine()) != null)
     {
         Console.Write(await tablet.Command(line));
     }
-    catch (Exception e) when (e is ArgumentException or InvalidOperationException or IOException)
+    catch (CommandException e)
     {
         Console.WriteLine("! " + e.Message);
     }

@@ -36,7 +36,8 @@ public partial class Tablet
     /// <summary>
     /// Carries out one command (tap N, type N text, pick N item, enter N, scan CODE, card FILE, back,
     /// screen), waits until the app has settled and returns the new screen. A command that cannot be
-    /// done throws ArgumentException (InvalidOperationException while a dialog blocks the page).
+    /// done (no such line, a dialog blocks the page, ...) throws CommandException; what the app throws
+    /// is kept in Errors and shown on the screen.
     /// </summary>
     public async Task<string> Command(string commandLine)
     {
@@ -51,49 +52,81 @@ public partial class Tablet
         {
             if (_lines.Count == 0)
                 Render();
-            switch (verb)
+            try
             {
-                case "screen":
-                    break;
-                case "tap":
-                    (LineAt(parts).Tap ?? throw new ArgumentException("line " + parts[1] + " cannot be tapped"))();
-                    break;
-                case "type":
-                    (LineAt(parts).Type ?? throw new ArgumentException("line " + parts[1] + " takes no text"))(third);
-                    break;
-                case "pick":
-                    (LineAt(parts).Pick ?? throw new ArgumentException("line " + parts[1] + " has nothing to pick"))(third);
-                    break;
-                case "enter":
-                    (LineAt(parts).Enter ?? throw new ArgumentException("line " + parts[1] + " has no enter key"))();
-                    break;
-                case "scan":
-                    Scan(rest);
-                    break;
-                case "card":
-                    CardReader.Insert(rest);
-                    break;
-                case "back":
-                    Back();
-                    break;
-                default:
-                    throw new ArgumentException("unknown command " + verb + " (tap N, type N text, pick N item, enter N, scan CODE, card FILE, back, screen, quit)");
+                Do(verb, parts, rest, third);
+            }
+            catch (Exception e) when (e is not CommandException)
+            {
+                // What the app throws on a tap would end it on Android; here it is shown and kept.
+                lock (_notices) { Errors.Add(e); _notices.Add("app error: " + e.GetBaseException().Message); }
             }
         });
         await SettleAsync();
         return Screen();
     }
 
+    private void Do(string verb, string[] parts, string rest, string third)
+    {
+        switch (verb)
+        {
+            case "screen":
+                break;
+            case "tap":
+                (LineAt(parts).Tap ?? throw new CommandException("line " + parts[1] + " cannot be tapped"))();
+                break;
+            case "type":
+                (LineAt(parts).Type ?? throw new CommandException("line " + parts[1] + " takes no text"))(third);
+                break;
+            case "pick":
+                (LineAt(parts).Pick ?? throw new CommandException("line " + parts[1] + " has nothing to pick"))(third);
+                break;
+            case "enter":
+                (LineAt(parts).Enter ?? throw new CommandException("line " + parts[1] + " has no enter key"))();
+                break;
+            case "scan":
+                Scan(rest);
+                break;
+            case "card":
+                CardReader.Insert(rest);
+                break;
+            case "back":
+                Back();
+                break;
+            default:
+                throw new CommandException("unknown command " + verb + " (tap N, type N text, pick N item, enter N, scan CODE, card FILE, back, screen, quit)");
+        }
+    }
+
+    /// <summary>
+    /// Waits until the screen shows the text (for work the app does after a plain delay, which
+    /// SettleAsync cannot see); returns the screen, or throws TimeoutException with the last screen.
+    /// </summary>
+    public async Task<string> WaitForScreen(string text, TimeSpan? timeout = null)
+    {
+        var deadline = DateTime.UtcNow + (timeout ?? Options.SettleTimeout);
+        while (true)
+        {
+            var screen = Loop.Invoke(() => { var s = Render(); return s; });
+            if (screen.Contains(text, StringComparison.OrdinalIgnoreCase))
+                return screen;
+            if (DateTime.UtcNow > deadline)
+                throw new TimeoutException($"\"{text}\" did not show on the screen:\n{screen}");
+            await Task.Delay(100);
+            await SettleAsync();
+        }
+    }
+
     private Line LineAt(string[] parts)
     {
         if (parts.Length < 2 || !int.TryParse(parts[1], out int n))
-            throw new ArgumentException(parts[0] + " needs a line number");
+            throw new CommandException(parts[0] + " needs a line number");
         var numbered = _lines.Where(l => l.Numbered).ToList();
         if (n < 1 || n > numbered.Count)
-            throw new ArgumentException("there is no line " + n);
+            throw new CommandException("there is no line " + n);
         var line = numbered[n - 1];
         if (line.OnPage && OpenDialogShown)
-            throw new InvalidOperationException("a dialog is open: answer it first");
+            throw new CommandException("a dialog is open: answer it first");
         return line;
     }
 
@@ -129,7 +162,7 @@ public partial class Tablet
     private void Scan(string code)
     {
         var camera = Descendants(TopPage).OfType<CameraBarcodeReaderView>().FirstOrDefault(c => c.IsVisible)
-            ?? throw new ArgumentException("no camera is open on the screen");
+            ?? throw new CommandException("no camera is open on the screen");
         if (!camera.OnBarcodeScanned(code))
             Notice("camera: not detecting, the code was not read");
     }
@@ -249,7 +282,7 @@ public partial class Tablet
         private static Action Enabled(VisualElement v, Action action) => () =>
         {
             if (!v.IsEnabled)
-                throw new InvalidOperationException("that is disabled");
+                throw new CommandException("that is disabled");
             action();
         };
 
@@ -449,7 +482,7 @@ public partial class Tablet
                     m.SelectedItems.Add(item);
             }
             else
-                throw new InvalidOperationException("this row cannot be tapped");
+                throw new CommandException("this row cannot be tapped");
         }
 
         private void RenderList(ListView lv, int indent)
@@ -481,7 +514,7 @@ public partial class Tablet
         private void ListRow(ListView lv, object item, int indent, Action<Cell> tapped)
         {
             var template = lv.ItemTemplate is DataTemplateSelector selector ? selector.SelectTemplate(item, lv) : lv.ItemTemplate;
-            var element = template == null ? new TextCell { Text = Text(item) } : tablet.RowView(lv, template, item, item);
+            var element = template == null ? new TextCell { Text = Text(item), BindingContext = item, Parent = lv } : tablet.RowView(lv, template, item, item);
             var cell = element as Cell;
             switch (element)
             {
@@ -529,7 +562,7 @@ public partial class Tablet
             if (starts.Count == 1) return starts[0].n;
             var contains = items.Select((x, n) => (x, n)).Where(p => p.x?.Contains(wanted, StringComparison.OrdinalIgnoreCase) == true).ToList();
             if (contains.Count == 1) return contains[0].n;
-            throw new ArgumentException($"no single item \"{wanted}\" in {{ {string.Join(" | ", items)} }}");
+            throw new CommandException($"no single item \"{wanted}\" in {{ {string.Join(" | ", items)} }}");
         }
 
         private static string LabelText(Label l) =>
@@ -570,6 +603,9 @@ public partial class Tablet
         return element;
     }
 }
+
+/// <summary>A command that cannot be carried out on the screen as it is.</summary>
+public class CommandException(string message) : Exception(message);
 
 /// <summary>Shows icon-font glyphs by the name the app gives them (its Icon constants).</summary>
 internal static class Glyphs

@@ -115,7 +115,6 @@ public partial class Tablet
         DispatcherProvider.SetCurrent(Loop);
         Loop.Error += e => { lock (_notices) { Errors.Add(e); _notices.Add("app error: " + e.GetBaseException().Message); } };
         Loop.Idle += EnsureHandlers;
-        Controls.UserDialogs.Maui.UserDialogs.Instance.Changed += (_, _) => { };
 
         await Loop.InvokeAsync(() =>
         {
