@@ -128,8 +128,9 @@ public static class Api
             })));
         d.On("Customer/FindCustomerByRRN", (q, ses) => new R(s.All("Customers")
             .Where(cu => !string.IsNullOrEmpty((string)q["NationalNumber"]) && Eq(cu["NationalNumber"], (string)q["NationalNumber"]))
-            .Select(cu => Copy(cu, new JObject { ["CustomerStatus"] = new JObject { ["IsAlert"] = cu["IsAlert"] ?? false } }))));
-        d.On("Customer/GetCustomerById", (q, ses) => new R(s.All("Customers").Where(cu => Eq(cu["CustomerID"], (int?)q["Id"]))));
+            .Select(cu => Copy(cu, new JObject { ["CustomerStatus"] = new JObject { ["IsAlert"] = cu["IsAlert"] ?? false }, ["StreetHouseBoxNumber"] = StreetHouseBox(cu) }))));
+        d.On("Customer/GetCustomerById", (q, ses) => new R(s.All("Customers").Where(cu => Eq(cu["CustomerID"], (int?)q["Id"]))
+            .Select(cu => Copy(cu, new JObject { ["StreetHouseBoxNumber"] = StreetHouseBox(cu) }))));
         d.On("Customer/GetMarketingChannels", (q, ses) => new R(s.A("MarketingChannels")));
         d.On("Customer/IsCubaServiceAvailable", (q, ses) => R.Of((bool?)s.Db["CubaServiceAvailable"] ?? false));
 
@@ -140,6 +141,9 @@ public static class Api
                 ? R.Of(Convert.FromBase64String(b64)) : R.None("No picture for this document"));
         d.On("Document/SaveDocument", (q, ses) =>
         {
+            // A document with no content is refused (the app marks the upload failed).
+            if (string.IsNullOrEmpty((string)q["Document"]))
+                return R.Fail("The document is empty");
             var doc = s.Find("Documents", "UploadGUID", (string)q["UploadGUID"]);
             if (doc == null)
                 s.A("Documents").Add(doc = new JObject { ["DocumentID"] = s.NextId("Documents", "DocumentID"), ["UploadGUID"] = q["UploadGUID"], ["Note"] = "no record announced this upload" });
@@ -377,6 +381,10 @@ public static class Api
 
     static JObject Step(string name, string type, JToken id) => new() { ["StepName"] = name, ["StepType"] = type, ["EntityID"] = id };
 
+    /// <summary>The customer's street, house number and box as one line ("Kerkstraat 44/b2").</summary>
+    static string StreetHouseBox(JObject cu) =>
+        $"{cu["Street"]} {cu["HouseNumber"]}".Trim() + ((string)cu["BoxNumber"] is { Length: > 0 } box ? "/" + box : "");
+
     static JObject CustomerDriver(JObject c)
     {
         var info = new JObject();
@@ -385,6 +393,9 @@ public static class Api
             info[p.Name] = p.Value.DeepClone();
         info["ClientIdentityCard"] ??= new JArray();
         info["ClientDriverLicense"] ??= new JArray();
+        // The driver's stored ID-card and licence pictures, as counted on the buttons.
+        info["DriverIdentityCardCount"] = (info["ClientIdentityCard"] as JArray)?.Count ?? 0;
+        info["DriverLicenseCount"] = (info["ClientDriverLicense"] as JArray)?.Count ?? 0;
         return info;
     }
 

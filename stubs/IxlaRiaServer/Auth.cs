@@ -20,10 +20,14 @@ public class Auth(Store store)
     private readonly Dictionary<string, (JObject User, string Licensee)> _accessKeys = new();
     private readonly Dictionary<string, JObject> _codes = new();
     private readonly Dictionary<string, JObject> _refreshTokens = new();
+    private readonly Dictionary<string, JObject> _oidcAccessTokens = new();
     private readonly RsaSecurityKey _key = new(RSA.Create(2048)) { KeyId = Guid.NewGuid().ToString("N") };
 
     private JObject User(string name) => store.All("Users").FirstOrDefault(u => Store.Eq(u["UserName"], name?.Trim()));
-    private bool PasswordOk(JObject u, string pwd) => u != null && (string)u["Password"] == pwd;
+    // After an Azure AD sign-in the app has no password: it signs in with the user name from the id_token and
+    // the OIDC access token in the password's place, so an access token this provider issued to that user counts.
+    private bool PasswordOk(JObject u, string pwd) => u != null && ((string)u["Password"] == pwd
+        || pwd != null && _oidcAccessTokens.TryGetValue(pwd, out var holder) && holder == u);
     private IEnumerable<JObject> Licensees(JObject u) =>
         store.All("Licensees").Where(l => (u["LicenseeIDs"] as JArray ?? []).Any(id => Store.Eq(id, (string)l["ID"])));
 
@@ -170,6 +174,7 @@ public class Auth(Store store)
 
                     var u = User((string)grant["user"]);
                     var access = NewSession(u, (string)Licensees(u).FirstOrDefault()?["ID"]);
+                    _oidcAccessTokens[access] = u;
                     var refresh = Convert.ToHexString(RandomNumberGenerator.GetBytes(24));
                     _refreshTokens[refresh] = grant;
                     return Results.Json(new { access_token = access, token_type = "Bearer", expires_in = 3600, refresh_token = refresh, scope = (string)grant["scope"], id_token = IdToken(u, grant, access) });

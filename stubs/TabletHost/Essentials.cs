@@ -4,6 +4,7 @@
 // Preferences and secure storage are JSON files in the data folder; app data and cache are folders there.
 using System.Globalization;
 using System.Reflection;
+using System.Reflection.Emit;
 using System.Text.Json;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Authentication;
@@ -228,7 +229,7 @@ internal class HostCamera(Tablet tablet) : IMediaPicker
         var target = Path.Combine(FileSystem.CacheDirectory, $"camera_{DateTime.Now:yyyyMMdd_HHmmss}_{Interlocked.Increment(ref _count)}{Path.GetExtension(source)}");
         File.Copy(source, target, true);
         tablet.Notice($"camera: took a picture ({Path.GetFileName(source)})");
-        return Task.FromResult(new FileResult(target));
+        return Task.FromResult(HostFile.Create(target));
     }
 
     public Task<FileResult> PickPhotoAsync(MediaPickerOptions options = null) => CapturePhotoAsync(options);
@@ -241,6 +242,49 @@ internal class HostCamera(Tablet tablet) : IMediaPicker
     public Task<List<FileResult>> PickVideosAsync(MediaPickerOptions options = null) => Task.FromResult(new List<FileResult>());
 
     public Task<FileResult> CaptureVideoAsync(MediaPickerOptions options = null) => Task.FromResult<FileResult>(null);
+}
+
+/// <summary>
+/// A picked file that can be read: on plain net10.0 FileBase.OpenReadAsync throws (its internal
+/// PlatformOpenReadAsync has no implementation). This FileResult subclass, emitted at run time with
+/// IgnoresAccessChecksTo (as DispatchProxy does), overrides it to open the file at FullPath.
+/// </summary>
+public static class HostFile
+{
+    private static readonly Lazy<Type> FileType = new(Build);
+
+    public static FileResult Create(string path) => (FileResult)Activator.CreateInstance(FileType.Value, path);
+
+    public static Task<Stream> Open(FileBase file) => Task.FromResult<Stream>(File.OpenRead(file.FullPath));
+
+    private static Type Build()
+    {
+        var asm = AssemblyBuilder.DefineDynamicAssembly(new AssemblyName("TabletHost.Files"), AssemblyBuilderAccess.Run);
+        var mod = asm.DefineDynamicModule("TabletHost.Files");
+        var attr = mod.DefineType("System.Runtime.CompilerServices.IgnoresAccessChecksToAttribute", TypeAttributes.Public | TypeAttributes.Class, typeof(Attribute));
+        var attrCtor = attr.DefineConstructor(MethodAttributes.Public, CallingConventions.HasThis, [typeof(string)]);
+        var il = attrCtor.GetILGenerator();
+        il.Emit(OpCodes.Ldarg_0);
+        il.Emit(OpCodes.Call, typeof(Attribute).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance, Type.EmptyTypes));
+        il.Emit(OpCodes.Ret);
+        asm.SetCustomAttribute(new CustomAttributeBuilder(attr.CreateType().GetConstructor([typeof(string)]), [typeof(FileBase).Assembly.GetName().Name]));
+
+        var type = mod.DefineType("HostFileResult", TypeAttributes.Public | TypeAttributes.Class, typeof(FileResult));
+        var ctor = type.DefineConstructor(MethodAttributes.Public, CallingConventions.HasThis, [typeof(string)]);
+        il = ctor.GetILGenerator();
+        il.Emit(OpCodes.Ldarg_0);
+        il.Emit(OpCodes.Ldarg_1);
+        il.Emit(OpCodes.Call, typeof(FileResult).GetConstructor([typeof(string)]));
+        il.Emit(OpCodes.Ret);
+        var baseOpen = typeof(FileBase).GetMethod("PlatformOpenReadAsync", BindingFlags.Instance | BindingFlags.NonPublic);
+        var open = type.DefineMethod(baseOpen.Name, MethodAttributes.Assembly | MethodAttributes.Virtual | MethodAttributes.HideBySig, typeof(Task<Stream>), Type.EmptyTypes);
+        il = open.GetILGenerator();
+        il.Emit(OpCodes.Ldarg_0);
+        il.Emit(OpCodes.Call, typeof(HostFile).GetMethod(nameof(Open)));
+        il.Emit(OpCodes.Ret);
+        type.DefineMethodOverride(open, baseOpen);
+        return type.CreateType();
+    }
 }
 
 /// <summary>

@@ -95,7 +95,7 @@ internal class UploadJobService(Tablet tablet) : IJobSchedulerService
 {
     public bool StartUploadJob(int pictureID)
     {
-        Task.Run(async () =>
+        tablet.Loop.Track(Task.Run(async () =>
         {
             // WorkManager retries with a backoff; here a failed try is repeated twice.
             for (int attempt = 0; attempt < 3; attempt++)
@@ -106,7 +106,7 @@ internal class UploadJobService(Tablet tablet) : IJobSchedulerService
                 if (result != JobResult.Retry)
                     break;
             }
-        });
+        }));
         return true;
     }
 

@@ -519,7 +519,8 @@ public partial class Tablet
             switch (element)
             {
                 case ViewCell vc when vc.View != null:
-                    Collapsed("[row] ", vc.View, indent, () => tapped(cell));
+                    // A tap gesture on the cell's view takes the touch, as on the device.
+                    Collapsed("[row] ", vc.View, indent, () => { if (TapOf(vc.View) != null) Tap(vc.View); else tapped(cell); });
                     break;
                 case TextCell tc:
                     Add("[row] " + string.Join(" | ", new[] { tc.Text, tc.Detail }.Where(t => !string.IsNullOrEmpty(t))), indent, tap: () => tapped(cell));
@@ -573,6 +574,7 @@ public partial class Tablet
             FileImageSource f => f.File,
             FontImageSource g => g.Glyph,
             UriImageSource u => u.Uri?.ToString(),
+            StreamImageSource => "picture",
             _ => null
         };
 

@@ -56,6 +56,13 @@ public sealed class UiLoop : IDispatcher, IDispatcherProvider
         return true;
     }
 
+    /// <summary>Counts background work (the upload job) as work under way until it ends.</summary>
+    public void Track(Task work)
+    {
+        Interlocked.Increment(ref _delayed);
+        work.ContinueWith(_ => Interlocked.Decrement(ref _delayed));
+    }
+
     public IDispatcherTimer CreateTimer() => new LoopTimer(this);
 
     public IDispatcher GetForCurrentThread() => this;

@@ -14,7 +14,7 @@ namespace IxlaRia.Tablet.MAUI.Services
 
         /// <summary>
         /// Copies every .jpg in the cache root into the public Pictures folder, replacing files of
-        /// the same name, and repoints the picture records. A failure partway leaves the earlier
+        /// the same name, and repoints the picture records of each file. A failure partway leaves the earlier
         /// copies in place and returns false.
         /// </summary>
         public async Task<bool> CopyCache()
@@ -43,8 +43,11 @@ namespace IxlaRia.Tablet.MAUI.Services
                         string outputPath = System.IO.Path.Combine(targetDir, System.IO.Path.GetFileName(file));
                         System.IO.File.Copy(file, outputPath, true);
 
-                        //Change the filepath in the picturetable
-                        await App.Database.ChangePictureUploadPath(outputPath);
+                        //Change the filepath in the picturetable, of the uploads of this file only
+                        foreach (var upload in (await App.Database.GetUnprocessedPictureUploads()).Where(x => x.FilePath == file))
+                        {
+                            await App.Database.ChangePictureUploadPath(outputPath, upload.ID);
+                        }
                     }
                 }
                 

@@ -80,14 +80,17 @@ namespace IxlaRia.Tablet.MAUI.ViewModels
 
         void _pictureUploads_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
 		{
+            foreach (PictureUpload pic in e?.NewItems ?? Array.Empty<PictureUpload>())
+            {
+                InitPictureUploadCommands(pic);
+            }
             OnPropertyChanged("ShowPictureIcon");
             OnPropertyChanged("UnprocessedPictureUploads");
 		}
 
         public async void ViewAppearing()
 		{
-            _pictureUploads = new ObservableCollection<PictureUpload>();
-            _pictureUploads.CollectionChanged += _pictureUploads_CollectionChanged;
+            PictureUploads = new ObservableCollection<PictureUpload>();
             var result = await BaseViewModel.GetUnprocessedPictureUploads();
             PictureUploads.Clear();
             foreach (var pic in result)
@@ -131,13 +134,14 @@ namespace IxlaRia.Tablet.MAUI.ViewModels
                     this.TitleBranch = x.Description;
                     await this._authenticateService.LoadSettings();
                     await this._authenticateService.LoadTranslations(Settings.TranslationVersion);
+                    // The carwash tile follows the reloaded settings of this branch.
+                    OnPropertyChanged("IsCarwashActive");
                     BranchDropdownVisible = false;
                 });
             });
             PageTitle = Remember.Remember.UserBranch.Description;
             PageSubTitle = _localUserInfo.UserName;
-            _pictureUploads = new ObservableCollection<PictureUpload>();
-            _pictureUploads.CollectionChanged += _pictureUploads_CollectionChanged;
+            PictureUploads = new ObservableCollection<PictureUpload>();
             var result = await BaseViewModel.GetUnprocessedPictureUploads();
             PictureUploads.Clear();
             foreach (var pic in result)
@@ -831,7 +835,13 @@ namespace IxlaRia.Tablet.MAUI.ViewModels
         public ObservableCollection<PictureUpload> PictureUploads
         {
             get => _pictureUploads;
-            set => SetProperty(ref _pictureUploads, value);
+            set
+            {
+                // The list is reloaded by replacing it: the new one shows the count and its rows get their commands.
+                SetProperty(ref _pictureUploads, value);
+                _pictureUploads.CollectionChanged += _pictureUploads_CollectionChanged;
+                _pictureUploads_CollectionChanged(null, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Add, _pictureUploads.ToList()));
+            }
         }
 
         private ObservableCollection<PictureUpload> _pictureUploads;

@@ -49,6 +49,7 @@ namespace IxlaRia.Tablet.MAUI.ViewModels.InspectionWizard
             // A null mileage stays null here, which also hides the mileage field through
             // ShowMileageField.
             MileageAsString = WizardModelForInspectionResource.ResourceMileage?.ToString();
+            Console.Error.WriteLine("JEDEBUG vm ctor " + Environment.StackTrace);
             FuelLevel = Convert.ToDecimal(WizardModelForInspectionResource.ResourceFuelLevel);
             SecondaryFuelLevel = Convert.ToDecimal(WizardModelForInspectionResource.ResourceSecondaryFuelLevel);
         }
