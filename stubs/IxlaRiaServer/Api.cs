@@ -112,6 +112,7 @@ public static class Api
                 info[list] = new JArray((info[list] as JArray ?? []).OfType<JObject>().Select(doc => Document(s, doc, c, null, ses)));
             info.Remove("ContractID");
             Copy(info, c);
+            NewDriver(s, c);
             if (s.Find("Customers", "CustomerID", (int?)c["ClientID"]) is { } cu && (string)c["ClientEmail"] is { Length: > 0 } mail) cu["EmailAddress"] = mail;
             Touch(c);
             return R.Of(CustomerDriver(c));
@@ -381,6 +382,25 @@ public static class Api
 
     static JObject Step(string name, string type, JToken id) => new() { ["StepName"] = name, ["StepType"] = type, ["EntityID"] = id };
 
+    /// <summary>
+    /// A driver made on the tablet from an eID card comes with DriverID -1 (and ClientID -1 when it is
+    /// also the client): the driver is added to the customers and the contract linked to it.
+    /// </summary>
+    static void NewDriver(Store s, JObject c)
+    {
+        if (((int?)c["DriverID"] ?? 0) >= 0) return;
+        var id = s.NextId("Customers", "CustomerID");
+        s.A("Customers").Add(new JObject
+        {
+            ["CustomerID"] = id, ["CustomerName"] = c["DriverName"], ["ContactName"] = c["DriverFirstName"], ["ContactSurName"] = c["DriverLastName"],
+            ["Street"] = c["DriverStreet"], ["HouseNumber"] = c["DriverHouseNumber"], ["BoxNumber"] = c["DriverBoxNumber"], ["ZipCode"] = c["DriverZipCode"],
+            ["City"] = c["DriverCity"], ["EmailAddress"] = c["DriverEmail"], ["DateOfBirth"] = c["DriverDateOfBirth"], ["NationalNumber"] = c["NationalNumber"],
+            ["Gender"] = c["Gender"], ["IsProfessional"] = false, ["LanguageID"] = c["DriverLanguageID"], ["OwnerBranchID"] = c["OwnerBranchID"], ["Source"] = "IxlaRia",
+        });
+        if (((int?)c["ClientID"] ?? 0) < 0) c["ClientID"] = id;
+        c["DriverID"] = id;
+    }
+
     /// <summary>The customer's street, house number and box as one line ("Kerkstraat 44/b2").</summary>
     static string StreetHouseBox(JObject cu) =>
         $"{cu["Street"]} {cu["HouseNumber"]}".Trim() + ((string)cu["BoxNumber"] is { Length: > 0 } box ? "/" + box : "");
@@ -474,6 +494,7 @@ public static class Api
             if (cti[list] is JArray docs) cti[list] = new JArray(docs.OfType<JObject>().Select(doc => Document(s, doc, c, null, ses)));
         foreach (var key in new[] { "ResourcePlannings", "ContractSteps", "ModifiedOn", "ContractID" }) cti.Remove(key);
         c.Merge(cti, new JsonMergeSettings { MergeArrayHandling = MergeArrayHandling.Replace, MergeNullValueHandling = MergeNullValueHandling.Ignore });
+        NewDriver(s, c);
         Touch(c, ses);
         return new R(new[] { true }, Message: "Saved", Extra: new { ConcurrentSaveDetected = false, ModifiedOnDateTime = D(c["ModifiedOn"]) });
     }

@@ -167,9 +167,11 @@ internal class UploadJobService(Tablet tablet) : IJobSchedulerService
 }
 
 /// <summary>
-/// The Bluetooth eID card reader. StartScan connects the reader at once (there is no Bluetooth to wait
-/// for) and waits for a card: `card FILE` hands it a JSON card, which is passed on as the Android
-/// card listener does (IWizardDataService.AddEidDataToModel, first without, then with the photo).
+/// The Bluetooth eID card reader. StartScan waits for a card, with the app's loading (and its cancel)
+/// up as while Android searches for the reader: `card FILE` connects the reader (what the reader
+/// listener does) and hands it a JSON card, which is passed on as the Android card listener does
+/// (IWizardDataService.AddEidDataToModel, first without, then with the photo). StopScan (cancel)
+/// ends the wait: a card given after it is refused.
 /// </summary>
 public class CardReader(Tablet tablet) : IBleidLibScanner
 {
@@ -182,9 +184,6 @@ public class CardReader(Tablet tablet) : IBleidLibScanner
     {
         var tcs = new TaskCompletionSource<bool>();
         _waiting = tcs;
-        // What the reader listener does when the reader has connected.
-        UserDialogs.Instance.HideHud();
-        UserDialogs.Instance.ShowLoading("Eid_Loading_Insert_Card".Translate());
         return tcs.Task;
     }
 
@@ -204,6 +203,7 @@ public class CardReader(Tablet tablet) : IBleidLibScanner
         _waiting = null;
 
         var wizardDataService = Application.Current.MainPage.Handler.MauiContext.Services.GetService<IWizardDataService>();
+        // The reader connects (its listener hides the app's loading) and the card listener reads.
         UserDialogs.Instance.HideHud();
         UserDialogs.Instance.ShowLoading("Eid_Loading_Reading_Card".Translate());
 

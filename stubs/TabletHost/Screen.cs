@@ -574,7 +574,6 @@ public partial class Tablet
             FileImageSource f => f.File,
             FontImageSource g => g.Glyph,
             UriImageSource u => u.Uri?.ToString(),
-            StreamImageSource => "picture",
             _ => null
         };
 

@@ -100,7 +100,7 @@ public partial class Tablet
         Environment.SetEnvironmentVariable("XDG_DATA_HOME", Directory.CreateDirectory(Path.Combine(data, "local")).FullName);
         // The gallery (Android's public Pictures folder; MyPictures here) is the data folder's "pictures".
         var config = Directory.CreateDirectory(Path.Combine(data, "config")).FullName;
-        File.WriteAllText(Path.Combine(config, "user-dirs.dirs"), $"XDG_PICTURES_DIR=\"{Path.Combine(data, "pictures")}\"\n");
+        File.WriteAllText(Path.Combine(config, "user-dirs.dirs"), $"XDG_PICTURES_DIR=\"{Directory.CreateDirectory(Path.Combine(data, "pictures")).FullName}\"\n");
         Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", config);
         Essentials.Install(this);
         if (!string.IsNullOrEmpty(Options.Server))

@@ -23,7 +23,11 @@ public class CarwashTests(TabletFixture fx)
     {
         await fx.LogIn();
         await fx.Do("tap {Carwash}");
-        var list = await fx.Do("type {[entry} PGT", "enter {[entry}");
+        var list = await fx.Do("pick {[picker} Antwerpen Luchthaven");
+        Assert.Contains("BMW", list);
+        Assert.DoesNotContain("Peugeot", list);
+        list = await fx.Do("pick {[picker} All pools", "type {[entry} PGT", "enter {[entry}");
+        Assert.Contains("Peugeot", list);
         Assert.DoesNotContain("BMW", list);
 
         var popup = await fx.Do("tap {Peugeot}");
@@ -31,7 +35,8 @@ public class CarwashTests(TabletFixture fx)
         var session = Of(await fx.State(), "CarwashSessions", "ResourceID", 108).Single();
         Assert.Equal(JTokenType.Null, (session["FinishedOn"] ?? JValue.CreateNull()).Type);
 
-        await fx.Do("tap {FAPause}", "tap {ContinueLater}");
+        list = await fx.Do("tap {FAPause}", "tap {ContinueLater}");
+        Assert.DoesNotContain("BMW", list);                           // the page keeps its filter
         var state = await fx.State();
         var sent = Of(state, "TimeRegistrations", "ResourceID", 108).ToList();
         Assert.Single(sent);

@@ -75,13 +75,15 @@ public class LoginTests(TabletFixture fx)
 
     // The Azure AD button signs in at the server's OIDC provider (the browser step completed by the
     // tablet's WebAuthenticator) and goes on with the user of the id_token and the access token.
-    [Fact]
-    public async Task Azure_AD_sign_in_lists_the_licensees_and_logs_on()
+    [Theory]
+    [InlineData("Microsoft")]
+    [InlineData("D'Ieteren Azure AD")]
+    public async Task Azure_AD_sign_in_lists_the_licensees_and_logs_on(string button)
     {
         await fx.LogIn();
         await fx.ToLogin();
 
-        var screen = await fx.Do("tap {Microsoft}");
+        var screen = await fx.Do("tap {" + button + "}");
         Assert.Contains("[entry] jan", screen);
         Assert.Contains("Rentix Nederland", screen);
 

@@ -5,6 +5,7 @@ using IxlaRia.Tablet.MAUI.Services.Interfaces;
 using IxlaRia.Tablet.MAUI.ViewModels;
 using Microsoft.Extensions.DependencyInjection;
 using Newtonsoft.Json.Linq;
+using RGPopup.Maui.Services;
 using SQLite;
 using Xunit;
 
@@ -13,33 +14,17 @@ namespace IxlaRia.Tablet.MAUI.Tests;
 // J17 and J4: pictures a wizard saves are queued and sent by the upload job (the tablet stand-in runs
 // it at once); the main menu's cloud icon opens the queue of pictures not yet sent: view, delete,
 // copy to the gallery, upload again. Each test queues its own pictures (own licence plates); a picture
-// with no content is one the server refuses. No seed data is changed (only new Documents are added).
+// with no content is one the server refuses. No seed data is changed (only new Documents are added);
+// each test takes its pictures out of the queue when it ends.
 [Collection("Tablet")]
-public class UploadTests(TabletFixture fx)
+public class UploadTests(TabletFixture fx) : IDisposable
 {
-    private byte[] Camera => File.ReadAllBytes(Path.Combine(fx.DataDir, "camera.jpg"));
+    private readonly List<Guid> _queued = new();
 
-    [Fact]
-    public async Task Explore()
-    {
-        var o = new List<string>();
-        await fx.LogIn();
-        o.Add(Environment.GetFolderPath(Environment.SpecialFolder.MyPictures));
-        var kept = await Queue([], "UPL-KEEP");
-        var deleted = await Queue([], "UPL-DEL");
-        await fx.LogIn();
-        var list = await fx.Do("tap {FACloudUpload}");
-        list = await fx.Do($"tap {TabletFixture.Line(list, "UPL-DEL") + 2}", "tap {Globals_OK}");
-        o.Add(list);
-        o.Add(await fx.Do($"tap {TabletFixture.Line(list, "UPL-KEEP") + 1}"));
-        o.Add(await fx.Do("screen"));
-        list = await fx.LogIn();
-        list = await fx.Do("tap {FACloudUpload}");
-        o.Add(await fx.Do($"tap {TabletFixture.Line(list, "UPL-KEEP") + 3}"));
-        o.Add(Row(kept).FilePath);
-        o.Add(string.Join("\n", fx.Tablet.Errors));
-        Assert.Fail(string.Join("\n", o));
-    }
+    /// <summary>Takes this test's pictures out of the queue again, so no other test sees the cloud icon.</summary>
+    public void Dispose() => _queued.ForEach(guid => App.Database.DeletePictureUpload(guid));
+
+    private byte[] Camera => File.ReadAllBytes(Path.Combine(fx.DataDir, "camera.jpg"));
 
     [Fact]
     public async Task A_saved_picture_is_sent_by_the_upload_job_and_marked_done()
@@ -111,18 +96,20 @@ public class UploadTests(TabletFixture fx)
         Assert.Null(Row(deleted));
         Assert.DoesNotContain("UPL-DEL", list);
         // The rows of the reloaded list still act: the kept one opens full screen.
-        var full = await fx.Do($"tap {TabletFixture.Line(list, "UPL-KEEP") + 1}");
-        Assert.StartsWith("== FullScreenImagePopup", full.TrimStart());
-        Assert.Equal(Row(kept).FilePath, fx.Tablet.Loop.Invoke(() => ((FullScreenImagePopupViewModel)fx.Tablet.TopPage.BindingContext).ImageSource));
+        await fx.Do($"tap {TabletFixture.Line(list, "UPL-KEEP") + 1}");
+        var shown = fx.Tablet.Loop.Invoke(() => PopupNavigation.Instance.PopupStack.OfType<FullScreenImagePopup>().Single().BindingContext);
+        Assert.Equal(Row(kept).FilePath, ((FullScreenImagePopupViewModel)shown).ImageSource);
     }
 
     [Fact]
     public async Task Copying_to_the_gallery_repoints_each_queued_picture_to_its_own_copy()
     {
         await fx.LogIn();
-        var one = await Queue([1], "UPL-GAL1");
-        var other = await Queue([2], "UPL-GAL2");
+        var one = await Queue([], "UPL-GAL1");
+        var other = await Queue([], "UPL-GAL2");
         var single = await Queue([], "UPL-GAL3");
+        File.WriteAllBytes(Row(one).FilePath, [1]);
+        File.WriteAllBytes(Row(other).FilePath, [2]);
         await fx.LogIn();
         var list = await fx.Do("tap {FACloudUpload}");
 
@@ -148,6 +135,7 @@ public class UploadTests(TabletFixture fx)
         await files.PersistBytes(name, picture);
         var answer = new SaveToBackendResult { Result = true };
         var guid = Guid.NewGuid();
+        _queued.Add(guid);
         answer.PictureUploads.Add(new PictureUpload
         {
             UploadGuid = guid, FilePath = files.GetPathForFile(name), PictureTaken = DateTime.Now,

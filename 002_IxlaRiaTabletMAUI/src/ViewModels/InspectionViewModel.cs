@@ -221,7 +221,6 @@ public class InspectionViewModel : BaseWizardViewModel
 
     private async void DoSelectInspectionResourceDetail(int ResourceID)
     {
-        Console.Error.WriteLine("JEDEBUG select " + ResourceID);
         using var loading = userDialogs.Loading();
 
         await _resourceService.GetInspectionResourceDetailWizardModel(ResourceID, ResourceDetailDone, OnError);

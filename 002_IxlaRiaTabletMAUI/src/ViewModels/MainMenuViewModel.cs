@@ -318,7 +318,8 @@ namespace IxlaRia.Tablet.MAUI.ViewModels
                 var int_resourceid = 0;
                 var int_resourcePlanningid = 0;
                 
-                if (scannedCode.Contains("|"))
+                // A resource's code stands alone (PP_R_<resource>); a booking's joins its parts with "|".
+                if (scannedCode.Contains("|") || scannedCode.StartsWith(prefix_resource))
                 {
                     var split = scannedCode.Split(new string[] { "|" }, StringSplitOptions.RemoveEmptyEntries);
                     string contractScan = split.Where(s => s.StartsWith(prefix_contract)).FirstOrDefault();
@@ -837,10 +838,15 @@ namespace IxlaRia.Tablet.MAUI.ViewModels
             get => _pictureUploads;
             set
             {
-                // The list is reloaded by replacing it: the new one shows the count and its rows get their commands.
+                // The list is reloaded by replacing it: its rows get their commands before they are
+                // shown (and so do rows added later), and the count follows it.
+                foreach (var pic in value)
+                {
+                    InitPictureUploadCommands(pic);
+                }
+                value.CollectionChanged += _pictureUploads_CollectionChanged;
                 SetProperty(ref _pictureUploads, value);
-                _pictureUploads.CollectionChanged += _pictureUploads_CollectionChanged;
-                _pictureUploads_CollectionChanged(null, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Add, _pictureUploads.ToList()));
+                _pictureUploads_CollectionChanged(null, null);
             }
         }
 

@@ -49,7 +49,6 @@ namespace IxlaRia.Tablet.MAUI.ViewModels.InspectionWizard
             // A null mileage stays null here, which also hides the mileage field through
             // ShowMileageField.
             MileageAsString = WizardModelForInspectionResource.ResourceMileage?.ToString();
-            Console.Error.WriteLine("JEDEBUG vm ctor " + Environment.StackTrace);
             FuelLevel = Convert.ToDecimal(WizardModelForInspectionResource.ResourceFuelLevel);
             SecondaryFuelLevel = Convert.ToDecimal(WizardModelForInspectionResource.ResourceSecondaryFuelLevel);
         }
@@ -233,10 +232,10 @@ namespace IxlaRia.Tablet.MAUI.ViewModels.InspectionWizard
         });
 
         /// <summary>
-        /// The picker passes the eighth it chose; the level becomes volume / 8 * level, so 3 on a
+        /// The picker passes the eighth it chose (the buttons' CommandParameter is text); the level becomes volume / 8 * level, so 3 on a
         /// 60 tank gives 22.5.
         /// </summary>
-        public ICommand SelectFuelLevelCommand => new Command<int>(DoSelectFuelLevelCommand);
+        public ICommand SelectFuelLevelCommand => new Command<string>(level => DoSelectFuelLevelCommand(int.Parse(level)));
 
         public ICommand FuelLevelOKCommand => new Command(() =>
         {
