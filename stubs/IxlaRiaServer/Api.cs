@@ -174,7 +174,12 @@ public static class Api
             SaveVehicle(s, r, detail["Mileage"], detail["FuelLevel"], detail["SecondaryFuelLevel"], detail["Location"]);
             AddDamages(s, r, null, detail["DamageItems"] as JArray, ses);
             if (detail["ResourcePictures"] is JArray pics)
-                r["ResourcePictures"] = new JArray(pics.OfType<JObject>().Select(doc => Document(s, doc, null, r, ses)));
+            {
+                // The tablet sends only its new pictures (one per type): each replaces the vehicle's picture of that type.
+                var sent = pics.OfType<JObject>().Select(doc => Document(s, doc, null, r, ses)).ToList();
+                r["ResourcePictures"] = new JArray((r["ResourcePictures"] as JArray ?? new JArray()).OfType<JObject>()
+                    .Where(old => !sent.Any(n => Eq(n["PictureTypeID"], (int?)old["PictureTypeID"]))).Concat(sent));
+            }
             s.A("Inspections").Add(new JObject { ["ResourceID"] = r["ResourceID"], ["On"] = DateTime.Now, ["By"] = ses.User["UserName"], ["Detail"] = detail });
             return R.Of(Inspection(s, r, (int?)q["BranchID"]));
         });

@@ -31,6 +31,10 @@ public class CustomerTests(TabletFixture fx)
     internal static ICustomerDataModel CustomerModel(TabletFixture fx) =>
         fx.Tablet.Services.GetService<IWizardDataService>().GetCustomerDataModel();
 
+    /// <summary>Answers the open dialog or alert with its first button.</summary>
+    internal static Task<string> Answer(TabletFixture fx, string screen) =>
+        fx.Tablet.Command("tap " + System.Text.RegularExpressions.Regex.Match(screen, @"\n-- (?:dialog|alert): .*\n\s*(\d+) ").Groups[1].Value);
+
     /// <summary>On the customer/driver step: search the driver (or client) by last name and link the row.</summary>
     private async Task<string> Link(string searchButton, string lastName, string row)
     {
@@ -86,6 +90,8 @@ public class CustomerTests(TabletFixture fx)
         await fx.LogIn();
         var screen = await fx.Do("tap {FAQrcode}", "scan " + code);
         Assert.Contains(shown.Replace("Scanned_UnknownCode", T("Scanned_UnknownCode")), screen);
+        if (screen.Contains("\n-- alert: "))
+            await Answer(fx, screen);
     }
 
     [Fact]
@@ -99,6 +105,8 @@ public class CustomerTests(TabletFixture fx)
         Assert.Equal(202, (int)(await Contract(fx, 1002))["DriverID"]);
         Assert.Contains("Lange Nieuwstraat 5", step);
 
+        await fx.Do("tap {" + T("Wizard_Show_Terms") + "}");
+        Assert.Contains(fx.Tablet.OpenedItems, o => o.Contains("TermsAndConditionsPdf_IxlaRia_Contract_1002.pdf"));
         await fx.Do("tap {" + T("Wizard_AddLicenseButton") + "}");
         await fx.Tablet.WaitForScreen("== PicturesPopup");
         step = await fx.Do("tap {" + T("Global_Sluiten") + "}");
@@ -116,6 +124,28 @@ public class CustomerTests(TabletFixture fx)
     }
 
     [Theory]
+    [InlineData("Globals_Search", "Verstraete", "An Verstraete", 204)]
+    [InlineData("Globals_Search_MDM", "Maes", "Karel Maes", 209)]
+    [InlineData("Globals_Search_Cuba", "Dupont", "Jean Dupont", 208)]
+    public async Task Each_search_source_finds_its_customers_and_linking_one_changes_the_contracts_client(string source, string lastName, string row, int customerId)
+    {
+        // Picking a departure asks the server whether the CUBA search is there.
+        await fx.LogIn();
+        await fx.Do("tap {FASignOut}", "tap {1-EVT-300}");
+        await fx.Tablet.WaitForScreen("== PlanningDetail");
+        await fx.Do("tap {" + T("CustomerStep_Title") + "}", "tap {" + T("Wizard_Stap_Customer_Search") + "}");
+        await fx.Tablet.WaitForScreen("//SelectCustomer");
+
+        var found = await fx.Do("type {[entry} " + lastName, "tap {[button] " + T(source) + "}");
+        Assert.Contains("[row] " + row + " |", found);
+        await fx.Do("tap {" + row + " |}");
+        var step = await fx.Tablet.WaitForScreen("//CustomerDriver");
+
+        Assert.Equal(customerId, (int)(await Contract(fx, 1002))["ClientID"]);
+        Assert.Contains(row, step);
+    }
+
+    [Theory]
     [InlineData("sofie@@example.be")]
     [InlineData("sofie.example.be")]
     [InlineData("sofie@example")]
@@ -128,7 +158,7 @@ public class CustomerTests(TabletFixture fx)
         var screen = await fx.Do("type {[entry]} " + email, "tap {<iconsavebluesmall>}");
 
         Assert.Contains("-- dialog: " + T("ERROR_Email_Pattern"), screen);
-        await fx.Tablet.Command("tap " + System.Text.RegularExpressions.Regex.Match(screen, @"-- dialog: .*\n\s*(\d+) ").Groups[1].Value);
+        await Answer(fx, screen);
         Assert.Equal("//CustomerDriver", fx.Tablet.Location);
         Assert.Equal(before, (string)(await Contract(fx, 1002))["ClientEmail"]);
     }

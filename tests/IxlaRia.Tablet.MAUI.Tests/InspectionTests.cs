@@ -52,8 +52,8 @@ public class InspectionTests(TabletFixture fx)
         Assert.Equal("//ExteriorDamage", fx.Tablet.Location);
         damages = await fx.Tablet.Command($"tap {Nth(damages, "[button]", 0)}");     // add a damage
         var popup = await fx.Do("pick {[picker] Other} Scratch", "type {[entry]} Kras achterbumper", "tap {Damage_TakePicture}");
-        if (popup.StartsWith("== PicturesPopup"))                                     // the extra-photos popup, in one picture mode
-            await fx.Tablet.Command($"tap {Nth(popup, "[button]", -1)}");
+        popup = await fx.Tablet.WaitForScreen("== PicturesPopup");                    // pushed 200 ms after the photo
+        await fx.Tablet.Command($"tap {Nth(popup, "[button]", -1)}");                // close it
         await fx.Do("tap {iconforwardbluesmall}");
         Assert.Equal("//InteriorDamage", fx.Tablet.Location);
         var confirmation = await fx.Do("tap {iconforwardbluesmall}");

@@ -80,6 +80,11 @@ namespace IxlaRia.Tablet.MAUI.ViewModels.InspectionWizard
 
         public string FuelLevelToChargeAsString { get; set; }
 
+        /// <summary>
+        /// The unit shown next to the level in the fuel popup, of the fuel being edited.
+        /// </summary>
+        public string ModalFuelUnit => IsSecondaryFuelLevel ? BaseResourceDataModel.ResourceSecondaryFuelUnit : BaseResourceDataModel.ResourceFuelUnit;
+
         public decimal FuelLevel
         {
             get => _fuelLevel;
@@ -180,6 +185,7 @@ namespace IxlaRia.Tablet.MAUI.ViewModels.InspectionWizard
         private void CalculateAndShowFuelLevelControl()
         {
             var level = 0;
+            OnPropertyChanged(nameof(ModalFuelUnit));
 
             if (IsPrimaryFuelLevel)
             {
