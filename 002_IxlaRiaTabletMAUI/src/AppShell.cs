@@ -23,9 +23,8 @@ namespace IxlaRia.Tablet.MAUI
             // like if we restarted the app.
             
             // Especially RelativeSource parents are now not inaccessible by their binding context ('ParentView'). 
-            // A popup (modal push/pop) navigates too, without leaving the content now shown.
             if (CurrentItem?.CurrentItem?.CurrentItem != null &&
-                _previousShellContent != null && _previousShellContent != CurrentItem.CurrentItem.CurrentItem)
+                _previousShellContent != null)
             {
                 // ContentCache is not public, so it is reached by reflection; if a MAUI update
                 // renames or removes it, GetProperty returns null and this line throws.

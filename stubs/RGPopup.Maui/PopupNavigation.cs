@@ -1,6 +1,7 @@
 // Stand-in for RGPopup.Maui's PopupNavigation and IPopupNavigation (RGPopup.Maui is not served by NuGet here).
-// Popups are pushed onto and removed from the modal stack of the app's window; PopupStack is the
-// popups on that stack, bottom first.
+// As on the device, a popup lies over the window's page without navigating: it is not put on the
+// modal stack (which would run Shell navigation and the Appearing/Disappearing of the page below);
+// it gets the window's page as parent and its own Appearing/Disappearing. PopupStack is bottom first.
 using RGPopup.Maui.Pages;
 
 namespace RGPopup.Maui.Services;
@@ -25,10 +26,11 @@ public static class PopupNavigation
 
 internal class PopupNavigationImpl : IPopupNavigation
 {
-    // One popup change at a time, so pops and removes never interleave on the modal stack.
+    // One popup change at a time, so pops and removes never interleave.
     private readonly SemaphoreSlim _lock = new(1, 1);
+    private readonly List<PopupPage> _stack = new();
 
-    private static INavigation Navigation
+    private static Page WindowPage
     {
         get
         {
@@ -37,11 +39,11 @@ internal class PopupNavigationImpl : IPopupNavigation
 #pragma warning disable CS0618 // MainPage: the page of the first window, where there is no window yet
             page ??= app.MainPage;
 #pragma warning restore CS0618
-            return page?.Navigation ?? throw new InvalidOperationException("The application has no page to show popups on.");
+            return page ?? throw new InvalidOperationException("The application has no page to show popups on.");
         }
     }
 
-    public IReadOnlyList<PopupPage> PopupStack => Navigation.ModalStack.OfType<PopupPage>().ToList();
+    public IReadOnlyList<PopupPage> PopupStack => _stack.ToList();
 
     public async Task PushAsync(PopupPage page, bool animate = true)
     {
@@ -51,7 +53,9 @@ internal class PopupNavigationImpl : IPopupNavigation
         {
             if (PopupStack.Contains(page))
                 throw new InvalidOperationException("The page has been pushed already. Pop or remove the page before to push it again");
-            await Navigation.PushModalAsync(page, animate);
+            page.Parent ??= WindowPage;
+            _stack.Add(page);
+            page.SendAppearing();
         }
         finally
         {
@@ -106,17 +110,12 @@ internal class PopupNavigationImpl : IPopupNavigation
         }
     }
 
-    // The modal stack only pops its top page: the pages above the one to remove are popped
-    // and pushed back in their order.
-    private static async Task RemoveAsync(PopupPage page, bool animate)
+    private Task RemoveAsync(PopupPage page, bool animate)
     {
-        var navigation = Navigation;
-        var above = new Stack<Page>();
-        while (navigation.ModalStack.Count > 0 && navigation.ModalStack[^1] != page)
-            above.Push(await navigation.PopModalAsync(false));
-        if (navigation.ModalStack.Count > 0)
-            await navigation.PopModalAsync(animate && above.Count == 0);
-        while (above.Count > 0)
-            await navigation.PushModalAsync(above.Pop(), false);
+        _stack.Remove(page);
+        page.SendDisappearing();
+        if (page.Parent == WindowPage)
+            page.Parent = null;
+        return Task.CompletedTask;
     }
 }

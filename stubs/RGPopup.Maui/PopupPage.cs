@@ -1,5 +1,5 @@
 // Stand-in for RGPopup.Maui's PopupPage (RGPopup.Maui is not served by NuGet here).
-// A popup is a real MAUI page: PopupNavigation shows it on the app window's modal stack.
+// A popup is a real MAUI page: PopupNavigation shows it over the window's page (not on the modal stack).
 using RGPopup.Maui.Animations;
 
 namespace RGPopup.Maui.Pages;

@@ -27,6 +27,9 @@ while ((line = Console.ReadLine()) != null)
     try
     {
         Console.Write(await tablet.Command(line));
+        // With IXDEBUG set, the app's errors are written in full (with their stack) to standard error.
+        if (Environment.GetEnvironmentVariable("IXDEBUG") != null)
+            lock (tablet.Errors) { foreach (var e in tablet.Errors) Console.Error.WriteLine(e); tablet.Errors.Clear(); }
     }
     catch (CommandException e)
     {

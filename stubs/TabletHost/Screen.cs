@@ -148,6 +148,13 @@ public partial class Tablet
             ud.Answer(ud.Kind == DialogKind.Alert);
             return;
         }
+        var popup = RGPopup.Maui.Services.PopupNavigation.Instance.PopupStack.LastOrDefault();
+        if (popup != null)
+        {
+            if (!popup.SendBackButtonPressed())
+                RGPopup.Maui.Services.PopupNavigation.Instance.RemovePageAsync(popup);
+            return;
+        }
         var modal = Window.Navigation.ModalStack.LastOrDefault();
         if (modal != null)
         {

@@ -214,13 +214,15 @@ public partial class Tablet
                 foreach (var q in nav.Navigation.NavigationStack)
                     yield return q;
         }
+        foreach (var p in RGPopup.Maui.Services.PopupNavigation.Instance.PopupStack)
+            yield return p;
     }
 
-    /// <summary>The page on top: the last popup or modal page, else the Shell's current page.</summary>
+    /// <summary>The page on top: the last popup (RGPopup, over everything), else the last modal page, else the Shell's current page.</summary>
     public Page TopPage => Loop.Invoke(() =>
     {
         EnsureHandlers();
-        var page = Window.Navigation.ModalStack.LastOrDefault() ?? Window.Page;
+        var page = RGPopup.Maui.Services.PopupNavigation.Instance.PopupStack.LastOrDefault() ?? Window.Navigation.ModalStack.LastOrDefault() ?? Window.Page;
         while (true)
         {
             switch (page)

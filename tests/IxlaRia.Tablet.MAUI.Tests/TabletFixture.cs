@@ -100,6 +100,7 @@ public class TabletFixture : IAsyncLifetime
         {
             var nav = Application.Current.Windows[0].Page.Navigation;
             while (nav.ModalStack.Count > 0) await nav.PopModalAsync(false);
+            while (RGPopup.Maui.Services.PopupNavigation.Instance.PopupStack.Count > 0) await RGPopup.Maui.Services.PopupNavigation.Instance.PopAsync(false);
             await Shell.Current.GoToAsync("//Login");
         });
         await Tablet.SettleAsync();
