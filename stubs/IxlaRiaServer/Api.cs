@@ -377,6 +377,11 @@ public static class Api
                     r["DamageItems"] = res["DamageItems"]?.DeepClone() ?? new JArray();
                     r["DamageTemplateID"] ??= res["DamageTemplateID"];
                     r["DamageTemplateGuid"] ??= res["DamageTemplateGuid"];
+                    // Before the check-out, the planning carries the vehicle's last known mileage,
+                    // fuel and place (what the tablet shows and checks the entered mileage against).
+                    r["CheckOutMileage"] ??= res["Mileage"];
+                    r["CheckOutFuelLevel"] ??= res["FuelLevel"];
+                    r["CheckOutLocation"] ??= res["Location"];
                 }
                 return r;
             }));

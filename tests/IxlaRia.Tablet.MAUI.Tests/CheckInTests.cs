@@ -1,19 +1,90 @@
+using IxlaRia.Tablet.MAUI.Translate;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace IxlaRia.Tablet.MAUI.Tests;
 
+// J8 (check in a vehicle) with J14 (time registration during check-in): contract 1003 (Renault Master
+// 1-VAN-777, out from Antwerpen Luchthaven, checked out at 44980 km). Changes contract 1003 (ready for
+// check-in, then checked in), vehicle 103 (mileage, fuel, tidiness) and adds a time registration.
 [Collection("Tablet")]
 public class CheckInTests(TabletFixture fx)
 {
+    private static string T(string key) => TranslateExtension.Translate(key);
+
+    private const string Row = "| Renault Master L2H2 | 1-VAN-777 | An Verstraete | An Verstraete | ANT-031 | Short term rental";
+
+    private static JObject Planning(JObject state) =>
+        (JObject)state["Contracts"]!.Single(c => (int)c["ContractID"] == 1003)["ResourcePlannings"]![0];
+
+    private async Task<string> Next() => await fx.Do("tap {iconforwardbluesmall}");
+
+    private async Task Type(string after, string text, int offset = 1) =>
+        await fx.Tablet.Command($"type {TabletFixture.Line(fx.Screen(), after) + offset} {text}");
+
     [Fact]
-    public async Task Scratch()
+    public async Task Arrivals_filter_mark_ready_then_check_in_1003_with_tidiness_feedback_fuel_and_mileage()
     {
         await fx.LogIn();
-        await fx.Do("tap {Arrivals}", "tap {1-VAN-777}", "tap {TerugNameVoertuig}", "tap {Driver_Confirm}", "tap {iconforwardbluesmall}", "tap {iconforwardbluesmall}");
-        var page = fx.Tablet.TopPage;
-        string log = "";
-        fx.Tablet.Loop.Invoke(() => { page.Appearing += (s, e) => log += "APPEARING " + Environment.StackTrace + "\n"; return 0; });
-        await fx.Do("tap {Tidiness_Title}", "tap {TidinessBad}", "tap {Globals_OK}");
-        Assert.Fail(log);
+        var list = await fx.Do("tap {" + T("MainMenu_AANKOMSTEN") + "}");
+        Assert.Contains(Row, list);
+        list = await fx.Do("pick {[picker] Antwerpen} Gent");                        // branch
+        Assert.DoesNotContain(Row, list);
+        Assert.Contains("1-SKO-606", list);
+        list = await fx.Do("pick {[picker] Gent} All", "pick {[picker] All pools} Antwerpen Luchthaven");
+        Assert.Contains(Row, list);
+        Assert.DoesNotContain("1-SKO-606", list);
+        await fx.Do("pick {[picker] Antwerpen Luchthaven} All pools");
+        await Type(T("Global_Search"), "VAN-777");
+        list = await fx.Do("tap {FARefresh}");
+        Assert.Contains(Row, list);
+        Assert.DoesNotContain("1-SKO-606", list);
+
+        // Ready for check-in: marked on the server, after-wizard page.
+        await fx.Do("tap {1-VAN-777}", "tap {" + T("Popup_ReadyForCheckIn") + "}");
+        Assert.Equal("//AfterWizard", fx.Tablet.Location);
+        Assert.Equal("jan", (string)Planning(await fx.State())["ReadyForCheckInBy"]);
+
+        // The check-in wizard: the steps the settings name, with the check-in fields.
+        await fx.Do("tap {" + T("Dashboard_PageTitle") + "}", "tap {" + T("MainMenu_AANKOMSTEN") + "}");
+        var step = await fx.Do("tap {1-VAN-777}", "tap {" + T("Globals_TerugNameVoertuig") + "}");
+        Assert.Equal("//CustomerDriver", fx.Tablet.Location);
+        await fx.Do("tap {" + T("Wizard_Stap_Driver_Confirm") + "}");
+        await Next();                                                   // resource pictures
+        await Next();                                                   // exterior damages
+        await fx.Do("tap {" + T("Tidiness_Title") + "}", "tap {TidinessBad}", "tap {" + T("Globals_OK") + "}");
+        await Next();                                                   // interior damages
+        await fx.Do("tap {" + T("Tidiness_Title") + "}", "tap {TidinessOK}", "tap {" + T("Globals_OK") + "}");
+        step = await Next();                                            // more information
+        Assert.Contains("//ResourceData", step);
+        await Type(T("Wizard_KmStand"), "45600");
+        await fx.Tablet.Command($"tap {TabletFixture.Line(fx.Screen(), "Diesel") + 1}");
+        await Type(T("Niveau"), "30");
+        await fx.Do("tap {" + T("Globals_OK") + "}", "tap {" + T("Wizard_CustomerFeedback") + "}", "type {[text} Slight smell of smoke", "tap {" + T("Globals_OK") + "}");
+        await Next();
+        step = await fx.Do("tap {" + T("Globals_Ja") + "}");            // the checklist is left open
+        Assert.Contains("//Articles", step);
+        await Next();                                                   // marketing channels
+        step = await Next();
+        Assert.Contains("//Confirmation", step);
+        step = await fx.Do("tap {[signature]}", "tap {iconsavebluesmall}");
+
+        Assert.Equal("//AfterWizard", fx.Tablet.Location);
+        var state = await fx.State();
+        var planning = Planning(state);
+        Assert.Equal("Checked in", (string)planning["StatusDescription"]);
+        Assert.Equal(45600, (int)planning["CheckInMileage"]);
+        Assert.Equal(30, (double)planning["CheckInFuelLevel"]);
+        Assert.Equal(2, (int)planning["TidinessExternalAtCheckIn"]);
+        Assert.Equal(3, (int)planning["TidinessInternalAtCheckIn"]);
+        Assert.Equal("Slight smell of smoke", (string)planning["CustomerFeedback"]);
+        Assert.Equal(1, (double)planning["ContractPricingSupplements"]!.Single(s => (int)s["ID"] == 301)["Units"]); // cleaning charged
+        Assert.False(string.IsNullOrEmpty((string)planning["CheckInSignature"]));
+        var registration = state["TimeRegistrations"]!.Single(r => (int?)r["ContractID"] == 1003);
+        Assert.Equal("CheckIn", (string)registration["Process"]);
+        Assert.True((bool)registration["WorkCompleted"]);
+
+        list = await fx.Do("tap {" + T("Dashboard_PageTitle") + "}", "tap {" + T("MainMenu_AANKOMSTEN") + "}");
+        Assert.DoesNotContain("1-VAN-777", list);
     }
 }

@@ -20,6 +20,7 @@ public class MainMenuTests(TabletFixture fx)
         {
             var nav = Application.Current.Windows[0].Page.Navigation;
             while (nav.ModalStack.Count > 0) await nav.PopModalAsync(false);
+            while (RGPopup.Maui.Services.PopupNavigation.Instance.PopupStack.Count > 0) await RGPopup.Maui.Services.PopupNavigation.Instance.PopAsync(false);
             await Shell.Current.GoToAsync("//MainMenu");
         });
         return await fx.Tablet.WaitForScreen("MainMenuPage");

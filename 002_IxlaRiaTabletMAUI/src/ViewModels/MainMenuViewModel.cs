@@ -451,6 +451,7 @@ namespace IxlaRia.Tablet.MAUI.ViewModels
         public void WhenCustomerModelDone(CustomerDataModel result)
         {
             _wizardDataService.SetWizardModel(result);
+            HidePlanningDetailControl();
             List<Step> steps = new List<Step>(){
                 new Step()
                 {

@@ -400,6 +400,7 @@ namespace IxlaRia.Tablet.MAUI.ViewModels.Wizard
                 if (!(Amount > (Article.AmountReserved - Article.AmountOut)))
                 {
                     await _articleService.RemoveArticleFromContract(Article.ArticleID.GetValueOrDefault(), Amount, WizardModelForCheckInCheckout.ContractID, rentalTypeID, whenSaveDone, OnError);
+                    await this.GetContractArticles();
                 }
                 else
                 {

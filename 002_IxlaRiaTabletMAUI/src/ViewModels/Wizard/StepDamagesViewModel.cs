@@ -630,6 +630,7 @@ public class StepDamagesViewModel : BaseDamageViewModel
         OnPropertyChanged(nameof(WizardModel));
         OnPropertyChanged(nameof(CurrentDamageOnVehicle));
         OnPropertyChanged(nameof(DamagesWithoutRepairedFiltered));
+        OnPropertyChanged(nameof(CountDamages));
     }
 
     #region Tidiness
