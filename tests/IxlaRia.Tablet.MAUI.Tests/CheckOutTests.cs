@@ -48,6 +48,13 @@ public class CheckOutTests(TabletFixture fx)
 
     private Task<string> Forward() => fx.Do("tap {<iconforwardbluesmall>}");
 
+    /// <summary>Forward again on the same step: the wizard drops taps for 750 ms after a forward (double-tap guard).</summary>
+    private async Task<string> ForwardAgain()
+    {
+        await Task.Delay(800);
+        return await Forward();
+    }
+
     /// <summary>From the main menu to the planning detail of the departure whose row shows the text.</summary>
     private async Task<string> OpenDeparture(string rowText)
     {
@@ -168,17 +175,18 @@ public class CheckOutTests(TabletFixture fx)
 
         // The steps of the tablet settings, the resource steps once per planning, in order.
         var routes = new List<string>();
-        screen = await Forward();
+        await ForwardAgain();
+        screen = await fx.Tablet.WaitForScreen("//ResourcePictures");
         routes.Add(fx.Tablet.Location);
         foreach (var plate in new[] { "1-FTC-404", "1-OPC-505" })
         {
-            Assert.Contains(plate + " - ", screen);
+            Assert.True(screen.Contains(plate + " - "), screen);
             for (int i = 0; i < 3; i++)
             {
                 screen = await Forward();
                 routes.Add(fx.Tablet.Location);
             }
-            Assert.Contains(plate + " - ", screen);
+            Assert.True(screen.Contains(plate + " - "), screen);
             if (plate == "1-FTC-404")
             {
                 // Fuel above the tank volume is cut to the volume.
@@ -197,12 +205,12 @@ public class CheckOutTests(TabletFixture fx)
                 await fx.Do("type {[entry] 60000} 61200");
             }
             // An open warning checklist item asks to confirm: no keeps the step, yes goes on.
-            await Forward();
+            await ForwardAgain();
             screen = await fx.Tablet.WaitForScreen("-- alert");
             Assert.Contains(await T("Wizard_Warning_Checklist"), screen);
             await Answer(false);
             Assert.Equal("//ResourceData", fx.Tablet.Location);
-            await Forward();
+            await ForwardAgain();
             await fx.Tablet.WaitForScreen("-- alert");
             await Answer(true);
             screen = await fx.Tablet.WaitForScreen("//" + (plate == "1-FTC-404" ? "ResourcePictures" : "Articles"));
@@ -221,7 +229,7 @@ public class CheckOutTests(TabletFixture fx)
         // Back goes to the step before.
         screen = await fx.Do("tap {<iconbackbluesmall>}");
         Assert.Equal("//MarketingChannels", fx.Tablet.Location);
-        await Forward();
+        await ForwardAgain();
 
         // Without a signature or a signing choice the save is refused.
         await fx.Do("tap {<iconsavebluesmall>}");
