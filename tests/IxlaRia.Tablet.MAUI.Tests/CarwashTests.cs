@@ -13,6 +13,8 @@ namespace IxlaRia.Tablet.MAUI.Tests;
 [Collection("Tablet")]
 public class CarwashTests(TabletFixture fx)
 {
+    private static string T(string key) => IxlaRia.Tablet.MAUI.Translate.TranslateExtension.Translate(key);
+
     private ITimeRegistrationService TimeRegistrations => fx.Tablet.Services.GetRequiredService<ITimeRegistrationService>();
 
     private static IEnumerable<JToken> Of(JObject state, string list, string key, int id) =>
@@ -22,11 +24,11 @@ public class CarwashTests(TabletFixture fx)
     public async Task Wash_a_vehicle_with_a_pause_and_resume_later_then_mark_it_cleaned()
     {
         await fx.LogIn();
-        await fx.Do("tap {Carwash}");
+        await fx.Do("tap {" + T("MainMenu_CARWASH") + "}");
         var list = await fx.Do("pick {[picker} Antwerpen Luchthaven");
         Assert.Contains("BMW", list);
         Assert.DoesNotContain("Peugeot", list);
-        list = await fx.Do("pick {[picker} All pools", "type {[entry} PGT", "enter {[entry}");
+        list = await fx.Do("pick {[picker} " + T("FilterPool_PlaceHolder"), "type {[entry} PGT", "enter {[entry}");
         Assert.Contains("Peugeot", list);
         Assert.DoesNotContain("BMW", list);
 
@@ -35,7 +37,7 @@ public class CarwashTests(TabletFixture fx)
         var session = Of(await fx.State(), "CarwashSessions", "ResourceID", 108).Single();
         Assert.Equal(JTokenType.Null, (session["FinishedOn"] ?? JValue.CreateNull()).Type);
 
-        list = await fx.Do("tap {FAPause}", "tap {ContinueLater}");
+        list = await fx.Do("tap {FAPause}", "tap {" + T("Global_ContinueLater") + "}");
         Assert.DoesNotContain("BMW", list);                           // the page keeps its filter
         var state = await fx.State();
         var sent = Of(state, "TimeRegistrations", "ResourceID", 108).ToList();
@@ -45,7 +47,7 @@ public class CarwashTests(TabletFixture fx)
         Assert.Null((string)Of(state, "CarwashSessions", "ResourceID", 108).Single()["FinishedOn"]);
 
         await fx.Do("tap {Peugeot}");                                 // resumes the open session
-        var after = await fx.Do("tap {Cleaned}");
+        var after = await fx.Do("tap {" + T("Globals_Cleaned") + "}");
 
         Assert.DoesNotContain("Peugeot", after);
         Assert.Equal("//Carwash", fx.Tablet.Location);

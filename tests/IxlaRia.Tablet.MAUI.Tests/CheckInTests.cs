@@ -22,6 +22,14 @@ public class CheckInTests(TabletFixture fx)
     private async Task Type(string after, string text, int offset = 1) =>
         await fx.Tablet.Command($"type {TabletFixture.Line(fx.Screen(), after) + offset} {text}");
 
+    /// <summary>The tidiness popup of the damages step: the n-th level from the top (very clean = 5).</summary>
+    private async Task Tidiness(int row)
+    {
+        await fx.Do("tap {" + T("Tidiness_Title") + "}");
+        await fx.Tablet.Command($"tap {TabletFixture.Line(fx.Screen(), T("Wizard_Tidiness")) + row}");
+        await fx.Do("tap {" + T("Globals_OK") + "}");
+    }
+
     [Fact]
     public async Task Arrivals_filter_mark_ready_then_check_in_1003_with_tidiness_feedback_fuel_and_mileage()
     {
@@ -52,9 +60,9 @@ public class CheckInTests(TabletFixture fx)
         await fx.Do("tap {" + T("Wizard_Stap_Driver_Confirm") + "}");
         await Next();                                                   // resource pictures
         await Next();                                                   // exterior damages
-        await fx.Do("tap {" + T("Tidiness_Title") + "}", "tap {TidinessBad}", "tap {" + T("Globals_OK") + "}");
+        await Tidiness(4);                                              // dirty (2)
         await Next();                                                   // interior damages
-        await fx.Do("tap {" + T("Tidiness_Title") + "}", "tap {TidinessOK}", "tap {" + T("Globals_OK") + "}");
+        await Tidiness(3);                                              // OK (3)
         step = await Next();                                            // more information
         Assert.Contains("//ResourceData", step);
         await Type(T("Wizard_KmStand"), "45600");
@@ -86,5 +94,21 @@ public class CheckInTests(TabletFixture fx)
 
         list = await fx.Do("tap {" + T("Dashboard_PageTitle") + "}", "tap {" + T("MainMenu_AANKOMSTEN") + "}");
         Assert.DoesNotContain("1-VAN-777", list);
+    }
+
+    [Fact]
+    public async Task After_an_empty_search_the_branch_and_pool_pickers_still_reload_the_arrivals()
+    {
+        await fx.LogIn();
+        await fx.Do("tap {" + T("MainMenu_AANKOMSTEN") + "}");
+        await Type(T("Global_Search"), "NOSUCHPLATE");
+        var empty = await fx.Do("tap {FARefresh}");
+        Assert.Contains("No data found", empty);
+
+        await fx.Do("tap {OK}");
+        await Type(T("Global_Search"), "SKO-606");
+        var list = await fx.Do("pick {[picker] Antwerpen} Gent");
+
+        Assert.Contains("1-SKO-606", list);
     }
 }

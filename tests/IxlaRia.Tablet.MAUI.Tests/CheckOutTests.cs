@@ -75,8 +75,21 @@ public class CheckOutTests(TabletFixture fx)
     [Fact]
     public async Task Check_out_contract_1001_through_every_wizard_step_saves_it_on_the_server()
     {
-        // Departures → planning detail with the booking's memo.
-        var detail = await OpenDeparture("1-ABC-123");
+        // Departures: the search text and only-today narrow the list; a row opens its planning
+        // detail with the booking's memo.
+        await fx.LogIn();
+        await TapText("MainMenu_VERTREKKEN");
+        var list = await fx.Tablet.WaitForScreen("1-FTC-404");
+        Assert.Contains("1-ABC-123", list);
+        list = await fx.Do("type {[entry} Tesla", "enter {[entry}");
+        Assert.Contains("1-EVT-300", list);
+        Assert.DoesNotContain("1-ABC-123", list);
+        list = await fx.Do("type {[entry} ", "enter {[entry}", "tap {[ ]}");
+        Assert.Contains("1-ABC-123", list);
+        Assert.DoesNotContain("1-FTC-404", list);
+        Assert.Contains("1-FTC-404", await fx.Do("tap {[x]}"));
+        await fx.Do("tap {1-ABC-123}");
+        var detail = await fx.Tablet.WaitForScreen("PlanningDetail");
         Assert.Contains("1001", detail);
         Assert.Contains("tow bar", detail);
 
@@ -98,7 +111,7 @@ public class CheckOutTests(TabletFixture fx)
         Assert.Contains("//InteriorDamage", screen);
         screen = await Forward();
 
-        // More information: mileage, fuel 6/8, the warning checklist item, a memo.
+        // More information: mileage, fuel 6/8, the warning checklist item, an extra photo, a memo.
         Assert.Contains("//ResourceData", screen);
         Assert.Contains("[entry] 23410", screen);
         await fx.Do("type {[entry] 23410} 23500");
@@ -107,17 +120,31 @@ public class CheckOutTests(TabletFixture fx)
         await fx.Tablet.Command("tap " + Nth(screen, @"^\[button\]$", 3));
         await TapText("Globals_OK");
         await fx.Do("tap {Registration papers present}");
+        await fx.Tablet.Command("tap " + Nth(fx.Screen(), @"^\[button\]$")); // extra photos (none yet)
+        await fx.Tablet.WaitForScreen("PicturesPopup");
+        await TapText("Wizard_ExtraPicturesPopup_AddNew");
+        await fx.Tablet.WaitForScreen("<small_picture");
+        await TapText("Global_Sluiten");
         await TapText("Wizard_Memo");
         await fx.Do("type {[text} Customer returns the car with a full tank");
         await TapText("Globals_OK");
         screen = await Forward();
 
+        // Articles: the reserved child seat is handed out.
         Assert.Contains("//Articles", screen);
-        Assert.Contains("Child seat", screen);
+        await fx.Do("tap {Child seat}");
+        await TapText("Articles_Give");
+        screen = await fx.Tablet.WaitForScreen("CheckOutArticlePopup");
+        await fx.Tablet.Command("tap " + Nth(screen, @"^\[button\]", 2));
+        screen = await fx.Tablet.WaitForScreen("Child seat 9-18 kg | 1 | 1 | 0");
         screen = await Forward();
 
-        // Marketing channels: the first consent.
+        // Marketing channels: the privacy policy of the channel, then the first consent.
         Assert.Contains("//MarketingChannels", screen);
+        await fx.Do("tap {E-mail}");
+        screen = await fx.Tablet.WaitForScreen("PrivacyPolicyPopup");
+        Assert.Contains("Rentix uses your e-mail address", screen);
+        screen = await TapText("Globals_OK");
         screen = await fx.Tablet.Command("tap " + Nth(screen, @"^\[ \]$"));
         screen = await Forward();
 
@@ -150,8 +177,10 @@ public class CheckOutTests(TabletFixture fx)
         Assert.True((bool)planning["ChecklistItems"][0]["CheckOutValue"]);
         Assert.Contains(1, contract["MarketingChannels"].Select(x => (int)x));
         await WaitFor(async () => (await fx.State())["Documents"].Any(d => (int?)d["ContractID"] == 1001 && (int?)d["CategoryID"] == 18 && !string.IsNullOrEmpty((string)d["Content"])));
+        await WaitFor(async () => (await fx.State())["Documents"].Any(d => (int?)d["ContractID"] == 1001 && (int?)d["CategoryID"] == 19 && !string.IsNullOrEmpty((string)d["Content"])));
         Assert.Contains(state["Memos"], m => (int?)m["ContractID"] == 1001 && ((string)m["MemoDescription"]).Contains("full tank"));
         Assert.Contains(state["TimeRegistrations"], t => (int?)t["ContractID"] == 1001 && (string)t["Process"] == "CheckOut");
+        Assert.Contains(state["ContractArticles"], a => (int?)a["ContractID"] == 1001 && (int?)a["ArticleID"] == 401 && (int?)a["AmountOut"] == 1);
 
         // The planning has left the departures.
         await TapText("MainMenu_VERTREKKEN");
@@ -178,15 +207,16 @@ public class CheckOutTests(TabletFixture fx)
         await ForwardAgain();
         screen = await fx.Tablet.WaitForScreen("//ResourcePictures");
         routes.Add(fx.Tablet.Location);
+        string other(string plate) => plate == "1-FTC-404" ? "1-OPC-505" : "1-FTC-404";
         foreach (var plate in new[] { "1-FTC-404", "1-OPC-505" })
         {
-            Assert.True(screen.Contains(plate + " - "), screen);
+            Assert.True(Nth(screen, "^" + plate + "$") < Nth(screen, "^" + other(plate) + "$"), screen); // the header's plate comes before the footer's steps
             for (int i = 0; i < 3; i++)
             {
                 screen = await Forward();
                 routes.Add(fx.Tablet.Location);
             }
-            Assert.True(screen.Contains(plate + " - "), screen);
+            Assert.True(Nth(screen, "^" + plate + "$") < Nth(screen, "^" + other(plate) + "$"), screen); // the header's plate comes before the footer's steps
             if (plate == "1-FTC-404")
             {
                 // Fuel above the tank volume is cut to the volume.
@@ -216,6 +246,9 @@ public class CheckOutTests(TabletFixture fx)
             screen = await fx.Tablet.WaitForScreen("//" + (plate == "1-FTC-404" ? "ResourcePictures" : "Articles"));
             routes.Add(fx.Tablet.Location);
         }
+        // 1004 has no articles: the server answers "no data", which the step shows.
+        await fx.Tablet.WaitForScreen("-- alert");
+        await Answer(true);
         await Forward();
         routes.Add(fx.Tablet.Location);
         await Forward();
