@@ -111,7 +111,7 @@ public class CheckOutTests(TabletFixture fx)
         Assert.Contains("//InteriorDamage", screen);
         screen = await Forward();
 
-        // More information: mileage, fuel 6/8, the warning checklist item, an extra photo, a memo.
+        // More information: mileage, fuel 6/8, the warning checklist item, an extra photo, a supplement, a memo.
         Assert.Contains("//ResourceData", screen);
         Assert.Contains("[entry] 23410", screen);
         await fx.Do("type {[entry] 23410} 23500");
@@ -125,6 +125,10 @@ public class CheckOutTests(TabletFixture fx)
         await TapText("Wizard_ExtraPicturesPopup_AddNew");
         await fx.Tablet.WaitForScreen("<small_picture");
         await TapText("Global_Sluiten");
+        await TapText("Wizard_Supplements");
+        await fx.Tablet.WaitForScreen("SupplementDetail");
+        Assert.Contains("Young driver | 1 x", await fx.Do("tap {Young driver}"));
+        await TapText("Globals_OK");
         await TapText("Wizard_Memo");
         await fx.Do("type {[text} Customer returns the car with a full tank");
         await TapText("Globals_OK");
@@ -172,6 +176,7 @@ public class CheckOutTests(TabletFixture fx)
         Assert.Equal(1, (int)planning["StatusID"]);
         Assert.Equal(23500, (int)planning["CheckOutMileage"]);
         Assert.Equal(38, (double)planning["CheckOutFuelLevel"]); // 6/8 of 50 l
+        Assert.Contains(planning["ContractPricingSupplements"], x => (int?)x["ID"] == 303 && (double?)x["Units"] == 1);
         Assert.Contains(planning["DamageItems"], d => (int?)d["CategoryID"] == 2 && (int?)d["SubTypeID"] == 3);
         Assert.False(string.IsNullOrEmpty((string)planning["CheckOutSignature"]));
         Assert.True((bool)planning["ChecklistItems"][0]["CheckOutValue"]);
@@ -179,7 +184,8 @@ public class CheckOutTests(TabletFixture fx)
         await WaitFor(async () => (await fx.State())["Documents"].Any(d => (int?)d["ContractID"] == 1001 && (int?)d["CategoryID"] == 18 && !string.IsNullOrEmpty((string)d["Content"])));
         await WaitFor(async () => (await fx.State())["Documents"].Any(d => (int?)d["ContractID"] == 1001 && (int?)d["CategoryID"] == 19 && !string.IsNullOrEmpty((string)d["Content"])));
         Assert.Contains(state["Memos"], m => (int?)m["ContractID"] == 1001 && ((string)m["MemoDescription"]).Contains("full tank"));
-        Assert.Contains(state["TimeRegistrations"], t => (int?)t["ContractID"] == 1001 && (string)t["Process"] == "CheckOut");
+        // The pause splits the wizard's time in two registrations, both sent with the save.
+        Assert.Equal(2, state["TimeRegistrations"].Count(t => (int?)t["ContractID"] == 1001 && (string)t["Process"] == "CheckOut"));
         Assert.Contains(state["ContractArticles"], a => (int?)a["ContractID"] == 1001 && (int?)a["ArticleID"] == 401 && (int?)a["AmountOut"] == 1);
 
         // The planning has left the departures.

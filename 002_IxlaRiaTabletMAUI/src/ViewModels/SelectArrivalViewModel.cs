@@ -284,7 +284,7 @@ public class SelectArrivalViewModel : BaseSaveWizard, IPlanningDetailViewModel
             // A window of ten years either side covers all arrivals. The 1 passed here is the
             // status used throughout this screen for open plannings.
             // An error (also "No data found") ends the refresh too, or the pickers would not refresh again.
-            await _contractService.GetArrivals(DateTime.Now.AddYears(-10), DateTime.Now.AddYears(10), SearchText, 1, pools, WhenDone, OnError);
+            await _contractService.GetArrivals(DateTime.Now.AddYears(-10), DateTime.Now.AddYears(10), SearchText, 1, pools, WhenDone, m => { IsRefreshing = false; OnError(m); });
         }
     }
 
