@@ -50,6 +50,7 @@ public class InspectionTests(TabletFixture fx)
         await fx.Tablet.Command($"tap {Nth(pictures, "[button]", -1)}");             // take the first type's picture
         var damages = await fx.Do("tap {iconforwardbluesmall}");
         Assert.Equal("//ExteriorDamage", fx.Tablet.Location);
+        Assert.DoesNotContain("Tidiness_Title", damages);                            // tidiness is for check-out and check-in only
         damages = await fx.Tablet.Command($"tap {Nth(damages, "[button]", 0)}");     // add a damage
         var popup = await fx.Do("pick {[picker] Other} Scratch", "type {[entry]} Kras achterbumper", "tap {Damage_TakePicture}");
         popup = await fx.Tablet.WaitForScreen("== PicturesPopup");                    // pushed 200 ms after the photo

@@ -111,16 +111,16 @@ public class CheckInCheckOutDataModel : BaseResourceDataModel, ICustomerDataMode
         set => ActiveResourcePlanning.CheckInFuelLevel = value;
     }
 
-    public int CheckOutFuelLevelProcent
+    public int? CheckOutFuelLevelProcent
     {
         get => ActiveResourcePlanning.CheckOutFuelLevelProcent;
-        set => ActiveResourcePlanning.CheckOutFuelLevelProcent = value;
+        set => ActiveResourcePlanning.CheckOutFuelLevelProcent = value ?? 0;
     }
 
-    public int CheckInFuelLevelProcent
+    public int? CheckInFuelLevelProcent
     {
         get => ActiveResourcePlanning.CheckInFuelLevelProcent;
-        set => ActiveResourcePlanning.CheckInFuelLevelProcent = value;
+        set => ActiveResourcePlanning.CheckInFuelLevelProcent = value ?? 0;
     }
 
     public double? CheckOutSecondaryFuelLevel
@@ -135,16 +135,16 @@ public class CheckInCheckOutDataModel : BaseResourceDataModel, ICustomerDataMode
         set => ActiveResourcePlanning.CheckInSecondaryFuelLevel = value;
     }
 
-    public int CheckOutSecondaryFuelLevelProcent
+    public int? CheckOutSecondaryFuelLevelProcent
     {
         get => ActiveResourcePlanning.CheckOutSecondaryFuelLevelProcent;
-        set => ActiveResourcePlanning.CheckOutSecondaryFuelLevelProcent = value;
+        set => ActiveResourcePlanning.CheckOutSecondaryFuelLevelProcent = value ?? 0;
     }
 
-    public int CheckInSecondaryFuelLevelProcent
+    public int? CheckInSecondaryFuelLevelProcent
     {
         get => ActiveResourcePlanning.CheckInSecondaryFuelLevelProcent;
-        set => ActiveResourcePlanning.CheckInSecondaryFuelLevelProcent = value;
+        set => ActiveResourcePlanning.CheckInSecondaryFuelLevelProcent = value ?? 0;
     }
 
     /// <summary>

@@ -270,8 +270,46 @@ public partial class SelectDeparturePage : ContentPage
 		departuresList.SetBinding(ListView.RefreshCommandProperty, "RefreshCommand");
 		departuresList.SetBinding(ListView.IsRefreshingProperty, "IsRefreshing");
 		departuresList.SetBinding(ListView.ItemsSourceProperty, "Departures");
-		// Rows use the DeparturesModel template (DepartureRowTemplate, .xaml.g.cs): it binds the row's
-		// fields and opens the departure when tapped.
+		departuresList.ItemTemplate = new DataTemplate(() =>
+		{
+			var rowGrid = new Grid();
+			rowGrid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(100d) });
+			rowGrid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(12d, GridUnitType.Star) });
+			rowGrid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(100d) });
+			rowGrid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(12d, GridUnitType.Star) });
+			rowGrid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(37d) });
+			rowGrid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(12d, GridUnitType.Star) });
+			rowGrid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(100d) });
+			rowGrid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(12d, GridUnitType.Star) });
+			rowGrid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(12d, GridUnitType.Star) });
+			rowGrid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(12d, GridUnitType.Star) });
+			rowGrid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(8d, GridUnitType.Star) });
+			rowGrid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(8d, GridUnitType.Star) });
+			rowGrid.RowDefinitions.Add(new RowDefinition { Height = new GridLength(70d) });
+
+			void AddCellLabel(int column, bool isVisible)
+			{
+				var cellLabel = new Label
+				{
+					IsVisible = isVisible,
+					LineBreakMode = Microsoft.Maui.LineBreakMode.TailTruncation,
+					MaximumWidthRequest = 170d,
+					HorizontalTextAlignment = TextAlignment.Start,
+					VerticalTextAlignment = TextAlignment.Center,
+					Text = TranslateText("DeparturesList_TapToConnectVehicle2")
+				};
+				Grid.SetColumn(cellLabel, column);
+				rowGrid.Children.Add(cellLabel);
+			}
+
+			AddCellLabel(0, true);
+			AddCellLabel(2, true);
+			AddCellLabel(4, false);
+			AddCellLabel(6, false);
+			return rowGrid;
+		});
+		// The fuller DeparturesModel template (DepartureRowTemplate, .xaml.g.cs) replaces it: it binds the
+		// row's fields and opens the departure when tapped.
 		departuresList.ItemTemplate = new DataTemplate(new DepartureRowTemplate { root = this }.LoadDataTemplate);
 		contentGrid.Children.Add(departuresList);
 		rootGrid.Children.Add(contentGrid);

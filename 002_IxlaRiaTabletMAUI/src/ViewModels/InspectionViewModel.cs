@@ -149,14 +149,14 @@ public class InspectionViewModel : BaseWizardViewModel
 
 
     /// <summary>
-    /// Both setters call this, so one branch change can start more than one search; each one clears
-    /// the list first.
-    /// </summary>
-    /// <summary>
     /// Runs the search for the current text, branch and pool (the search entry's Completed).
     /// </summary>
     public Task GetResourceInspectionList() => GetInspectionResources();
 
+    /// <summary>
+    /// Both setters call this, so one branch change can start more than one search; each one clears
+    /// the list first.
+    /// </summary>
     private async Task GetInspectionResources()
     {
         using var loading = userDialogs.Loading();

@@ -6,12 +6,10 @@ public static class GenericTabletRequestHelper
 {
     /// <summary>
     /// Copies the stored user's branch, user, language and name into the request; a null language
-    /// leaves LanguageID null. Without a user (Newtonsoft.Json building a request from JSON through
-    /// this constructor, as FromJson does) nothing is filled and the JSON values apply.
+    /// leaves LanguageID null.
     /// </summary>
     public static void FillGenericTabletRequest(IGenericTabletRequest request, ILocalUserInfo localUserInfo)
     {
-        if (localUserInfo == null) return;
         request.BranchID = localUserInfo.DefaultBranchID;
         request.UserID = localUserInfo.UserID;
         request.LanguageID = localUserInfo.Language?.ID;

@@ -792,8 +792,8 @@ namespace IxlaRia.Tablet.MAUI.ViewModels.Wizard
                 0,
                 0,
                 EditableNowDate.Value.Kind);
-                WizardModelForCheckInCheckout.ActiveResourcePlanning.CheckInFuelLevelProcent = WizardModelForCheckInCheckout.CheckInFuelLevelProcent;
-                WizardModelForCheckInCheckout.ActiveResourcePlanning.CheckInSecondaryFuelLevelProcent = WizardModelForCheckInCheckout.CheckInSecondaryFuelLevelProcent;
+                WizardModelForCheckInCheckout.ActiveResourcePlanning.CheckInFuelLevelProcent = WizardModelForCheckInCheckout.CheckInFuelLevelProcent ?? 0;
+                WizardModelForCheckInCheckout.ActiveResourcePlanning.CheckInSecondaryFuelLevelProcent = WizardModelForCheckInCheckout.CheckInSecondaryFuelLevelProcent ?? 0;
             }
             else
             {
@@ -806,8 +806,8 @@ namespace IxlaRia.Tablet.MAUI.ViewModels.Wizard
                 0,
                 0,
                 EditableNowDate.Value.Kind);
-                WizardModelForCheckInCheckout.ActiveResourcePlanning.CheckOutFuelLevelProcent = WizardModelForCheckInCheckout.CheckOutFuelLevelProcent;
-                WizardModelForCheckInCheckout.ActiveResourcePlanning.CheckOutSecondaryFuelLevelProcent = WizardModelForCheckInCheckout.CheckOutSecondaryFuelLevelProcent;
+                WizardModelForCheckInCheckout.ActiveResourcePlanning.CheckOutFuelLevelProcent = WizardModelForCheckInCheckout.CheckOutFuelLevelProcent ?? 0;
+                WizardModelForCheckInCheckout.ActiveResourcePlanning.CheckOutSecondaryFuelLevelProcent = WizardModelForCheckInCheckout.CheckOutSecondaryFuelLevelProcent ?? 0;
             }
             // The base call runs first, then the shell navigates to whatever step the helper
             // resolves after it.
@@ -874,14 +874,14 @@ namespace IxlaRia.Tablet.MAUI.ViewModels.Wizard
 
             if (Remember.Remember.Direction == CheckDirectionEnum.CheckOut)
             {
-                WizardModelForCheckInCheckout.ActiveResourcePlanning.CheckOutFuelLevelProcent = WizardModelForCheckInCheckout.CheckOutFuelLevelProcent;
-                WizardModelForCheckInCheckout.ActiveResourcePlanning.CheckOutSecondaryFuelLevelProcent = WizardModelForCheckInCheckout.CheckOutSecondaryFuelLevelProcent;
+                WizardModelForCheckInCheckout.ActiveResourcePlanning.CheckOutFuelLevelProcent = WizardModelForCheckInCheckout.CheckOutFuelLevelProcent ?? 0;
+                WizardModelForCheckInCheckout.ActiveResourcePlanning.CheckOutSecondaryFuelLevelProcent = WizardModelForCheckInCheckout.CheckOutSecondaryFuelLevelProcent ?? 0;
             }
 
             if (Remember.Remember.Direction == CheckDirectionEnum.CheckIn)
             {
-                WizardModelForCheckInCheckout.ActiveResourcePlanning.CheckInFuelLevelProcent = WizardModelForCheckInCheckout.CheckInFuelLevelProcent;
-                WizardModelForCheckInCheckout.ActiveResourcePlanning.CheckInSecondaryFuelLevelProcent = WizardModelForCheckInCheckout.CheckInSecondaryFuelLevelProcent;
+                WizardModelForCheckInCheckout.ActiveResourcePlanning.CheckInFuelLevelProcent = WizardModelForCheckInCheckout.CheckInFuelLevelProcent ?? 0;
+                WizardModelForCheckInCheckout.ActiveResourcePlanning.CheckInSecondaryFuelLevelProcent = WizardModelForCheckInCheckout.CheckInSecondaryFuelLevelProcent ?? 0;
             }
 
             // An over-full tank is a hard stop with no way to continue. It is checked before the
