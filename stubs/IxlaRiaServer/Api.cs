@@ -41,7 +41,13 @@ public static class Api
             ses.User["LanguageID"] = q["UserLanguageID"];
             return R.Of(true);
         });
-        d.On("TabletSettings/GetTabletSettings", (q, ses) => R.Of(Settings(s, (int?)q["BranchID"])));
+        d.On("TabletSettings/GetTabletSettings", (q, ses) =>
+        {
+            // The update flags compare the version the tablet sends with the versions the settings ask for.
+            var t = Settings(s, (int?)q["BranchID"]);
+            var v = Version.Parse((string)q["TabletVersion"]);
+            return R.Of(Copy(t, new JObject { ["UpdateRequired"] = v < Version.Parse((string)t["RequiredTabletVersion"]), ["UpdateAvailable"] = v < Version.Parse((string)t["AvailableTabletVersion"]) }));
+        });
         d.On("TabletSettings/GetTabletTranslations", (q, ses) => R.Of(s.Db["Translations"]));
         d.On("Pool/GetPoolsForUser", (q, ses) => new R(s.All("Pools").Where(p => UserBranch(ses, p["BranchID"]) && (bool?)p["IsActive"] != false)
             .Select(p => Copy(p, new JObject { ["BranchName"] = s.Find("Branches", "BranchID", (int?)p["BranchID"])?["Name"] }))));
@@ -90,7 +96,6 @@ public static class Api
             return R.Of(true);
         });
         d.On("Contract/SaveContractTabletInfoWithConflictingSaveInfo", (q, ses) => SaveContract(s, (JObject)q["ContractTabletInfo"], ses));
-        d.On("Contract/SaveContractTabletInfo", (q, ses) => SaveContract(s, (JObject)q["ContractTabletInfo"], ses));
         d.On("Contract/SaveMarkResourceForCheckin", (q, ses) =>
         {
             var x = s.Plannings.FirstOrDefault(x => Eq(x.P["ResourcePlanningID"], (int?)q["ItemID"]));

@@ -19,7 +19,6 @@ public class Auth(Store store)
     private readonly Dictionary<string, Session> _sessions = new();
     private readonly Dictionary<string, (JObject User, string Licensee)> _accessKeys = new();
     private readonly Dictionary<string, JObject> _codes = new();
-    private readonly Dictionary<string, JObject> _refreshTokens = new();
     private readonly Dictionary<string, JObject> _oidcAccessTokens = new();
     private readonly RsaSecurityKey _key = new(RSA.Create(2048)) { KeyId = Guid.NewGuid().ToString("N") };
 
@@ -106,10 +105,9 @@ public class Auth(Store store)
                     ["authorization_endpoint"] = iss + "/connect/authorize",
                     ["token_endpoint"] = iss + "/connect/token",
                     ["userinfo_endpoint"] = iss + "/connect/userinfo",
-                    ["end_session_endpoint"] = iss + "/connect/endsession",
                     ["jwks_uri"] = iss + "/.well-known/jwks",
                     ["response_types_supported"] = new[] { "code" },
-                    ["grant_types_supported"] = new[] { "authorization_code", "refresh_token" },
+                    ["grant_types_supported"] = new[] { "authorization_code" },
                     ["subject_types_supported"] = new[] { "public" },
                     ["id_token_signing_alg_values_supported"] = new[] { "RS256" },
                     ["scopes_supported"] = new[] { "openid", "profile", "email", "offline_access" },
@@ -164,20 +162,12 @@ public class Auth(Store store)
                                 : Base64UrlEncoder.Encode(SHA256.HashData(Encoding.ASCII.GetBytes((string)f["code_verifier"] ?? "")))))
                             return Results.BadRequest(new { error = "invalid_grant", error_description = "PKCE verification failed" });
                     }
-                    else if (f["grant_type"] == "refresh_token")
-                    {
-                        if (!_refreshTokens.Remove((string)f["refresh_token"], out grant))
-                            return Results.BadRequest(new { error = "invalid_grant" });
-                        grant["nonce"] = null;
-                    }
                     else return Results.BadRequest(new { error = "unsupported_grant_type" });
 
                     var u = User((string)grant["user"]);
                     var access = NewSession(u, (string)Licensees(u).FirstOrDefault()?["ID"]);
                     _oidcAccessTokens[access] = u;
-                    var refresh = Convert.ToHexString(RandomNumberGenerator.GetBytes(24));
-                    _refreshTokens[refresh] = grant;
-                    return Results.Json(new { access_token = access, token_type = "Bearer", expires_in = 3600, refresh_token = refresh, scope = (string)grant["scope"], id_token = IdToken(u, grant, access) });
+                    return Results.Json(new { access_token = access, token_type = "Bearer", expires_in = 3600, scope = (string)grant["scope"], id_token = IdToken(u, grant, access) });
                 }
             });
 
@@ -186,9 +176,6 @@ public class Auth(Store store)
                 var s = Check(ctx);
                 return s == null ? Results.Unauthorized() : Results.Json(new { sub = (string)s.User["UserName"], name = $"{s.User["FirstName"]} {s.User["LastName"]}".Trim(), preferred_username = (string)s.User["UserName"], email = (string)s.User["Email"] });
             });
-
-            app.MapGet(prefix + "/connect/endsession", (HttpContext ctx) =>
-                ctx.Request.Query.TryGetValue("post_logout_redirect_uri", out var r) ? Results.Redirect(r) : Results.Ok());
         }
     }
 

@@ -55,8 +55,6 @@ public class Dispatch
         else _ops[route] = new Op(m, handler);
     }
 
-    public IEnumerable<string> Routes => _ops.Keys.Order();
-
     public async Task<IResult> Handle(HttpContext ctx, string controller, string operation, Auth auth, Store store)
     {
         if (!_ops.TryGetValue($"{controller}/{operation}", out var op))

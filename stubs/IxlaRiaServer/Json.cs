@@ -22,7 +22,6 @@ public static class Json
 
     public static readonly JsonSerializer Serializer = JsonSerializer.Create(Settings);
 
-    public static T Read<T>(string body) => JsonConvert.DeserializeObject<T>(string.IsNullOrWhiteSpace(body) ? "{}" : body, Settings);
     public static string Write(object o) => JsonConvert.SerializeObject(o, Settings);
     /// <summary>A request DTO as JSON for the handlers, enums by name.</summary>
     public static JObject Named(object o) => JObject.FromObject(o, JsonSerializer.Create(new JsonSerializerSettings
@@ -102,11 +101,6 @@ public static class Resp
         ["error"] = ["ERROR", "Error", "_Invalid", "Invalid"],
         ["unauth"] = ["UNAUTHORIZED", "Unauthorized"],
     };
-
-    public static T Of<T>(IEnumerable items, string status = null, string message = null, object extra = null) =>
-        (T)Of(typeof(T), items, status, message, extra);
-
-    public static T Error<T>(string message) => Of<T>(null, "error", message);
 
     public static object Of(Type type, IEnumerable items, string status, string message, object extra, string[] codes = null)
     {

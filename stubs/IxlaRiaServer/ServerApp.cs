@@ -20,6 +20,8 @@ public static class ServerApp
         }
         var store = new Store(seedPath ?? Path.Combine(AppContext.BaseDirectory, "seed.json")) { BaseUrl = $"http://127.0.0.1:{port}" };
         var builder = WebApplication.CreateSlimBuilder();
+        // Tests change the data in-process through app.Services.
+        builder.Services.AddSingleton(store);
         builder.Logging.SetMinimumLevel(LogLevel.Warning);
         var app = builder.Build();
         app.Urls.Add(store.BaseUrl);
@@ -32,7 +34,6 @@ public static class ServerApp
         app.MapPost("/wapi/{controller}/{operation}", (HttpContext ctx, string controller, string operation) => api.Handle(ctx, controller, operation, auth, store));
 
         app.MapGet("/debug/state", () => { lock (store.Lock) return Results.Text(store.Db.ToString(), "application/json"); });
-        app.MapGet("/debug/routes", () => Results.Json(api.Routes));
 
         // The page behind a contract's signing URL (the app shows it in its web view): signing marks the contract signed.
         app.MapGet("/sign/{guid}", (string guid) =>

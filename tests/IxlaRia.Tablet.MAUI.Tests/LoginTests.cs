@@ -4,6 +4,7 @@ using IxlaRia.Tablet.MAUI.Proxy.Dtos;
 using IxlaRia.Tablet.MAUI.Proxy.Interfaces;
 using IxlaRia.Tablet.MAUI.Services;
 using IxlaRia.Tablet.MAUI.Services.Interfaces;
+using IxlaRiaServer;
 using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 
@@ -70,6 +71,33 @@ public class LoginTests(TabletFixture fx)
         finally
         {
             fx.Tablet.Loop.Invoke(() => { Preferences.Set(AppMetaData.ServiceLocatorGetTokenUrlKey, url); return 0; });
+        }
+    }
+
+    // When the server's settings ask for a newer version than the tablet's (1.0.0), LOG ON shows the
+    // update alert, opens the store and stays on the login.
+    [Fact]
+    public async Task A_required_newer_version_opens_the_store_and_stays_on_the_login()
+    {
+        var settings = fx.Server.Services.GetRequiredService<Store>().All("TabletSettings").ToList();
+        settings.ForEach(t => t["RequiredTabletVersion"] = "2.0");
+        try
+        {
+            await fx.ToLogin();
+            await fx.Do("type {[entry]} jan");
+            var entries = System.Text.RegularExpressions.Regex.Matches(fx.Screen(), @"^\s*(\d+) \[entry", System.Text.RegularExpressions.RegexOptions.Multiline);
+            await fx.Tablet.Command($"type {entries[1].Groups[1].Value} jan123");
+            await fx.Do("tap {NEXT}", "tap {NEXT}", "tap {LOG ON}");
+            var screen = await fx.Tablet.WaitForScreen("-- alert:", TimeSpan.FromSeconds(20));
+
+            Assert.Contains("A new version of the app is required. Please update the app.", screen);
+            Assert.Contains(fx.Tablet.OpenedItems, o => o.StartsWith("store:"));
+            Assert.Equal("//Login", fx.Tablet.Location);
+            await fx.Do("tap {OK}");
+        }
+        finally
+        {
+            settings.ForEach(t => t["RequiredTabletVersion"] = "1.0");
         }
     }
 

@@ -9,6 +9,7 @@ using IxlaRia.Tablet.MAUI.Model;
 using IxlaRia.Tablet.MAUI.Proxy;
 using IxlaRia.Tablet.MAUI.Services;
 using IxlaRia.Tablet.MAUI.Services.Interfaces;
+using IxlaRia.Tablet.MAUI.Translate;
 using IxlaRia.Tablet.MAUI.ViewModels.Base;
 using Branch = IxlaRia.Tablet.MAUI.Model.Branch;
 
@@ -297,7 +298,7 @@ public class LoginViewModel : BaseViewModel
 
             if (response.StatusCode != GetLicenseeBranchesResponseStatusCode.SUCCESS || response.Data == null || !response.Data.Any())
             {
-                DisplayAlertWithOK(string.IsNullOrWhiteSpace(response.Message) ? "No branch found for this licensee." : response.Message);
+                DisplayAlertWithOK(string.IsNullOrWhiteSpace(response.Message) ? "ERROR_NO_BRANCHES_FOUND".Translate() : response.Message);
                 return;
             }
 
@@ -336,7 +337,7 @@ public class LoginViewModel : BaseViewModel
 
             if (!result.IsSuccess)
             {
-                DisplayAlertWithOK(string.IsNullOrWhiteSpace(result.Message) ? "Login failed." : result.Message);
+                DisplayAlertWithOK(string.IsNullOrWhiteSpace(result.Message) ? "Login_BadPassword".Translate() : result.Message);
                 return;
             }
 
@@ -346,14 +347,14 @@ public class LoginViewModel : BaseViewModel
                 // the login.
                 _localUserInfo.ClearUserInfo();
                 ShowFirstStep();
-                DisplayAlertWithOK("A new version of the app is required. Please update the app.");
+                DisplayAlertWithOK("Login_UpdateRequired".Translate());
                 Microsoft.Maui.Controls.Application.Current?.MainPage?.Handler?.MauiContext?.Services.GetService<IGoToStore>()?.StartStore();
                 return;
             }
 
             if (result.UpdateAvailable)
             {
-                DisplayAlertWithOK("A new version of the app is available.");
+                DisplayAlertWithOK("Login_UpdateAvailable".Translate());
             }
 
             // What the main menu and the lists read: the branches of this licensee and the chosen
