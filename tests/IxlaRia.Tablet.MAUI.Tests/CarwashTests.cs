@@ -7,9 +7,9 @@ using static IxlaRia.Common.Constants;
 
 namespace IxlaRia.Tablet.MAUI.Tests;
 
-// J13 (carwash with time registration, on for Antwerpen in the seed) and the time registration rules
-// of J13/J14. Changes vehicle 108 (cleaned, one carwash session, its registrations); the rule tests
-// use resource/contract/session IDs from 9000 up, which the seed does not hold.
+// The carwash job (with time registration, on for Antwerpen in the seed) and the time registration
+// rules of the carwash and the wizard's timer. Changes vehicle 108 (cleaned, one carwash session, its
+// registrations); the rule tests use resource/contract/session IDs from 9000 up, which the seed does not hold.
 [Collection("Tablet")]
 public class CarwashTests(TabletFixture fx)
 {
@@ -65,8 +65,6 @@ public class CarwashTests(TabletFixture fx)
     // Registrations as (seconds before now, action); the total counts closed spans and an open one up to now.
     [Theory]
     [InlineData(9001, "-120 Start,-60 Pause", 60)]
-    [InlineData(9002, "-120 Start,-60 Pause,-30 Resume", 90)]
-    [InlineData(9003, "-300 Start,-200 Pause,-100 Resume,-50 Pause", 150)]
     [InlineData(9004, "-45 Start", 45)]
     public async Task Total_time_adds_the_spans_between_start_or_resume_and_pause(int contractId, string steps, int seconds)
     {

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace IxlaRia.Tablet.MAUI.Tests;
 
-// J8 (check in a vehicle) with J14 (time registration during check-in): contract 1003 (Renault Master
+// The check-in job with the time registration during check-in: contract 1003 (Renault Master
 // 1-VAN-777, out from Antwerpen Luchthaven, checked out at 44980 km). Changes contract 1003 (ready for
 // check-in, then checked in), vehicle 103 (mileage, fuel, tidiness) and adds a time registration.
 [Collection("Tablet")]

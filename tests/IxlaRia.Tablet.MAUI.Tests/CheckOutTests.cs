@@ -4,8 +4,8 @@ using Xunit;
 
 namespace IxlaRia.Tablet.MAUI.Tests;
 
-// J7, J9 and J14: check out contract 1001 through the departures, the planning detail and every wizard step;
-// the wizard's step order and the checks the steps make.
+// The check-out job with its wizard steps and time registration: check out contract 1001 through the
+// departures, the planning detail and every wizard step; the wizard's step order and the checks the steps make.
 [Collection("Tablet")]
 public class CheckOutTests(TabletFixture fx)
 {

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace IxlaRia.Tablet.MAUI.Tests;
 
-// J18: the calls the app makes into 001 and its public validators.
+// The common library: the calls the app makes into 001 and its public validators.
 public class CommonLibraryTests
 {
     public class Dated

@@ -4,7 +4,7 @@ using static IxlaRia.Tablet.MAUI.Tests.CustomerTests;
 
 namespace IxlaRia.Tablet.MAUI.Tests;
 
-// J11: read an eID card from the customer/driver step (the planning detail's client/driver wizard of
+// The eID job: read an eID card from the customer/driver step (the planning detail's client/driver wizard of
 // contract 1002) through the reader popup; the tablet stand-in reads the card files written here.
 // Seed data changed: contract 1002's driver (the job test saves a new driver made from the card; the
 // customers get that driver).

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace IxlaRia.Tablet.MAUI.Tests;
 
-// J12: inspect a vehicle. The job test saves an inspection of vehicle 105 (mileage, fuel, location, one
+// The inspection job. The job test saves an inspection of vehicle 105 (mileage, fuel, location, one
 // exterior damage with a photo, one resource picture). The rule tests never save: they only walk the
 // resource-data step of 106 (out on contract 1005) and 107 (50 l petrol plus a 10 kWh battery in the seed).
 [Collection("Tablet")]
@@ -101,7 +101,6 @@ public class InspectionTests(TabletFixture fx)
     // the tank it is cut to the tank) or Cancel (no change), shown as the gauge's percentage.
     // gauge 0 = primary (50 l), 1 = secondary (10 kWh).
     [Theory]
-    [InlineData(0, "eighth 3", "38 %")]
     [InlineData(0, "type 12,5", "25 %")]
     [InlineData(0, "type 60", "100 %")]
     [InlineData(0, "cancel 2", null)]

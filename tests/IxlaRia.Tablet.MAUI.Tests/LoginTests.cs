@@ -9,8 +9,8 @@ using Xunit;
 
 namespace IxlaRia.Tablet.MAUI.Tests;
 
-// J1 and J16: log in through licensee and branch to the main menu; the refused logins; Azure AD;
-// the recent-login tile; log out.
+// The log-in and log-out jobs: log in through licensee and branch to the main menu; the refused logins;
+// Azure AD; the recent-login tile; log out.
 [Collection("Tablet")]
 public class LoginTests(TabletFixture fx)
 {

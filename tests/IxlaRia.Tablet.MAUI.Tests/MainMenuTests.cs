@@ -6,7 +6,7 @@ using Xunit;
 
 namespace IxlaRia.Tablet.MAUI.Tests;
 
-// J2, J3 and J15: the main menu, the branch switch and the settings. The settings test changes marie's
+// The main menu, branch switch and settings jobs. The settings test changes marie's
 // language on the server (French to Dutch) and empties the tablet's recent logins; it sets the remember
 // choice back to "remember 4 users" when done.
 [Collection("Tablet")]

@@ -7,8 +7,8 @@ using Xunit;
 
 namespace IxlaRia.Tablet.MAUI.Tests;
 
-// B2: a generated client posts its request as JSON to wapi/<Controller>/<Operation> with the
-// signed-in user's token, reads the typed answer, and raises SwaggerException on anything but 200.
+// The clients' base raises SwaggerException on anything but 200, which no job test meets: the job tests go
+// through the clients (request, token and typed answer: the departures list) and the server answers 200.
 public class ProxyClientTests
 {
     private static (HttpListener listener, string url) Listen()
@@ -24,39 +24,23 @@ public class ProxyClientTests
         return (listener, url);
     }
 
-    private static async Task<(string path, string auth, string body)> Answer(HttpListener listener, int status, string json)
+    private static async Task Answer(HttpListener listener, int status, string json)
     {
         var context = await listener.GetContextAsync();
-        string body;
-        using (var reader = new StreamReader(context.Request.InputStream))
-            body = await reader.ReadToEndAsync();
         context.Response.StatusCode = status;
         var bytes = Encoding.UTF8.GetBytes(json);
         await context.Response.OutputStream.WriteAsync(bytes);
         context.Response.Close();
-        return (context.Request.Url.AbsolutePath, context.Request.Headers["Authorization"], body);
     }
 
     [Fact]
-    public async Task Client_posts_the_request_and_reads_the_typed_answer_or_throws()
+    public async Task Client_throws_SwaggerException_on_anything_but_200()
     {
         var (listener, url) = Listen();
         try
         {
-            var user = new LocalUserInfo { BaseUrl = url, AccessToken = "tok-1", UserID = 7, DefaultBranchID = 3, UserName = "anna" };
+            var user = new LocalUserInfo { BaseUrl = url };
             var client = new ContractClient(user);
-
-            var call = client.GetDeparturesAsync(new GetDeparturesRequest(user) { TextFilter = "1-ABC-123", OnlyToday = true });
-            var seen = await Answer(listener, 200, "{\"StatusCode\":\"UNAUTHORIZED\",\"DataCount\":1,\"Data\":[{}]}");
-            var response = await call;
-
-            Assert.Equal("/wapi/Contract/GetDepartures", seen.path);
-            Assert.Equal("Bearer tok-1", seen.auth);
-            Assert.Contains("\"TextFilter\":\"1-ABC-123\"", seen.body);
-            Assert.Contains("\"BranchID\":3", seen.body);
-            Assert.Contains("\"UserID\":7", seen.body);
-            Assert.Equal(GetDeparturesResponseStatusCode.UNAUTHORIZED, response.StatusCode);
-            Assert.Single(response.Data);
 
             var failing = client.GetDeparturesAsync(new GetDeparturesRequest(user));
             await Answer(listener, 500, "boom");

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace IxlaRia.Tablet.MAUI.Tests;
 
-// J17 and J4: pictures a wizard saves are queued and sent by the upload job (the tablet stand-in runs
+// The upload jobs: pictures a wizard saves are queued and sent by the upload job (the tablet stand-in runs
 // it at once); the main menu's cloud icon opens the queue of pictures not yet sent: view, delete,
 // copy to the gallery, upload again. Each test queues its own pictures (own licence plates); a picture
 // with no content is one the server refuses. No seed data is changed (only new Documents are added);
@@ -31,7 +31,7 @@ public class UploadTests(TabletFixture fx) : IDisposable
     {
         await fx.LogIn();
 
-        var guid = await Queue(Camera, "UPL-J17");
+        var guid = await Queue(Camera, "UPL-SENT");
 
         var doc = await Document(guid);
         Assert.Equal(Convert.ToBase64String(Camera), (string)doc["Content"]);
@@ -43,19 +43,19 @@ public class UploadTests(TabletFixture fx) : IDisposable
     public async Task The_cloud_icon_shows_the_pending_uploads_and_uploads_them_again()
     {
         await fx.LogIn();
-        var first = await Queue([], "UPL-J4A");
-        var second = await Queue([], "UPL-J4B");
+        var first = await Queue([], "UPL-AGAIN1");
+        var second = await Queue([], "UPL-AGAIN2");
         var menu = await fx.LogIn();
         Assert.Contains($"{{FACloudUpload}} | {Pending()}", menu);
 
         var list = await fx.Do("tap {FACloudUpload}");
-        Assert.Contains("UPL-J4A", list);
-        Assert.Contains("UPL-J4B", list);
+        Assert.Contains("UPL-AGAIN1", list);
+        Assert.Contains("UPL-AGAIN2", list);
 
         // The pictures can be read now: the first is sent again alone, then all that are left.
         File.WriteAllBytes(Row(first).FilePath, Camera);
         File.WriteAllBytes(Row(second).FilePath, Camera);
-        await fx.Do($"tap {TabletFixture.Line(list, "UPL-J4A") + 4}");
+        await fx.Do($"tap {TabletFixture.Line(list, "UPL-AGAIN1") + 4}");
         Assert.Equal(UploadStatus.Success, Row(first).UploadStatus);
         Assert.Equal(UploadStatus.Error, Row(second).UploadStatus);
         await fx.Do("tap {ReuploadAllPictures}");
@@ -64,7 +64,7 @@ public class UploadTests(TabletFixture fx) : IDisposable
         Assert.NotNull((await Document(first))["Content"]);
         Assert.NotNull((await Document(second))["Content"]);
         menu = await fx.LogIn();
-        Assert.DoesNotContain("UPL-J4", Pending() > 0 ? await fx.Do("tap {FACloudUpload}") : menu);
+        Assert.DoesNotContain("UPL-AGAIN", Pending() > 0 ? await fx.Do("tap {FACloudUpload}") : menu);
     }
 
     [Fact]
