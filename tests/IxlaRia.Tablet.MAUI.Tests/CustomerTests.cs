@@ -72,13 +72,26 @@ public class CustomerTests(TabletFixture fx)
         Assert.Contains("1002", detail);
         Assert.Contains("Tesla Model 3 Long Range 1-EVT-300", detail);
 
-        detail = await OpenBooking(fx, "PP_R_102");
+        detail = await OpenBooking(fx, "PP_R_102|");
         Assert.Contains("1002", detail);
         await fx.Do("tap {" + T("Globals_VertrekVoertuig") + "}");
         var step = await fx.Tablet.WaitForScreen("//CustomerDriver");
 
         Assert.Contains("1-EVT-300 - ANT-022 - Tesla Model 3 Long Range", step);
         Assert.Equal(1002, CustomerModel(fx).ContractID);
+    }
+
+    [Fact]
+    public async Task After_another_bookings_code_a_vehicles_code_opens_the_client_driver_wizard_of_the_vehicles_contract()
+    {
+        // Scan a booking (contract 1002), then the code of vehicle 1-FTC-404, which is booked on contract 1004.
+        await OpenBooking(fx, "PP_C_1002|PP_P_5002");
+        await fx.Do("tap {FATimes}", "tap {FAQrcode}", "scan PP_R_104|");
+        await fx.Tablet.WaitForScreen("1-FTC-404");
+        await fx.Do("tap {" + T("CustomerStep_Title") + "}");
+        await fx.Tablet.WaitForScreen("//CustomerDriver");
+
+        Assert.Equal(1004, CustomerModel(fx).ContractID);
     }
 
     [Theory]

@@ -318,8 +318,7 @@ namespace IxlaRia.Tablet.MAUI.ViewModels
                 var int_resourceid = 0;
                 var int_resourcePlanningid = 0;
                 
-                // A resource's code stands alone (PP_R_<resource>); a booking's joins its parts with "|".
-                if (scannedCode.Contains("|") || scannedCode.StartsWith(prefix_resource))
+                if (scannedCode.Contains("|"))
                 {
                     var split = scannedCode.Split(new string[] { "|" }, StringSplitOptions.RemoveEmptyEntries);
                     string contractScan = split.Where(s => s.StartsWith(prefix_contract)).FirstOrDefault();
@@ -525,6 +524,7 @@ namespace IxlaRia.Tablet.MAUI.ViewModels
         {
             cgg.HideHud();
             this.SelectedBooking = summary.Data.FirstOrDefault();
+            ScannedContractID = SelectedBooking.ContractID.GetValueOrDefault();
             // Use the resource planning scanned from the QR code as the active one, if available
             if(_lastScannedResourcePlanningID.HasValue)
             {
