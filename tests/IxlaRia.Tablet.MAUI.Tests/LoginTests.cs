@@ -57,9 +57,7 @@ public class LoginTests(TabletFixture fx)
             fx.Tablet.Loop.Invoke(() => { Preferences.Set(AppMetaData.ServiceLocatorGetTokenUrlKey, "http://127.0.0.1:1"); return 0; });
         try
         {
-            await fx.Do("type {[entry]} " + user);
-            var entries = System.Text.RegularExpressions.Regex.Matches(fx.Screen(), @"^\s*(\d+) \[entry", System.Text.RegularExpressions.RegexOptions.Multiline);
-            await fx.Tablet.Command($"type {entries[1].Groups[1].Value} {password}");
+            await fx.Credentials(user, password);
             var screen = await fx.Do("tap {NEXT}");
 
             Assert.Contains("-- alert:", screen);
@@ -80,13 +78,11 @@ public class LoginTests(TabletFixture fx)
     public async Task A_required_newer_version_opens_the_store_and_stays_on_the_login()
     {
         var settings = fx.Server.Services.GetRequiredService<Store>().All("TabletSettings").ToList();
+        var required = settings.Select(t => t["RequiredTabletVersion"]).ToList();
         settings.ForEach(t => t["RequiredTabletVersion"] = "2.0");
         try
         {
-            await fx.ToLogin();
-            await fx.Do("type {[entry]} jan");
-            var entries = System.Text.RegularExpressions.Regex.Matches(fx.Screen(), @"^\s*(\d+) \[entry", System.Text.RegularExpressions.RegexOptions.Multiline);
-            await fx.Tablet.Command($"type {entries[1].Groups[1].Value} jan123");
+            await fx.Credentials("jan", "jan123");
             await fx.Do("tap {NEXT}", "tap {NEXT}", "tap {LOG ON}");
             var screen = await fx.Tablet.WaitForScreen("-- alert:", TimeSpan.FromSeconds(20));
 
@@ -97,7 +93,7 @@ public class LoginTests(TabletFixture fx)
         }
         finally
         {
-            settings.ForEach(t => t["RequiredTabletVersion"] = "1.0");
+            for (var i = 0; i < settings.Count; i++) settings[i]["RequiredTabletVersion"] = required[i];
         }
     }
 

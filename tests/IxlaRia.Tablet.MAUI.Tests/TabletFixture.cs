@@ -79,18 +79,23 @@ public class TabletFixture : IAsyncLifetime
     /// <summary>Logs in through the login page (user, password, licensee, branch) and ends on the main menu.</summary>
     public async Task<string> LogIn(string user = "jan", string password = "jan123", string licensee = "Rentix Belgium", string branch = "Antwerpen")
     {
-        await ToLogin();
-        await Do("type {[entry]} " + user);
-        var screen = Screen();
-        var entries = Regex.Matches(screen, @"^\s*(\d+) \[entry", RegexOptions.Multiline);
-        await Tablet.Command($"type {entries[1].Groups[1].Value} {password}");
+        await Credentials(user, password);
         await Do("tap {NEXT}");
         await Do("pick {[picker} " + licensee, "tap {NEXT}");
-        screen = Screen();
+        var screen = Screen();
         var pickers = Regex.Matches(screen, @"^\s*(\d+) \[picker", RegexOptions.Multiline);
         await Tablet.Command($"pick {pickers[^1].Groups[1].Value} {branch}");
         screen = await Do("tap {LOG ON}");
         return await Tablet.WaitForScreen("MainMenu", TimeSpan.FromSeconds(20));
+    }
+
+    /// <summary>Back to the login page with the user name and password typed in.</summary>
+    public async Task Credentials(string user, string password)
+    {
+        await ToLogin();
+        await Do("type {[entry]} " + user);
+        var entries = Regex.Matches(Screen(), @"^\s*(\d+) \[entry", RegexOptions.Multiline);
+        await Tablet.Command($"type {entries[1].Groups[1].Value} {password}");
     }
 
     /// <summary>Back to the login page: closes what is open and logs out when on the main menu.</summary>
