@@ -128,6 +128,8 @@ public class CheckOutTests(TabletFixture fx)
         await TapText("Wizard_Supplements");
         await fx.Tablet.WaitForScreen("SupplementDetail");
         Assert.Contains("Young driver | 1 x", await fx.Do("tap {Young driver}"));
+        // The popup's header follows the count: 1 to be charged, 15.00 in total (Young driver is not per day).
+        Assert.Matches(Regex.Escape(await T("Wizard_Supplements_ToBeCharged")) + @"\n\s*\d+ 1\n\s*\d+ \D*15\.00\n", fx.Screen());
         await TapText("Globals_OK");
         await TapText("Wizard_Memo");
         await fx.Do("type {[text} Customer returns the car with a full tank");

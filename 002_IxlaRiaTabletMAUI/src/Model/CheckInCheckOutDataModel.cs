@@ -1,4 +1,5 @@
 using System.Collections.ObjectModel;
+using CommunityToolkit.Mvvm.Messaging;
 using IxlaRia.Tablet.MAUI.Constants;
 using IxlaRia.Tablet.MAUI.Model.Interfaces;
 using IxlaRia.Tablet.MAUI.Proxy;
@@ -21,6 +22,16 @@ public class CheckInCheckOutDataModel : BaseResourceDataModel, ICustomerDataMode
     private bool _sendEmailDriver;
     private int _numberOfEIDReadings;
     private int? _gender;
+
+    public CheckInCheckOutDataModel()
+    {
+        WeakReferenceMessenger.Default.Register<CheckInCheckOutDataModel, ContractPricingSupplement, string>(this, "CountChanged", (recipient, message) =>
+        {
+            recipient.OnPropertyChanged(nameof(SupplementCount));
+            recipient.OnPropertyChanged(nameof(TotalValueSupplementsPerDayDisplay));
+            recipient.OnPropertyChanged(nameof(TotalValueSupplements));
+        });
+    }
 
     #region Contract
 
@@ -181,6 +192,21 @@ public class CheckInCheckOutDataModel : BaseResourceDataModel, ICustomerDataMode
     /// lines in FillSupplementLines.
     /// </summary>
     public ObservableCollection<ContractPricingSupplement> ContractPricingSupplements => ActiveResourcePlanning.SupplementDefinitions;
+
+    public int SupplementCount => ActiveResourcePlanning.SupplementsFiltered.Count();
+
+    public string TotalValueSupplementsPerDayDisplay
+    {
+        get
+        {
+            var perDay = ActiveResourcePlanning.SupplementsFiltered.Where(x => x.LinkToRentalPeriod == true).ToList();
+            if (!perDay.Any())
+                return string.Empty;
+            return $"{perDay.Sum(x => x.Count * x.PriceExclVAT):c} / {TranslateExtension.Translate("Global_Day")}";
+        }
+    }
+
+    public double? TotalValueSupplements => ActiveResourcePlanning.SupplementsFiltered.Where(x => x.LinkToRentalPeriod != true).Sum(x => x.Count * x.PriceExclVAT);
 
     public ObservableCollection<DocumentTabletInfo> ExtraPictureRefs => ActiveResourcePlanning.ExtraPictureRefs;
 
