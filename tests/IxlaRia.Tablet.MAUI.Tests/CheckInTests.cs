@@ -72,6 +72,12 @@ public class CheckInTests(TabletFixture fx)
         await Next();
         step = await fx.Do("tap {" + T("Globals_Ja") + "}");            // the checklist is left open
         Assert.Contains("//Articles", step);
+        await fx.Do("tap {" + T("Articles_Add") + "}", "type {[entry Search]} GPS");   // add the GPS, handed out as a rental
+        var popup = await fx.Do("tap {GPS navigation}");
+        Assert.Contains("[entry Search] GPS navigation", popup);
+        Assert.Contains("{ None | Sale | Rent }", popup);
+        await fx.Do("pick {[picker]} Rent", "tap {[button] " + T("Articles_Add") + "}");
+        Assert.Contains((await fx.State())["ContractArticles"]!, a => (int)a["ContractID"] == 1003 && (int)a["ArticleID"] == 402 && (int)a["AmountOut"] == 1);
         await Next();                                                   // marketing channels
         step = await Next();
         Assert.Contains("//Confirmation", step);

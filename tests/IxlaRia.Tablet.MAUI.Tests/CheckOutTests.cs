@@ -139,6 +139,7 @@ public class CheckOutTests(TabletFixture fx)
         await fx.Do("tap {Child seat}");
         await TapText("Articles_Give");
         screen = await fx.Tablet.WaitForScreen("CheckOutArticlePopup");
+        Assert.Matches(@"(?m)^\s*\d+ Rent$", screen); // the article's rental type
         await fx.Tablet.Command("tap " + Nth(screen, @"^\[button\]", 2));
         screen = await fx.Tablet.WaitForScreen("Child seat 9-18 kg | 1 | 1 | 0");
         screen = await Forward();

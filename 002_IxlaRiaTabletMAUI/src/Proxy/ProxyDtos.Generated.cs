@@ -21,12 +21,23 @@ namespace IxlaRia.Tablet.MAUI.Proxy
     {
         [JsonProperty("ID", NullValueHandling = NullValueHandling.Ignore)] public int? ID { get; set; }
         [JsonProperty("Code", NullValueHandling = NullValueHandling.Ignore)] public string Code { get; set; }
+        [JsonProperty("Description", NullValueHandling = NullValueHandling.Ignore)] public string Description { get; set; }
+
+        public override string ToString()
+        {
+            return Description;
+        }
     }
 
     public partial class ArticleSearch
     {
         [JsonProperty("ArticleID", NullValueHandling = NullValueHandling.Ignore)] public int? ArticleID { get; set; }
         [JsonProperty("Description", NullValueHandling = NullValueHandling.Ignore)] public string Description { get; set; }
+
+        public override string ToString()
+        {
+            return Description;
+        }
     }
 
     public partial class CarwashSession
