@@ -97,6 +97,19 @@ public class CheckInTests(TabletFixture fx)
     }
 
     [Fact]
+    public async Task After_the_arrivals_a_scanned_1005_is_marked_ready_for_check_in_from_the_main_menu()
+    {
+        await fx.LogIn();
+        await fx.Do("tap {" + T("MainMenu_AANKOMSTEN") + "}", "tap {iconbackwhite}");
+        await fx.Do("tap {FAQrcode}", "scan PP_C_1005|PP_P_5006");
+        await fx.Tablet.WaitForScreen("== PlanningDetail");
+        await fx.Do("tap {" + T("Popup_ReadyForCheckIn") + "}");
+        Assert.Equal("//AfterWizard", fx.Tablet.Location);
+        Assert.Equal("jan", (string)(await CustomerTests.Contract(fx, 1005))["ResourcePlannings"]![0]["ReadyForCheckInBy"]);
+        await fx.Do("tap {" + T("Dashboard_PageTitle") + "}");
+    }
+
+    [Fact]
     public async Task After_an_empty_search_the_branch_and_pool_pickers_still_reload_the_arrivals()
     {
         await fx.LogIn();

@@ -77,6 +77,7 @@ namespace IxlaRia.Tablet.MAUI.ViewModels
 		public ICommand TappedSignContractCommand => new Command(SignContract);
 		public ICommand TappedCloseDetailCommand => new Command(CloseDetail);
 		public ICommand TappedClientDriverCommand => new AsyncRelayCommand(OpenClientDriver);
+		public ICommand MarkResourceForCheckInCommand => new Command(() => MarkResourceForCheckIn(_wizardService, SelectedBooking.ActiveResourcePlanningID, _wizardDataService.SetWizardModel));
 
         void _pictureUploads_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
 		{

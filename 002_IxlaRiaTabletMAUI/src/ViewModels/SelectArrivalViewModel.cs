@@ -583,31 +583,6 @@ public class SelectArrivalViewModel : BaseSaveWizard, IPlanningDetailViewModel
     public ICommand TappedCloseDetailCommand => new Command(CloseDetail);
     public ICommand RefreshCommand => new Command(DoRefresh);
     public ICommand TappedSignContractCommand => new Command(SignContract);
-    public ICommand MarkResourceForCheckInCommand => new Command(MarkResourceForCheckIn);
-
-    private async void MarkResourceForCheckIn()
-    {
-        using (cgg.Loading())
-        {
-            var result = await _wizardService.SaveMarkResourceForCheckout(SelectedBooking.ActiveResourcePlanningID);
-            if (result.Result)
-            {
-                cgg.HideHud();
-
-                // set new model
-                base.WhenWizardModelDone(new CheckInCheckOutDataModel());
-
-                // Closes any open popups before navigating away.
-                await PopupNavigation.Instance.PopAllAsync();
-
-                await Shell.Current.GoToAsync("//AfterWizard");
-            }
-            else
-            {
-                cgg.HideHud();
-                DisplayAlertWithOK(result.Message);
-            }
-        }
-    }
+    public ICommand MarkResourceForCheckInCommand => new Command(() => MarkResourceForCheckIn(_wizardService, SelectedBooking.ActiveResourcePlanningID, base.WhenWizardModelDone));
     #endregion
 }

@@ -171,6 +171,39 @@ namespace IxlaRia.Tablet.MAUI.ViewModels.Base
             PopupNavigation.Instance.PushAsync(_planningDetail);
         }
 
+        protected async void MarkResourceForCheckIn(IWizardService wizardService, int resourcePlanningID, Action<CheckInCheckOutDataModel> setWizardModel)
+        {
+            using (userDialogs.Loading())
+            {
+                var result = await wizardService.SaveMarkResourceForCheckout(resourcePlanningID);
+                if (result.Result)
+                {
+                    userDialogs.HideHud();
+
+                    // set new model
+                    try
+                    {
+                        setWizardModel(new CheckInCheckOutDataModel());
+                    }
+                    catch (Exception ex)
+                    {
+                        // WizardDataService stores the empty model, then throws on its missing planning.
+                        Crashes.TrackError(ex);
+                    }
+
+                    // Closes any open popups before navigating away.
+                    await PopupNavigation.Instance.PopAllAsync();
+
+                    await Shell.Current.GoToAsync("//AfterWizard");
+                }
+                else
+                {
+                    userDialogs.HideHud();
+                    DisplayAlertWithOK(result.Message);
+                }
+            }
+        }
+
         /// <summary>
         /// The timer column is 150 wide only when time registration is on for the current check
         /// direction; otherwise it is 0 and the timer is hidden.
