@@ -6,7 +6,8 @@ namespace IxlaRia.Tablet.MAUI.Tests;
 
 // The check-in job with the time registration during check-in: contract 1003 (Renault Master
 // 1-VAN-777, out from Antwerpen Luchthaven, checked out at 44980 km). Changes contract 1003 (ready for
-// check-in, then checked in), vehicle 103 (mileage, fuel, tidiness) and adds a time registration.
+// check-in, then checked in, a GPS added), vehicle 103 (mileage, fuel, tidiness), adds a time registration
+// and marks contract 1005 ready for check-in.
 [Collection("Tablet")]
 public class CheckInTests(TabletFixture fx)
 {
