@@ -1243,7 +1243,7 @@ namespace IxlaRia.Common
         public static class ResourceAfterSaveActions
         {
             public const string CreationCostCenter = "CreationCostCenter";
-            public const string CreationCostUnit = "CreationCostCenter";
+            public const string CreationCostUnit = "CreationCostUnit";
         }
 
         public enum ResourceAssignment
