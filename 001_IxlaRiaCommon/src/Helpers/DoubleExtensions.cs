@@ -76,9 +76,10 @@ namespace IxlaRia.Common.Helpers
 
         public static double RoundDownTo2Decimals(this double input)
         {
-            // Floor moves negatives down, so -1.234 gives -1.24. Binary rounding can drop a cent,
-            // for example on 0.29.
-            return Math.Floor(input * 100) / 100;
+            // Floor moves negatives down, so -1.234 gives -1.24. An exact two-decimal value,
+            // for example 0.29, is kept as is.
+            var cents = Math.Floor(input * 100);
+            return (cents + 1) / 100 <= input ? (cents + 1) / 100 : cents / 100;
         }
     }
 }
