@@ -7,6 +7,7 @@ using System.Linq;
 using IxlaRia.Common.Exceptions;
 using Common.Logging;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 
 namespace IxlaRia.Common
 {
@@ -28,7 +29,9 @@ namespace IxlaRia.Common
             if (sourceTimeZone == null || destinationTimeZone == null || sourceTimeZone.Id == destinationTimeZone.Id)
                 return sourceDatetime;
 
-            return TimeZoneInfo.ConvertTime(sourceDatetime, sourceTimeZone, destinationTimeZone);
+            return sourceDatetime.Kind == DateTimeKind.Unspecified
+                ? TimeZoneInfo.ConvertTime(sourceDatetime, sourceTimeZone, destinationTimeZone)
+                : TimeZoneInfo.ConvertTime(sourceDatetime, destinationTimeZone);
         }
 
         public DateTime? Convert(DateTime? sourceDatetime, TimeZoneInfo sourceTimeZone, TimeZoneInfo destinationTimeZone)
@@ -108,9 +111,12 @@ namespace IxlaRia.Common
             // A collection passed in is flattened, so each element is walked on its own rather
             // than the collection object.
             ProcessCollections(entity, work);
+            var visited = new HashSet<object>(new ReferenceComparer());
             while (work.Count > 0)
             {
                 var w = work.Dequeue();
+                if (!visited.Add(w))
+                    continue;
                 ApplyRecursive(w, checkFunc, work, includeVirtuals);
             }
         }
@@ -129,9 +135,12 @@ namespace IxlaRia.Common
 
             var work = new Queue<object>();
             ProcessCollections(entity, work);
+            var visited = new HashSet<object>(new ReferenceComparer());
             while (work.Count > 0)
             {
                 var w = work.Dequeue();
+                if (!visited.Add(w))
+                    continue;
                 ApplyRecursive(w, convertLocalDateTimeToUtcFunc, work, includeVirtuals);
             }
         }
@@ -145,16 +154,19 @@ namespace IxlaRia.Common
 
             var work = new Queue<object>();
             ProcessCollections(entity, work);
+            var visited = new HashSet<object>(new ReferenceComparer());
             while (work.Count > 0)
             {
                 var w = work.Dequeue();
+                if (!visited.Add(w))
+                    continue;
                 ApplyRecursive(w, convertLocalDateTimeToUtcFunc, work, includeVirtuals);
             }
         }
 
         /// <summary>
-        /// Flattens nested enumerables into the queue. Throws on a null element, so a collection
-        /// holding null fails the whole walk.
+        /// Flattens nested enumerables into the queue, skipping null elements. Throws when the
+        /// entity itself is null.
         /// </summary>
         private void ProcessCollections(object entity, Queue<object> work)
         {
@@ -163,7 +175,7 @@ namespace IxlaRia.Common
             // A string is IEnumerable too, so a string inside a collection would be split into
             // chars and queued.
             if (entity is IEnumerable enumerableEntity)
-                foreach (var subItem in enumerableEntity)
+                foreach (var subItem in enumerableEntity.Cast<object>().Where(x => x != null))
                     ProcessCollections(subItem, work);
             else
                 work.Enqueue(entity);
@@ -175,8 +187,7 @@ namespace IxlaRia.Common
         /// <param name="entity">Object on which needs to be worked</param>
         private void ApplyRecursive(object entity, Func<DateTime?, string, string, DateTime?> convertFunc, Queue<object> work, bool includeVirtuals)
         {
-            // The queue drives a breadth-first walk with no visited set; a graph with cycles keeps
-            // re-queuing the same objects.
+            // The queue drives a breadth-first walk; the callers skip objects already walked.
             if (work == null) throw new ArgumentNullException(nameof(work));
 
             var currentType = entity.GetType();
@@ -212,12 +223,11 @@ namespace IxlaRia.Common
                                                                                                         && x.PropertyType != typeof(Exception)
                                                                                                         && x.PropertyType != typeof(byte[])
                                                                                                         && x.PropertyType != typeof(MethodBase)
-                                                                                                        && x.DeclaringType?.IsValueType == false
-                                                                                                        && (!x.GetGetMethod().IsVirtual || includeVirtuals))
+                                                                                                        && x.DeclaringType?.IsValueType == false)
                                                                                         .ToArray());
             // Only writable, readable reference properties are followed; strings, byte arrays,
             // exceptions and reflection members are excluded.
-            foreach (var pi in referenceTypes)
+            foreach (var pi in referenceTypes.Where(x => !x.GetGetMethod().IsVirtual || includeVirtuals))
             {
                 object propertyValue = pi.GetValue(entity);
                 if (propertyValue == null)
@@ -225,11 +235,17 @@ namespace IxlaRia.Common
 
                 // We'll process collections separately
                 if (propertyValue is IEnumerable enumerablePropertyValue)
-                    foreach (var subItem in enumerablePropertyValue)
+                    foreach (var subItem in enumerablePropertyValue.Cast<object>().Where(x => x != null))
                         ProcessCollections(subItem, work);
                 else //  we'll process the property
                     work.Enqueue(propertyValue);
             }
+        }
+
+        private sealed class ReferenceComparer : IEqualityComparer<object>
+        {
+            public new bool Equals(object x, object y) => ReferenceEquals(x, y);
+            public int GetHashCode(object obj) => RuntimeHelpers.GetHashCode(obj);
         }
     }
 }
