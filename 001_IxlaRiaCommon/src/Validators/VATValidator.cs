@@ -13,9 +13,9 @@ namespace IxlaRia.Common.Validators
         {
             if (!string.IsNullOrWhiteSpace(vatNumber))
             {
-                // All occurrences of "BE" are removed before uppercasing, so a lowercase "be"
-                // prefix stays and the length check then fails.
-                vatNumber = vatNumber.Replace("BE", "").Replace(" ", "").Replace(".", "").ToUpper();
+                // All occurrences of "BE" are removed after uppercasing, so a lowercase "be"
+                // prefix is stripped as well.
+                vatNumber = vatNumber.ToUpper().Replace("BE", "").Replace(" ", "").Replace(".", "");
                 if (vatNumber.Length == 10)
                 {
                     // SubstringExt with one argument is taken here as the first eight characters
