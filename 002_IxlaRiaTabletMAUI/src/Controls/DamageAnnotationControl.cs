@@ -161,7 +161,8 @@ public partial class DamageAnnotationControl : AbsoluteLayout
     {
         var thisView = (DamageAnnotationControl)bindable;
         var numberCollection = (ObservableCollection<DamageOnVehicle>)newValue;
-        numberCollection.CollectionChanged +=
+        if (numberCollection != null)
+            numberCollection.CollectionChanged +=
                     (sender, e) =>
                     {
                         DrawDamages(thisView);
