@@ -28,10 +28,17 @@ public partial class MarketingChannelGrid
         if (oldValue != newValue)
         {
             MarketingChannelGrid control = (MarketingChannelGrid)bindable;
+            control.Children.Clear();
+            control.RowDefinitions.Clear();
+            control.ColumnDefinitions.Clear();
             // The callback works only when the bound value is an
             // ObservableCollection<MarketingChannelGrouping>. Any other ICollection makes the cast
             // yield null.
             ObservableCollection<MarketingChannelGrouping> data = newValue as ObservableCollection<MarketingChannelGrouping>;
+            if (data == null)
+            {
+                return;
+            }
             // Extract unique CommunicationTypes and Brands
             List<int?> communicationTypes = data.SelectMany(x => x.MarketingChannels).Select(x => x.CommunicationTypeID).Distinct().ToList();
             // Brand column order follows the first appearance of each BrandID in the groupings.
