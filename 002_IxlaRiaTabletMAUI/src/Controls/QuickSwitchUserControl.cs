@@ -110,8 +110,8 @@ namespace IxlaRia.Tablet.MAUI.Controls
                     // Each button's colour comes from its user's name, so a user keeps one colour
                     // across logins.
                     ButtonQS buttonQS = new  ButtonQS(); buttonQS.TextUsername = _SelectedTimestamp.UserName; buttonQS.TextSurnameName = _SelectedTimestamp.Description; buttonQS.FrameBackgroundColor = ctrl.GetCustomColor(_SelectedTimestamp.UserName); buttonQS.Command = _SelectedTimestamp.TappedCommand;
-                    buttonQS.SetValue(Grid.ColumnProperty, 0);
-                    buttonQS.SetValue(Grid.RowProperty, 0);
+                    buttonQS.SetValue(Grid.ColumnProperty, i % 2);
+                    buttonQS.SetValue(Grid.RowProperty, i / 2);
                     ctrl.Children.Add(buttonQS);
 
                 }
