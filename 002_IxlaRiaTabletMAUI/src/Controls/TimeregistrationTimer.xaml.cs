@@ -147,8 +147,8 @@ public partial class TimeRegistrationTimer: IRecipient<TimerMessage> {
     public TimeRegistrationTimer() {
         InitializeComponent();
         ChangeIcon();
-        // The "mm" format wraps after an hour: 3725 seconds shows as 02:05.
-        LblTimerOutput.Text = $"{TimeSpan.FromSeconds(SecondsElapsed).ToString("mm\\:ss")}";
+        // Hours are shown once an hour is reached: 3725 seconds shows as 1:02:05.
+        LblTimerOutput.Text = $"{TimeSpan.FromSeconds(SecondsElapsed).ToString(SecondsElapsed >= 3600 ? "h\\:mm\\:ss" : "mm\\:ss")}";
         // Reflects the shared timer, so a new control shows the state another control left it in.
         IsPaused = !timer.Enabled;
         // Each instance adds its own display handler to the shared timer; ClearUIEvents must
@@ -161,7 +161,7 @@ public partial class TimeRegistrationTimer: IRecipient<TimerMessage> {
         // Elapsed fires off the UI thread, so the label update is marshalled through the
         // dispatcher.
         Dispatcher.Dispatch(() => {
-            LblTimerOutput.Text = $"{TimeSpan.FromSeconds(SecondsElapsed).ToString("mm\\:ss")}";
+            LblTimerOutput.Text = $"{TimeSpan.FromSeconds(SecondsElapsed).ToString(SecondsElapsed >= 3600 ? "h\\:mm\\:ss" : "mm\\:ss")}";
         });
     }
 
@@ -212,8 +212,14 @@ public partial class TimeRegistrationTimer: IRecipient<TimerMessage> {
         if (message.Action == TimerAction.Start) {
             timer.Start();
         } else if (message.Action == TimerAction.Resume) {
-            // Resume acts like a tap, so when the timer is already running it pauses instead.
-            TapGestureRecognizer_OnTapped(null, null);
+            // Resume acts like a tap only while paused, so the shared timer is started once even
+            // when several controls receive the message.
+            if (!timer.Enabled) {
+                TapGestureRecognizer_OnTapped(null, null);
+            } else {
+                IsPaused = false;
+                ChangeIcon();
+            }
         }
         else {
             // Any action other than Start and Resume stops the timer, without saving the pause
