@@ -24,13 +24,18 @@ public static class CustomerHelper
     }
 
     /// <summary>
-    /// Splits on any whitespace, so "Main 12" gives ("Main", "12"). Input with fewer than two words
-    /// throws IndexOutOfRangeException, and any words after the second are dropped.
+    /// Splits on any whitespace, so "Main 12" gives ("Main", "12"). The house number is the first
+    /// later word that begins with a digit, else the last word, and the words before it are the
+    /// street: "Rue de la Loi 16" gives ("Rue de la Loi", "16"). Words after the house number are
+    /// dropped. Input with fewer than two words throws ArgumentOutOfRangeException.
     /// </summary>
     public static (string street, string housenumber) AddressToStreetHouseNumber(string streetAndNumber)
     {
         string[] parts = streetAndNumber.Split((string[])null, StringSplitOptions.RemoveEmptyEntries);
-        return (parts[0], parts[1]);
+        int number = Array.FindIndex(parts, 1, parts.Length - 2, p => char.IsDigit(p[0]));
+        if (number < 0)
+            number = parts.Length - 1;
+        return (string.Join(" ", parts, 0, number), parts[number]);
     }
 
     /// <summary>
