@@ -185,7 +185,8 @@ namespace IxlaRia.Tablet.MAUI.Helpers
                 if (previousStep.ID.HasValue)
                 {
                     BaseResourceDataModel baseResourceDataModel = Application.Current.MainPage.Handler.MauiContext.Services.GetService<IWizardDataService>().GetResourceDataModel();
-                    baseResourceDataModel.CurrentResourcePlanningID = WizardSteps[WizardStepNumber - 1].ID.GetValueOrDefault();
+                    if (baseResourceDataModel != null)
+                        baseResourceDataModel.CurrentResourcePlanningID = WizardSteps[WizardStepNumber - 1].ID.GetValueOrDefault();
                 }
             }
             DirectionForward = false;
