@@ -168,7 +168,7 @@ public class BaseResourceDataModel : BaseDataModel
                 {
                     ID = supplementLine.ID,
                     Units = supplementLine.Count,
-                    ResourcePlanningID = CurrentResourcePlanningID,
+                    ResourcePlanningID = model.ActiveResourcePlanning.ResourcePlanningID,
                     Description = supplementLine.Description,
                 });
             }
