@@ -349,7 +349,7 @@ public class CustomerDataModel : BaseDataModel, ICustomerDataModel
         {
             string expression =
                 "^[\\w-]+(\\.[\\w-]+)*@([a-z0-9-]+(\\.[a-z0-9-]+)*?\\.[a-z]{2,6}|(\\d{1,3}\\.){3}\\d{1,3})(:\\d{4})?$";
-            return Regex.IsMatch(ClientEmail, expression);
+            return Regex.IsMatch(ClientEmail ?? string.Empty, expression);
         }
     }
 
