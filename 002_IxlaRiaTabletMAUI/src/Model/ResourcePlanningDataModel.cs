@@ -181,6 +181,12 @@ public class ResourcePlanningDataModel : BindableObject
                 OnPropertyChanged(nameof(OnlyNewDamages));
                 OnPropertyChanged(nameof(ExteriorDamagesCount));
                 OnPropertyChanged(nameof(InteriorDamagesCount));
+                OnPropertyChanged(nameof(NewExteriorDamagesCount));
+                OnPropertyChanged(nameof(NewInteriorDamagesCount));
+                OnPropertyChanged(nameof(ExistingExteriorDamagesCount));
+                OnPropertyChanged(nameof(ExistingInteriorDamagesCount));
+                OnPropertyChanged(nameof(ExteriorDamagesColor));
+                OnPropertyChanged(nameof(InteriorDamagesColor));
             }
         }
     }
