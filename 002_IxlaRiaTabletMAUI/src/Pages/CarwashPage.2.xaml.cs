@@ -113,7 +113,8 @@ public partial class CarwashPage : ContentPage
       #region VirtualViewPopups
       /// <summary>
       /// Hides the washing-port popup and shows the time-registration popup at once; the show step
-      /// sets RotationX to 0 at once, and the hide step sets it to -90 after its 100 ms delay.
+      /// sets RotationX to 0 at once, and the hide step sets it to -90 after its 100 ms delay only
+      /// if the popup is still hidden.
       /// </summary>
       private void PopupTimeRegistrationNo_Clicked(System.Object sender, System.EventArgs e)
       {
@@ -122,7 +123,7 @@ public partial class CarwashPage : ContentPage
       }
       /// <summary>
       /// async void: callers continue before the delay ends, and RotationX is set 100 ms after
-      /// hiding.
+      /// hiding if the popup has not been shown again.
       /// </summary>
       private async void hideWashingportPopup()
       {
@@ -130,7 +131,8 @@ public partial class CarwashPage : ContentPage
           this.WashingportPopupOpacityTimeExtenddLayout.Source = null;
           this.WashingportPopupOpacityTimeExtend.IsVisible = false;
           await Task.Delay(100);
-          this.WashingportPopupOpacityTimeExtend.RotationX = -90;
+          if (!this.WashingportPopupOpacityTimeExtend.IsVisible)
+              this.WashingportPopupOpacityTimeExtend.RotationX = -90;
       }
       public void showTimeregistrationPopup()
       {
