@@ -23,12 +23,18 @@ public partial class QRScanPopup : PopupPage
 
     private void Scanner_OnBarcodesDetected(object? sender, BarcodeDetectionEventArgs e)
     {
-        // Stop detection first so further frames in flight do not raise the event again and hand
-        // the opener a second batch of codes.
-        Scanner.IsDetecting = false;
         // Results may hold several barcodes from one frame; all their values are passed on.
-        OnCodeFound?.Invoke(this, e.Results.Select(x => x.Value));
-        PopupNavigation.Instance.RemovePageAsync(this, false);
+        var codes = e.Results.Select(x => x.Value).ToList();
+        Dispatcher.Dispatch(() =>
+        {
+            // Stop detection first so further frames in flight are ignored and do not hand
+            // the opener a second batch of codes.
+            if (!Scanner.IsDetecting)
+                return;
+            Scanner.IsDetecting = false;
+            OnCodeFound?.Invoke(this, codes);
+            PopupNavigation.Instance.RemovePageAsync(this, false);
+        });
     }
 
     private void ButtonSwitch_OnClicked(object? sender, EventArgs e)
