@@ -38,6 +38,8 @@ public partial class SupplementAmountPopup : PopupPage
     public ICommand ButtonMinusCommand => new Command(
         () =>
         {
+            if (Count <= 0)
+                return;
             Count--;               
         });
 
