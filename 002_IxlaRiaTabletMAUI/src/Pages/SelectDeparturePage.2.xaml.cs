@@ -306,7 +306,7 @@ public partial class SelectDeparturePage : ContentPage
 			AddCellLabel(2, true);
 			AddCellLabel(4, false);
 			AddCellLabel(6, false);
-			return rowGrid;
+			return new ViewCell { View = rowGrid };
 		});
 		// The fuller DeparturesModel template (DepartureRowTemplate, .xaml.g.cs) replaces it: it binds the
 		// row's fields and opens the departure when tapped.
