@@ -85,7 +85,7 @@ public partial class SelectDeparturePage : ContentPage
         columnHeader.Add(new Label { Text = "Departure" }, 1, 0);
 
         // DATA
-        var departuresList = new ListView { IsPullToRefreshEnabled = true };
+        var departuresList = new ListView { IsPullToRefreshEnabled = false };
         departuresList.SetBinding(ItemsView<Cell>.ItemsSourceProperty, nameof(SelectDepartureViewModel.Departures));
         departuresList.SetBinding(ListView.RefreshCommandProperty, nameof(SelectDepartureViewModel.RefreshCommand));
 
