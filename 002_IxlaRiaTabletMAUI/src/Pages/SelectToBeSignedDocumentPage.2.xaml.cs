@@ -54,6 +54,7 @@ public partial class SelectToBeSignedDocumentPage : ContentPage
 		// The list sits inside the RefreshView so that pulling down runs RefreshCommand.
 		var refreshView = new RefreshView { Content = documentsView };
 		refreshView.SetBinding(RefreshView.CommandProperty, nameof(SelectToBeSignedDocumentViewModel.RefreshCommand));
+		refreshView.Refreshing += (sender, args) => refreshView.Dispatcher.Dispatch(() => refreshView.IsRefreshing = false);
 
 		// The auto row fits the header, and the star row gives all remaining height to the list.
 		var layout = new Grid
