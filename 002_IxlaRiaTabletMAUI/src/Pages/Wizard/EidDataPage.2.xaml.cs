@@ -13,7 +13,7 @@ public partial class EidDataPage : ContentPage
     /// <summary>
     /// Private and sealed, so only this page can create it and nothing derives from it.
     /// </summary>
-    private sealed class ali
+    private sealed partial class ali
     {
         public ali()
         {
