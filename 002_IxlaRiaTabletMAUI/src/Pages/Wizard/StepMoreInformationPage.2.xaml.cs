@@ -64,9 +64,9 @@ public partial class StepMoreInformationPage : ContentPage
         secondaryFuelDescription.SetBinding(Label.TextProperty, "WizardModelForCheckInCheckout.ResourceSecondaryFuelDescription");
         layout.Add(secondaryFuelDescription);
 
-        var checkOutSecondaryFuelLevel = new Entry { Keyboard = Keyboard.Numeric };
+        var checkOutSecondaryFuelLevel = new Label();
         checkOutSecondaryFuelLevel.SetBinding(IsVisibleProperty, nameof(StepMoreInformationViewModel.SecondaryFuelVisibleForCheckIn));
-        checkOutSecondaryFuelLevel.SetBinding(Entry.TextProperty, "WizardModelForCheckInCheckout.CheckOutSecondaryFuelLevelProcent", BindingMode.TwoWay);
+        checkOutSecondaryFuelLevel.SetBinding(Label.TextProperty, "WizardModelForCheckInCheckout.CheckOutSecondaryFuelLevelProcent");
         layout.Add(checkOutSecondaryFuelLevel);
 
         var checkOutSecondaryFuelButton = new Button();
