@@ -28,6 +28,8 @@ public class BleidLibScanner : IBleidLibScanner
 
             Device.BeginInvokeOnMainThread(async () =>
             {
+              try
+              {
                 var permissionStatusLocation = PermissionStatus.Unknown;
                 var permissionStatusBtConnect = PermissionStatus.Unknown;
 
@@ -94,10 +96,17 @@ public class BleidLibScanner : IBleidLibScanner
                 else
                 {
                     UserDialogs.Instance.Alert("BlockedPermission".Translate(), "ERROR_GENERAL".Translate());
+                    tcsConnect.TrySetResult(false);
                 }
+              }
+              catch (Exception ex)
+              {
+                Crashes.TrackError(ex);
+                tcsConnect.TrySetResult(false);
+              }
             });
 
-            // When permission is denied, this task never completes.
+            // When permission is denied or setup fails, this task completes with false.
             return tcsConnect.Task;
         }
         catch (Exception e)
@@ -120,7 +129,11 @@ public class BleidLibScanner : IBleidLibScanner
             // Cycling the adapter off and on resets the reader connection between scans.
             var btAdapter = BluetoothAdapter.DefaultAdapter; //Refresh Bluetooth, because Bridavan LibAPi is buggy at the moment
 
-            btAdapter.Disable();
+            if (btAdapter.Disable())
+            {
+                while (btAdapter.State != global::Android.Bluetooth.State.Off)
+                    Thread.Sleep(100);
+            }
             btAdapter.Enable();
         });
     }
