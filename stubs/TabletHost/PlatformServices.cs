@@ -39,12 +39,11 @@ internal class ImageResizer : IImageResizer
     public Task<byte[]> ResizeImage(MemoryStream imageData, float toWwidth, int rotation = 0)
     {
         using var bitmap = SKBitmap.Decode(imageData.ToArray()) ?? throw new ArgumentException("The picture cannot be read.");
-        // As on Android: the height comes from the unrotated size, the picture is turned first and
-        // then scaled to that width and height.
-        float toHeight = bitmap.Height / ((float)bitmap.Width / toWwidth);
-
+        // As on Android: the picture is turned first and then scaled to the width, the height
+        // keeping the turned picture's aspect ratio.
         bool swap = Math.Abs(rotation) % 180 == 90;
         int rw = swap ? bitmap.Height : bitmap.Width, rh = swap ? bitmap.Width : bitmap.Height;
+        float toHeight = rh / ((float)rw / toWwidth);
         using var rotated = new SKBitmap(rw, rh);
         using (var canvas = new SKCanvas(rotated))
         {

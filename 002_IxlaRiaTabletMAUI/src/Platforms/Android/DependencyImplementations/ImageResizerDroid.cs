@@ -21,9 +21,12 @@ public class ImageResizerDroid : IImageResizer
             var matrix = new Matrix();
             matrix.PostRotate(Convert.ToSingle(rotation));
 
-            // Rotates before scaling, so a 90 degree turn swaps width and height and the ratio
-            // computed above is from the unrotated size.
+            // Rotates before scaling, so a 90 degree turn swaps width and height; the ratio is
+            // taken again from the rotated size.
             using var bitMapRotated = Bitmap.CreateBitmap(bitmap, 0, 0, width, height, matrix, true);
+
+            heightToWidthRatio = (float)bitMapRotated.Width / toWwidth;
+            toHeight = bitMapRotated.Height / heightToWidthRatio;
 
             // resize the bit map
             var bitmapScaled = Bitmap.CreateScaledBitmap(bitMapRotated, (int)toWwidth, (int)toHeight, true);
