@@ -20,17 +20,17 @@ namespace IxlaRia.Tablet.MAUI.Proxy
         private int? _dataCount;
         private System.Collections.ObjectModel.ObservableCollection<CustomerDetail> _data;
 
-        [Newtonsoft.Json.JsonProperty("StatusCode", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("StatusCode", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         [Newtonsoft.Json.JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
         public GetBookingCustomerDetailsResponseStatusCode? StatusCode { get { return _statusCode; } set { if (_statusCode != value) { _statusCode = value; RaisePropertyChanged(); } } }
 
-        [Newtonsoft.Json.JsonProperty("Message", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("Message", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string Message { get { return _message; } set { if (_message != value) { _message = value; RaisePropertyChanged(); } } }
 
-        [Newtonsoft.Json.JsonProperty("DataCount", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("DataCount", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public int? DataCount { get { return _dataCount; } set { if (_dataCount != value) { _dataCount = value; RaisePropertyChanged(); } } }
 
-        [Newtonsoft.Json.JsonProperty("Data", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("Data", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.Collections.ObjectModel.ObservableCollection<CustomerDetail> Data { get { return _data; } set { if (_data != value) { _data = value; RaisePropertyChanged(); } } }
 
 

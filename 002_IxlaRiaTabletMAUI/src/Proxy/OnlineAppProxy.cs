@@ -15,7 +15,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
         private System.Collections.ObjectModel.ObservableCollection<int> _resourceCategoryIDs;
         private string _userName;
 
-        [Newtonsoft.Json.JsonProperty("ResourceCategoryIDsToIgnore", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("ResourceCategoryIDsToIgnore", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.Collections.ObjectModel.ObservableCollection<int> ResourceCategoryIDsToIgnore
         {
             get
@@ -33,7 +33,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("RentalTypeID", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("RentalTypeID", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public int? RentalTypeID
         {
             get
@@ -51,7 +51,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("FromDate", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("FromDate", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.DateTime? FromDate
         {
             get
@@ -69,7 +69,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("ToDate", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("ToDate", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.DateTime? ToDate
         {
             get
@@ -87,7 +87,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("LanguageID", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("LanguageID", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public int? LanguageID
         {
             get
@@ -105,7 +105,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("BranchIDs", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("BranchIDs", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.Collections.ObjectModel.ObservableCollection<int> BranchIDs
         {
             get
@@ -123,7 +123,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("ResourceCategoryIDs", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("ResourceCategoryIDs", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.Collections.ObjectModel.ObservableCollection<int> ResourceCategoryIDs
         {
             get
@@ -141,7 +141,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("UserName", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("UserName", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string UserName
         {
             get
@@ -184,7 +184,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
         private int? _customerID;
         private string _userName;
 
-        [Newtonsoft.Json.JsonProperty("CustomerID", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("CustomerID", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public int? CustomerID
         {
             get
@@ -202,7 +202,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("UserName", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("UserName", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string UserName
         {
             get
@@ -247,7 +247,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
         private int? _dataCount;
         private System.Collections.ObjectModel.ObservableCollection<SettingsAdminForApp> _data;
 
-        [Newtonsoft.Json.JsonProperty("StatusCode", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("StatusCode", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         [Newtonsoft.Json.JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
         public GetSettingsForAppResponseStatusCode? StatusCode
         {
@@ -266,7 +266,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("Message", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("Message", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string Message
         {
             get
@@ -284,7 +284,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("DataCount", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("DataCount", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public int? DataCount
         {
             get
@@ -302,7 +302,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("Data", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("Data", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.Collections.ObjectModel.ObservableCollection<SettingsAdminForApp> Data
         {
             get

@@ -21,7 +21,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
         private string _branch;
         private System.Collections.ObjectModel.ObservableCollection<PropertyForApp> _properties;
 
-        [Newtonsoft.Json.JsonProperty("ResourceCategoryID", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("ResourceCategoryID", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public int? ResourceCategoryID
         {
             get
@@ -39,7 +39,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("MainPictureDocumentID", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("MainPictureDocumentID", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public int? MainPictureDocumentID
         {
             get
@@ -57,7 +57,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("DefaultPriceClassID", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("DefaultPriceClassID", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public int? DefaultPriceClassID
         {
             get
@@ -75,7 +75,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("DefaultTariffTypeID", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("DefaultTariffTypeID", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public int? DefaultTariffTypeID
         {
             get
@@ -93,7 +93,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("DefaultExemptionProfileID", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("DefaultExemptionProfileID", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public int? DefaultExemptionProfileID
         {
             get
@@ -111,7 +111,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("ResourceCategoryTitle", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("ResourceCategoryTitle", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string ResourceCategoryTitle
         {
             get
@@ -129,7 +129,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("TariffUnitPriceExclVAT", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("TariffUnitPriceExclVAT", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public double? TariffUnitPriceExclVAT
         {
             get
@@ -147,7 +147,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("TariffIncludedKM", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("TariffIncludedKM", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public double? TariffIncludedKM
         {
             get
@@ -165,7 +165,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("TariffUnitPriceExtraKM", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("TariffUnitPriceExtraKM", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public double? TariffUnitPriceExtraKM
         {
             get
@@ -183,7 +183,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("AvailableFrom", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("AvailableFrom", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.DateTime? AvailableFrom
         {
             get
@@ -201,7 +201,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("AvailableTo", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("AvailableTo", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.DateTime? AvailableTo
         {
             get
@@ -219,7 +219,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("BranchID", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("BranchID", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public int? BranchID
         {
             get
@@ -237,7 +237,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("Branch", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("Branch", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string Branch
         {
             get
@@ -255,7 +255,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("Properties", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("Properties", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.Collections.ObjectModel.ObservableCollection<PropertyForApp> Properties
         {
             get
@@ -300,7 +300,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
         private int? _sortOrder;
         private string _propertyValue;
 
-        [Newtonsoft.Json.JsonProperty("IconName", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("IconName", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string IconName
         {
             get
@@ -318,7 +318,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("PropertyID", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("PropertyID", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public int? PropertyID
         {
             get
@@ -336,7 +336,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("SortOrder", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("SortOrder", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public int? SortOrder
         {
             get
@@ -354,7 +354,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("PropertyValue", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("PropertyValue", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string PropertyValue
         {
             get

@@ -24,7 +24,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             return this.Name;
         }
 
-        [Newtonsoft.Json.JsonProperty("PoolID", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("PoolID", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.Nullable<int> PoolID
         {
             get { return _poolID; }
@@ -38,7 +38,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("Name", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("Name", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string Name
         {
             get { return _name; }
@@ -52,7 +52,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("Checked", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("Checked", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.Nullable<bool> Checked
         {
             get { return _checked; }
@@ -66,7 +66,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("SortOrder", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("SortOrder", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.Nullable<int> SortOrder
         {
             get { return _sortOrder; }
@@ -80,7 +80,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("BranchID", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("BranchID", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.Nullable<int> BranchID
         {
             get { return _branchID; }
@@ -94,7 +94,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("CompanyID", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("CompanyID", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.Nullable<int> CompanyID
         {
             get { return _companyID; }
@@ -108,7 +108,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("CompanyGroupID", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("CompanyGroupID", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.Nullable<int> CompanyGroupID
         {
             get { return _companyGroupID; }
@@ -122,7 +122,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("BranchName", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("BranchName", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string BranchName
         {
             get { return _branchName; }
@@ -136,7 +136,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("CompanyGroupName", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("CompanyGroupName", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string CompanyGroupName
         {
             get { return _companyGroupName; }
@@ -150,7 +150,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("CompanyName", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("CompanyName", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string CompanyName
         {
             get { return _companyName; }
@@ -164,7 +164,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("DeletedOn", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("DeletedOn", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.Nullable<System.DateTime> DeletedOn
         {
             get { return _deletedOn; }
@@ -178,7 +178,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("IsActive", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("IsActive", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.Nullable<bool> IsActive
         {
             get { return _isActive; }

@@ -31,7 +31,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
 
         public bool IsNew { get; set; } = true;
 
-        [Newtonsoft.Json.JsonProperty("ID", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("ID", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.Nullable<int> ID
         {
             get { return _iD; }
@@ -45,7 +45,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("Code", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("Code", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string Code
         {
             get { return _code; }
@@ -59,7 +59,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("Description", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("Description", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string Description
         {
             get { return _description; }
@@ -73,7 +73,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("CompanyGroupID", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("CompanyGroupID", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.Nullable<int> CompanyGroupID
         {
             get { return _companyGroupID; }
@@ -87,7 +87,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("SortOrder", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("SortOrder", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.Nullable<int> SortOrder
         {
             get { return _sortOrder; }
