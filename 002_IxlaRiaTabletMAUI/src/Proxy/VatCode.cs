@@ -25,7 +25,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
         private System.DateTime? _deletedOn;
         private bool? _isDirty;
 
-        [Newtonsoft.Json.JsonProperty("ID", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("ID", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public int? ID
         {
             get { return _iD; }
@@ -39,7 +39,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("Description", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("Description", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string Description
         {
             get { return _description; }
@@ -53,7 +53,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("Percentage", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("Percentage", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public double? Percentage
         {
             get { return _percentage; }
@@ -67,7 +67,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("IsActive", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("IsActive", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public bool? IsActive
         {
             get { return _isActive; }
@@ -81,7 +81,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("SortOrder", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("SortOrder", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public int? SortOrder
         {
             get { return _sortOrder; }
@@ -95,7 +95,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("Translations", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("Translations", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public ObservableCollection<TranslationVATDescription> Translations
         {
             get { return _translations; }
@@ -109,7 +109,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("ExternalReferences", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("ExternalReferences", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public ObservableCollection<ExternalReferenceWithState> ExternalReferences
         {
             get { return _externalReferences; }
@@ -123,7 +123,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("ExternalReferencesDirty", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("ExternalReferencesDirty", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public bool? ExternalReferencesDirty
         {
             get { return _externalReferencesDirty; }
@@ -137,7 +137,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("CreatedBy", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("CreatedBy", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string CreatedBy
         {
             get { return _createdBy; }
@@ -151,7 +151,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("CreatedOn", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("CreatedOn", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.DateTime? CreatedOn
         {
             get { return _createdOn; }
@@ -165,7 +165,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("ModifiedBy", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("ModifiedBy", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string ModifiedBy
         {
             get { return _modifiedBy; }
@@ -179,7 +179,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("ModifiedOn", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("ModifiedOn", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.DateTime? ModifiedOn
         {
             get { return _modifiedOn; }
@@ -193,7 +193,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("DeletedBy", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("DeletedBy", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string DeletedBy
         {
             get { return _deletedBy; }
@@ -207,7 +207,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("DeletedOn", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("DeletedOn", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.DateTime? DeletedOn
         {
             get { return _deletedOn; }
@@ -221,7 +221,7 @@ namespace IxlaRia.Tablet.MAUI.Proxy
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("IsDirty", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("IsDirty", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public bool? IsDirty
         {
             get { return _isDirty; }
