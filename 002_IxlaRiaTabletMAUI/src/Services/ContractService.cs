@@ -122,8 +122,7 @@ public class ContractService : IContractService
                 else
                 {
                     // Rows are sorted by the nullable ArrivalTime before formatting. OrderBy puts
-                    // null times first, and those rows then throw on .Value below, which lands in
-                    // the catch.
+                    // null times first, and those rows then get an empty arrival time below.
                     foreach (var a in getArrivalOrError.Data.OrderBy(c => c.ArrivalTime))
                     {
                         // Missing ids, alert level and pool id become 0, and missing text fields
@@ -136,7 +135,7 @@ public class ContractService : IContractService
                             Customer = a.ClientName ?? "",
                             CustomerLicensePlate = a.CustomerReference ?? "",
                             VehicleLicensePlate = a.ResourceLicensePlate ?? "",
-                            ArrivalTime = a.ArrivalTime.Value.ToString("dd/MM/yyyy HH:mm") ?? "",
+                            ArrivalTime = a.ArrivalTime?.ToString("dd/MM/yyyy HH:mm") ?? "",
                             Name = a.DriverName ?? "",
                             Status = a.ContractState ?? "",
                             Vehicle = a.ResourceDescription ?? "",
@@ -203,7 +202,7 @@ public class ContractService : IContractService
             }
             else
             {
-                // Sorted by DepartureTime, and a null time throws on .Value as in GetArrivals.
+                // Sorted by DepartureTime, and a null time leaves DepartureTime null below.
                 // Unlike arrivals, the text fields are not defaulted to "" here, so the view can
                 // receive nulls.
                 foreach (var d in getDepartureOrError.Data.OrderBy(c => c.DepartureTime))
@@ -215,7 +214,7 @@ public class ContractService : IContractService
                         Customer = d.ClientName,
                         CustomerLicensePlate = d.CustomerReference,
                         VehicleLicensePlate = d.ResourceLicensePlate,
-                        DepartureTime = d.DepartureTime.Value.ToString("dd/MM/yyyy HH:mm"),
+                        DepartureTime = d.DepartureTime?.ToString("dd/MM/yyyy HH:mm"),
                         Name = d.DriverName,
                         Status = d.ContractState,
                         Vehicle = d.ResourceDescription,
