@@ -39,6 +39,11 @@ namespace IxlaRia.Tablet.MAUI.Services
                 var oidcClient = CreateOidcClient(scheme);
                 var loginResult = await oidcClient.LoginAsync(new LoginRequest());
 
+                if (loginResult.IsError)
+                {
+                    return new Credentials { Error = loginResult.Error };
+                }
+
                 return loginResult.ToCredentials();
             }
             catch (Exception ex)
@@ -62,6 +67,11 @@ namespace IxlaRia.Tablet.MAUI.Services
                 var oidcClient = CreateOidcClient();
 
                 var refreshTokenResult = await oidcClient.RefreshTokenAsync(refreshToken);
+
+                if (refreshTokenResult.IsError)
+                {
+                    return new Credentials { Error = refreshTokenResult.Error };
+                }
 
                 return refreshTokenResult.ToCredentials();
             }
