@@ -159,7 +159,7 @@ namespace IxlaRia.Tablet.MAUI.Services
                                 // prefix used for damage photos.
                                 original.ResourcePictures.Add(new ResourcePictureDocumentTabletInfo
                                 {
-                                    DocumentID = newDocNegativeID,
+                                    DocumentID = newDocNegativeID--,
                                     UploadGUID = newUploadGuid,
                                     Date = DateTime.Now,
                                     CategoryID = curCategoryId,

@@ -975,6 +975,7 @@ namespace IxlaRia.Tablet.MAUI.Services
                             FileName = picture.ImagePath,
                             DocumentDescription = resourcePlanningTabletInfoToUpload.ResourceID.ToString()! + TranslateExtension.Translate("Wizard_ExtraPicture_Description") + indexExtra.ToString()
                         });
+                        docID--;
                     }
                 }
 
