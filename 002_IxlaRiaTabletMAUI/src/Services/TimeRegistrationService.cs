@@ -106,9 +106,9 @@ public class TimeRegistrationService : ITimeRegistrationService
     
     public async Task<int> GetTotalTimeElapsed(int? contractID, int? carwashSessionID, int resourceID, TimeRegistrationProcess process)
     {
-        // The carwash session filter is passed as null, so the total covers every session of this
-        // contract, resource and process, not only carwashSessionID.
-        var times = await asyncDb.GetAllTimeRegistrations(contractID, null, resourceID, process);
+        // The carwash session filter is passed on, so the total covers only carwashSessionID for
+        // this contract, resource and process.
+        var times = await asyncDb.GetAllTimeRegistrations(contractID, carwashSessionID, resourceID, process);
 
         foreach(var item in times)
         {
@@ -120,13 +120,14 @@ public class TimeRegistrationService : ITimeRegistrationService
             }
         }
 
-        // A row whose From is null makes the difference null, and .Value then throws.
-        return Convert.ToInt32(times.Sum(x => (x.To - x.From).Value.TotalSeconds));
+        // A row whose From is null makes the difference null and adds nothing.
+        return Convert.ToInt32(times.Sum(x => (x.To - x.From)?.TotalSeconds ?? 0));
     }
     
     public async Task<bool> SendAllRegistrations(int? contractID, int? carwashSessionID, int resourceID, TimeRegistrationProcess process, bool workCompleted = true)
     {
         bool res = false;
+        bool failed = false;
         
         try
         {
@@ -146,8 +147,8 @@ public class TimeRegistrationService : ITimeRegistrationService
                     WorkCompleted    = workCompleted,
                     Process          = process.ToString("G")
                 });
-                // NO_RESULT is the success code here. res only reflects the last row, so an
-                // earlier failure can be hidden by a later success. No rows gives false.
+                // NO_RESULT is the success code here. Any rejected row makes the result false,
+                // and no rows gives false.
                 if (r.StatusCode == GenericResponseOfTimeRegistrationStatusCode.NO_RESULT)
                 {
                     res             = true;
@@ -156,16 +157,17 @@ public class TimeRegistrationService : ITimeRegistrationService
                 }
                 else
                 {
-                    res = false;                
+                    res = false;
+                    failed = true;
                 }               
             }
-            return res;
+            return res && !failed;
         }
-        catch (Exception)
+        catch (Exception e)
         {            
-            // Any exception returns the result of the last row finished before it, without
-            // logging.
-            return res;
+            // Any exception is logged and returns false.
+            Crashes.TrackError(e);
+            return false;
         }        
     }
 

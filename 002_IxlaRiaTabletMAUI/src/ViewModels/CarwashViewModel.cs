@@ -244,7 +244,7 @@ namespace IxlaRia.Tablet.MAUI.ViewModels
 							if (timeRegsOfThisMachine.Any())
 							{
 								// this sum should be the time elapsed for the timer
-								pitStopResource.TimeElapsed = Convert.ToInt32(timeRegsOfThisMachine.Sum(x => ((x.To ?? DateTime.Now) - x.From)!.Value.TotalSeconds));
+								pitStopResource.TimeElapsed = Convert.ToInt32(timeRegsOfThisMachine.Sum(x => ((x.To ?? DateTime.Now) - x.From)?.TotalSeconds ?? 0));
 								// The timer runs again only if one registration is still open; a
 								// session with only closed registrations just shows its summed
 								// time.
