@@ -216,7 +216,7 @@ namespace IxlaRia.Tablet.MAUI.ViewModels
                         var rentalType = CheckOutArticleRequestArticleRentalTypeID.NONE;
                         // IDs 1, 2 and 3 map to NONE, SALE and RENT; any other ID keeps the NONE
                         // default.
-                        switch (SelectedArticleRentalType.ID)
+                        switch (SelectedArticleRentalType?.ID)
                         {
                             case 1: rentalType = CheckOutArticleRequestArticleRentalTypeID.NONE; break;
                             case 2: rentalType = CheckOutArticleRequestArticleRentalTypeID.SALE; break;
@@ -235,7 +235,7 @@ namespace IxlaRia.Tablet.MAUI.ViewModels
                         // Same ID mapping as above, but with the enum of the add-to-contract
                         // request.
                         var rentalType = AddArticleToContractRequestArticleRentalTypeID.NONE;
-                        switch (SelectedArticleRentalType.ID)
+                        switch (SelectedArticleRentalType?.ID)
                         {
                             case 1: rentalType = AddArticleToContractRequestArticleRentalTypeID.NONE; break;
                             case 2: rentalType = AddArticleToContractRequestArticleRentalTypeID.SALE; break;
@@ -260,7 +260,7 @@ namespace IxlaRia.Tablet.MAUI.ViewModels
             if (amount <= 0)
             {
                 bRet = false;
-                onError("Article_Error0".Translate());
+                DisplayAlertWithOK("Article_Error0".Translate());
             }
             return bRet;
         }
