@@ -22,6 +22,8 @@ public class BaseWizardViewModel : BaseViewModelPicture
     protected IUserDialogs userDialogs;
 
     private volatile bool _isBusyNavigating;
+    private AsyncRelayCommand _tappedForwardCommand;
+    private AsyncRelayCommand _tappedBackwardCommand;
 
     public BaseWizardViewModel(IUserDialogs dialogs, ILocalFileSystem localFileSystem, ILocalUserInfo localUserInfo, IWizardDataService wizardDataService, IConnectivityService connectivityService, IPopupService popupService) : base(dialogs, localFileSystem, localUserInfo, connectivityService, popupService)
     {
@@ -183,10 +185,9 @@ public class BaseWizardViewModel : BaseViewModelPicture
         set
         {
             _isBusyNavigating = value;
-            // CanExecute is called on freshly created commands because each getter returns a new
-            // one, so no bound button is refreshed.
-            TappedForwardCommand.CanExecute(null);
-            TappedBackwardCommand.CanExecute(null);
+            // The cached commands are told to re-evaluate CanExecute so bound buttons refresh.
+            (TappedForwardCommand as AsyncRelayCommand)?.NotifyCanExecuteChanged();
+            (TappedBackwardCommand as AsyncRelayCommand)?.NotifyCanExecuteChanged();
         }
     }
 
@@ -241,10 +242,10 @@ public class BaseWizardViewModel : BaseViewModelPicture
     }
 
     public ICommand TappedForwardCommand =>
-       new AsyncRelayCommand(GoForward, () => !IsBusyNavigating);
+       _tappedForwardCommand ??= new AsyncRelayCommand(GoForward, () => !IsBusyNavigating);
 
     public ICommand TappedBackwardCommand =>
-       new AsyncRelayCommand(GoBackward, () => !IsBusyNavigating);
+       _tappedBackwardCommand ??= new AsyncRelayCommand(GoBackward, () => !IsBusyNavigating);
 
     /// <summary>
     /// The back button is hidden only on the first sub-step of the first step.
@@ -253,10 +254,11 @@ public class BaseWizardViewModel : BaseViewModelPicture
 
     public ICommand TappedHomeCommand => new Command(async () =>
     {
-        // On the after-wizard page the app goes to the main menu, then still asks to cancel.
+        // On the after-wizard page the app goes to the main menu without asking to cancel.
         if(Shell.Current.CurrentState.ToString() == "//AfterWizard")
         {
             await Shell.Current.GoToAsync("//MainMenu");
+            return;
         }
         else if(Shell.Current.CurrentState.ToString() == "//SelectCustomer" || Shell.Current.CurrentState.ToString() == "//Inspections")
         {
