@@ -29,8 +29,8 @@ public class EidDataViewModel : BaseWizardViewModel
     private bool _isSelected;
     private string _itemsFound;
     /// <summary>
-    /// Static, so one popup instance is shared by every instance of this view model and is built
-    /// only on the first open; later opens reuse the customer it was built with.
+    /// Static, so one popup instance is shared by every instance of this view model; it is rebuilt
+    /// on every open with the currently selected customer.
     /// </summary>
     public static MergeCustomer _mergeCustomer;
     public static StepChangeCustomerAndDriverViewModel _stepviewmodel;
@@ -361,7 +361,6 @@ public class EidDataViewModel : BaseWizardViewModel
         {
             if (SelectedDriver.CustomerID != null)
             {
-                if (_mergeCustomer is null)
                 {
                     // SelectedDriver.CustomerID is converted with Convert.ToInt32; the null check
                     // above ensures a value exists.
@@ -545,9 +544,11 @@ public class EidDataViewModel : BaseWizardViewModel
 
     private void whenDone(List<TabletCustomerSearch> customerList, List<String> errorMessages)
     {
-        // This writes the same field as CustomerSearchModel. Through this setter, IsEmpty gets no
-        // change notification.
+        // This writes the same field as CustomerSearchModel, so CustomerSearchModel and IsEmpty
+        // are notified here.
         ComparableDrivers = new ObservableCollection<TabletCustomerSearch>(customerList);
+        OnPropertyChanged(nameof(CustomerSearchModel));
+        OnPropertyChanged(nameof(IsEmpty));
         ItemsFound = ComparableDrivers.Count().ToString();
 
 
