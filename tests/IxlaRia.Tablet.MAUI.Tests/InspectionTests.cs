@@ -142,13 +142,14 @@ public class InspectionTests(TabletFixture fx)
     }
 
     [Fact]
-    public async Task A_mileage_that_is_not_a_number_is_kept_as_zero()
+    public async Task A_mileage_that_is_not_a_number_is_reported_and_the_step_kept()
     {
         await Inspect("XT-123-Y");
         await fx.Do("type {[entry]} abc", "tap {iconforwardbluesmall}");
-        var data = await fx.Do("tap {iconbackbluesmall}");
+        Assert.Contains("Wizard_Alert_KilometerControle", await fx.Tablet.WaitForScreen("-- alert"));
+        var data = await fx.Do("tap {OK}");
 
         Assert.Equal("//InspectionWizard/InspectionResourceData", fx.Tablet.Location);
-        Assert.Contains("[entry] 0", data);
+        Assert.Contains("[entry] abc", data);
     }
 }

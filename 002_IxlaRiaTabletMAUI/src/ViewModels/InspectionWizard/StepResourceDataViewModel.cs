@@ -284,15 +284,17 @@ namespace IxlaRia.Tablet.MAUI.ViewModels.InspectionWizard
         {
             try
             {
-                // Any conversion or parse failure jumps to the catch, so a mileage that is empty
-                // or not a number is stored as 0.
+                // A hidden mileage field stays null; a mileage that is empty or not a number is
+                // reported and the step is not left.
                 WizardModelForInspectionResource.ResourceFuelLevel = Convert.ToDouble(FuelLevel);
                 WizardModelForInspectionResource.ResourceSecondaryFuelLevel = Convert.ToDouble(SecondaryFuelLevel);
-                WizardModelForInspectionResource.ResourceMileage = int.Parse(MileageAsString);
+                if (MileageAsString != null)
+                    WizardModelForInspectionResource.ResourceMileage = int.Parse(MileageAsString);
             }
             catch
             {
-                WizardModelForInspectionResource.ResourceMileage = 0;
+                DisplayAlertWithOK(Translate.TranslateExtension.Translate("Wizard_Alert_KilometerControle"));
+                return;
             }
 
             base.OnGoForward();
@@ -338,7 +340,12 @@ namespace IxlaRia.Tablet.MAUI.ViewModels.InspectionWizard
 
         private void DoFuelLevelOKCommand()
         {
-            // Tells the view the percentages changed before the popup is closed.
+            // OK keeps the chosen level in the model, so a later cancel reverts to it, and tells
+            // the view the percentages changed before the popup is closed.
+            if (IsPrimaryFuelLevel)
+                WizardModelForInspectionResource.ResourceFuelLevel = Convert.ToDouble(FuelLevel);
+            if (IsSecondaryFuelLevel)
+                WizardModelForInspectionResource.ResourceSecondaryFuelLevel = Convert.ToDouble(SecondaryFuelLevel);
             OnPropertyChanged(nameof(FuelLevelPercentage));
             OnPropertyChanged(nameof(SecondaryFuelLevelPercentage));
             HideFuelLevelControl();
