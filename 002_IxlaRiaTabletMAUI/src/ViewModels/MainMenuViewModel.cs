@@ -99,6 +99,7 @@ namespace IxlaRia.Tablet.MAUI.ViewModels
                 PictureUploads.Add(pic);
             }
             _pictureUploads_CollectionChanged(null, null);
+            DisableUploadPhoto = false;
             foreach (var currentUpload in PictureUploads)
             {
                 if (currentUpload.UploadStatus == UploadStatus.InProgress)
@@ -429,6 +430,7 @@ namespace IxlaRia.Tablet.MAUI.ViewModels
             }
             else
             {
+                cgg.HideHud();
                 DisplayAlertWithOK(TranslateExtension.Translate("Popup_GeenWizardGeselecteerd"));
             }
         });
@@ -517,6 +519,7 @@ namespace IxlaRia.Tablet.MAUI.ViewModels
             }
             else
             {
+                cgg.HideHud();
                 this.DisplayAlertWithOK(TranslateExtension.Translate("Popup_GeenWizardGeselecteerd"));
             }
         }
@@ -525,6 +528,11 @@ namespace IxlaRia.Tablet.MAUI.ViewModels
         {
             cgg.HideHud();
             this.SelectedBooking = summary.Data.FirstOrDefault();
+            if (this.SelectedBooking == null)
+            {
+                this.DisplayAlertWithOK(TranslateExtension.Translate("ERROR_GENERAL"));
+                return;
+            }
             ScannedContractID = SelectedBooking.ContractID.GetValueOrDefault();
             // Use the resource planning scanned from the QR code as the active one, if available
             if(_lastScannedResourcePlanningID.HasValue)
