@@ -308,8 +308,13 @@ public class SelectArrivalViewModel : BaseSaveWizard, IPlanningDetailViewModel
         ArrivalsModel arrival = _arrivalsList.Where(x => x.Id == resourcePlanningId).FirstOrDefault();
         SelectedArrival = arrival;
 
-        if (arrival != null)
-            arrival.IsSelected = true;
+        if (arrival == null)
+        {
+            cgg.HideHud();
+            return false;
+        }
+
+        arrival.IsSelected = true;
 
         await _contractService.GetBookingInfo(
             arrival.ContractId,
@@ -335,7 +340,7 @@ public class SelectArrivalViewModel : BaseSaveWizard, IPlanningDetailViewModel
             DetailLoading = true;
             // Reloads the booking after signing so the sign button text and the alerts are
             // refreshed.
-            await DoSelectArrival(_selectedBooking.ContractID.GetValueOrDefault());
+            await DoSelectArrival(SelectedArrival?.Id ?? 0);
         }
     }
 
