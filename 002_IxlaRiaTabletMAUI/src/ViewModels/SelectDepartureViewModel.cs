@@ -149,7 +149,7 @@ public class SelectDepartureViewModel : BaseSaveWizard, IPlanningDetailViewModel
         DetailLoading = true;
         // After signing, the booking is reloaded so HasSignedContract and the button text reflect
         // the new state, then the list is refreshed.
-        await DoSelectDeparture(_selectedBooking.ContractID.GetValueOrDefault());
+        await DoSelectDeparture(SelectedDeparture.Id);
         DoRefresh();
     }
 
@@ -754,6 +754,7 @@ public class SelectDepartureViewModel : BaseSaveWizard, IPlanningDetailViewModel
 
     void WhenError(string message)
     {
+        IsRefreshing = false;
         if (_selectedBooking != null)
         {
             foreach (var item in _departuresModel.Where(x=> x.ContractId == _selectedBooking.ContractID))
