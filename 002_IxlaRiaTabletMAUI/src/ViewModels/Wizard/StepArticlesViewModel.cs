@@ -59,8 +59,8 @@ namespace IxlaRia.Tablet.MAUI.ViewModels.Wizard
 
 
             // Runs off the UI thread, so ArticleRentalTypes stays null until
-            // whenGetRentalTypesDone fires; the OnStart* methods call Single on it and throw if a
-            // popup opens before the types have arrived.
+            // whenGetRentalTypesDone fires; a popup opened before the types have arrived gets its
+            // rental type selected once they do.
             Task.Run(() => _articleService.GetArticleRentalTypes(whenGetRentalTypesDone, OnError));
 
 
@@ -89,7 +89,7 @@ namespace IxlaRia.Tablet.MAUI.ViewModels.Wizard
                 this.AmountText = Convert.ToString((amountOut is null || amountIn is null) ? (int?)null : (amountOut.GetValueOrDefault() - amountIn.GetValueOrDefault()));                
                 // Single throws when no loaded rental type has the article's ArticleRentalTypeID,
                 // or when that ID is null.
-                this.SelectedArticleRentalType = this.ArticleRentalTypes.Single(x => x.ID == this.Article.ArticleRentalTypeID);
+                this.SelectedArticleRentalType = this.ArticleRentalTypes?.Single(x => x.ID == this.Article.ArticleRentalTypeID);
             }
         }
 
@@ -105,7 +105,7 @@ namespace IxlaRia.Tablet.MAUI.ViewModels.Wizard
                 // Suggested hand-out amount is what is reserved but not yet out: AmountReserved 4,
                 // AmountOut 1 gives "3".
                 this.AmountText = Convert.ToString((amountReserved is null || amountOut is null) ? (int?)null : (amountReserved.GetValueOrDefault() - amountOut.GetValueOrDefault()));
-                this.SelectedArticleRentalType = this.ArticleRentalTypes.Single(x => x.ID == this.Article.ArticleRentalTypeID);
+                this.SelectedArticleRentalType = this.ArticleRentalTypes?.Single(x => x.ID == this.Article.ArticleRentalTypeID);
             }
         }
 
@@ -121,7 +121,7 @@ namespace IxlaRia.Tablet.MAUI.ViewModels.Wizard
                 // Deletion defaults to the same reserved-minus-out remainder as a hand-out, which
                 // is also the upper limit DeleteArticles enforces.
                 this.AmountText = Convert.ToString((amountReserved is null || amountOut is null) ? (int?)null : (amountReserved.GetValueOrDefault() - amountOut.GetValueOrDefault()));
-                this.SelectedArticleRentalType = this.ArticleRentalTypes.Single(x => x.ID == this.Article.ArticleRentalTypeID);
+                this.SelectedArticleRentalType = this.ArticleRentalTypes?.Single(x => x.ID == this.Article.ArticleRentalTypeID);
             }
         }
 
@@ -319,15 +319,22 @@ namespace IxlaRia.Tablet.MAUI.ViewModels.Wizard
             }
 
             // _isBusy blocks a second tap from sending another check-in while one is pending; it
-            // is cleared only in whenSaveDone, so after an OnError it stays set here.
+            // is cleared once the request has finished, whether it succeeded or failed.
             if (CheckArticleAmount(Article, Amount) && !_isBusy)
             {
                 _isBusy = true;
-                using (userDialogs.Loading())
+                try
                 {
-                    // Difference is sent as the quantity still out after this return, together
-                    // with whether the rent or sale continues for it.
-                    await _articleService.CheckInArticle(Article.ArticleID.GetValueOrDefault(), Amount, WizardModelForCheckInCheckout.ContractID, rentalTypeID, whenSaveDone, OnError, Difference.GetValueOrDefault(), ContinueRentOrSell);
+                    using (userDialogs.Loading())
+                    {
+                        // Difference is sent as the quantity still out after this return, together
+                        // with whether the rent or sale continues for it.
+                        await _articleService.CheckInArticle(Article.ArticleID.GetValueOrDefault(), Amount, WizardModelForCheckInCheckout.ContractID, rentalTypeID, whenSaveDone, OnError, Difference.GetValueOrDefault(), ContinueRentOrSell);
+                    }
+                }
+                finally
+                {
+                    _isBusy = false;
                 }
             }
 
@@ -463,6 +470,10 @@ namespace IxlaRia.Tablet.MAUI.ViewModels.Wizard
         private void whenGetRentalTypesDone(GenericStatusResponseOfArticleRentalType obj)
         {
             this.ArticleRentalTypes = obj.Data;
+            if (this.Article != null && this.SelectedArticleRentalType == null)
+            {
+                this.SelectedArticleRentalType = this.ArticleRentalTypes?.SingleOrDefault(x => x.ID == this.Article.ArticleRentalTypeID);
+            }
 
         }
 
