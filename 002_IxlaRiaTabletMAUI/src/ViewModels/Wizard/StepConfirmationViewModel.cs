@@ -49,7 +49,9 @@ public class StepConfirmationViewModel : BaseWizardViewModel
 
     public ICommand ClearSignatureCommand => new Command(DoClearSignatureCommand);
 
-    public ICommand GoToSignContract => new Command(() =>
+    private Command _goToSignContract;
+
+    public ICommand GoToSignContract => _goToSignContract ??= new Command(() =>
     {
         // The customer view is created only once. The returned URL is cached in
         // ContractCreateCustomerViewDone, so later taps reopen the same page without another
@@ -245,6 +247,8 @@ public class StepConfirmationViewModel : BaseWizardViewModel
             // the step.
             if (LockSaveAction.Wait(0))
             {
+                try
+                {
                 await Task.Run(async () =>
                 {
                     // The wizard timer is paused for the duration of the save and started again
@@ -301,7 +305,17 @@ public class StepConfirmationViewModel : BaseWizardViewModel
                     }
                 });
                 
-                LockSaveAction.Release();
+                }
+                catch
+                {
+                    WeakReferenceMessenger.Default.Send(new TimerMessage { Action = TimerAction.Start });
+                    userDialogs.HideHud();
+                    throw;
+                }
+                finally
+                {
+                    LockSaveAction.Release();
+                }
             }
         }
     }
