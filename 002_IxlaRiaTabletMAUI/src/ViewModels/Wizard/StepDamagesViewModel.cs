@@ -183,7 +183,7 @@ public class StepDamagesViewModel : BaseDamageViewModel
             .FirstOrDefault(c => c.DamageID == CurrentDamageOnVehicle.DamageID));
 
         CurrentDamageOnVehicle = BaseResourceDataModel.Damages
-            .Where(c => c.DamageID <= 0)
+            .Where(c => c.DamageID <= 0 && c.DamageTypeID == ForTypeID)
             .OrderBy(c => c.DamageID).FirstOrDefault();
 
         DeleteVisible = CurrentDamageOnVehicle is { DamageID: not null, DamageID: <= 0 };
@@ -445,10 +445,17 @@ public class StepDamagesViewModel : BaseDamageViewModel
     /// <summary>
     /// Undoes the counts that OnGoForward added for this step's damages. Leaving forward adds 1 per
     /// damage supplement and coming back subtracts it again, so repeated passes through the step
-    /// keep the contract count from growing.
+    /// keep the contract count from growing. Arriving forward, the step was last left backward
+    /// (or never), so there is nothing to take back.
     /// </summary>
     public void ViewAppearing()
     {
+        if (WizardHelper.DirectionForward)
+        {
+            RefreshModel();
+            return;
+        }
+
         if (ForTypeID == EXTERIOR)
         {
             foreach (var damage in DamagesOnViewModel.Where(x => x.DamageTypeID == EXTERIOR))
