@@ -1012,7 +1012,7 @@ namespace IxlaRia.Tablet.MAUI.ViewModels.Wizard
                 // Requires a non-null charge text and a recorded check-out level. The charge is
                 // marked as deviating when it differs from check-out minus check-in, for example
                 // out 50, in 45, typed 5 is not deviating but typed 6 is.
-                if (decimal.TryParse(FuelLevelToChargeAsString.Replace(',', '.'), NumberStyles.Any, CultureInfo.InvariantCulture, out decimal manualEnergyConsumptionValue))
+                if (decimal.TryParse(FuelLevelToChargeAsString?.Replace(',', '.'), NumberStyles.Any, CultureInfo.InvariantCulture, out decimal manualEnergyConsumptionValue))
                 {
                     if ((decimal)WizardModelForCheckInCheckout.CheckOutFuelLevel.Value - FuelLevel == manualEnergyConsumptionValue)
                     {
@@ -1038,7 +1038,7 @@ namespace IxlaRia.Tablet.MAUI.ViewModels.Wizard
             // Same rules as the primary tank, using the secondary check-out level.
             if (IsSecondaryFuelLevel && Remember.Remember.Direction == CheckDirectionEnum.CheckIn)
             {
-                if (decimal.TryParse(FuelLevelToChargeAsString.Replace(',', '.'), NumberStyles.Any, CultureInfo.InvariantCulture, out decimal manualEnergyConsumptionValue))
+                if (decimal.TryParse(FuelLevelToChargeAsString?.Replace(',', '.'), NumberStyles.Any, CultureInfo.InvariantCulture, out decimal manualEnergyConsumptionValue))
                 {
                     if ((decimal)WizardModelForCheckInCheckout.CheckOutSecondaryFuelLevel.Value - SecondaryFuelLevel == manualEnergyConsumptionValue)
                     {
@@ -1064,7 +1064,7 @@ namespace IxlaRia.Tablet.MAUI.ViewModels.Wizard
         }
         /// <summary>
         /// Cancelling the picker restores the level last stored for this direction and throws away
-        /// the edits. The stored value must exist, because .Value is read without a check.
+        /// the edits. A missing stored value restores 0, as Start does.
         /// </summary>
         private async Task DoHideFuelLevelCommand()
         {
@@ -1072,22 +1072,22 @@ namespace IxlaRia.Tablet.MAUI.ViewModels.Wizard
             {
                 if (Remember.Remember.Direction == CheckDirectionEnum.CheckIn)
                 {
-                    FuelLevel = (decimal)WizardModelForCheckInCheckout.CheckInFuelLevel.Value;
+                    FuelLevel = (decimal)(WizardModelForCheckInCheckout.CheckInFuelLevel ?? 0);
                 }
                 else
                 {
-                    FuelLevel = (decimal)WizardModelForCheckInCheckout.CheckOutFuelLevel.Value;
+                    FuelLevel = (decimal)(WizardModelForCheckInCheckout.CheckOutFuelLevel ?? 0);
                 }
             }
             else
             {
                 if (Remember.Remember.Direction == CheckDirectionEnum.CheckIn)
                 {
-                    SecondaryFuelLevel = (decimal)WizardModelForCheckInCheckout.CheckInSecondaryFuelLevel.Value;
+                    SecondaryFuelLevel = (decimal)(WizardModelForCheckInCheckout.CheckInSecondaryFuelLevel ?? 0);
                 }
                 else
                 {
-                    SecondaryFuelLevel = (decimal)WizardModelForCheckInCheckout.CheckOutSecondaryFuelLevel.Value;
+                    SecondaryFuelLevel = (decimal)(WizardModelForCheckInCheckout.CheckOutSecondaryFuelLevel ?? 0);
                 }
             }
 
