@@ -44,10 +44,14 @@ namespace IxlaRia.Tablet.MAUI.ViewModels.Wizard
             //the Date is only necessary for when the user made a new picture.
             PageTitle = WizardDefaultTitle;
             PageSubTitle = WizardDefaultSubTitle;
-            // Types come from shared Settings, so TakenOn left over from an earlier visit is
-            // cleared before LoadPictures sets it again from this resource's pictures.
+            // Types come from shared Settings, so TakenOn, ImageSource and DocumentID left over from
+            // an earlier visit are cleared before LoadPictures sets them again from this resource's pictures.
             foreach (ResourcePictureType type in Settings.ResourcePicturesTypes)
+            {
                 type.TakenOn = null;
+                type.ImageSource = null;
+                type.DocumentID = 0;
+            }
             
             PictureTypes = new ObservableCollection<ResourcePictureType>(Settings.ResourcePicturesTypes.ToList());
             LoadPictures();
@@ -86,11 +90,11 @@ namespace IxlaRia.Tablet.MAUI.ViewModels.Wizard
                 }
 
                 //we need to preseclt the default element
-                if (BaseResourceDataModel.ResourcePictures.Count != 0)
+                if (BaseResourceDataModel.ResourcePictures.Any(x => x.PictureTypeID.HasValue))
                 {
                     // Preselects the lowest PictureTypeID that has a picture, e.g. pictures of
-                    // types 3 and 1 select 1. .Value throws if that lowest PictureTypeID is null.
-                    SelectPictureTypeCommand.Execute(BaseResourceDataModel.ResourcePictures.OrderBy(x => x.PictureTypeID).First().PictureTypeID.Value);
+                    // types 3 and 1 select 1. Pictures without a PictureTypeID are skipped.
+                    SelectPictureTypeCommand.Execute(BaseResourceDataModel.ResourcePictures.Where(x => x.PictureTypeID.HasValue).OrderBy(x => x.PictureTypeID).First().PictureTypeID.Value);
                 }
                 else if (PictureTypes != null && PictureTypes.Count > 0)
                 {
