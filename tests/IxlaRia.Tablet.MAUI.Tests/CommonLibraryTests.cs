@@ -26,7 +26,8 @@ public class CommonLibraryTests
             Start = utc,
             End = null,
             Child = new Dated { Start = new DateTime(2026, 5, 2, 8, 0, 0, DateTimeKind.Unspecified) },
-            Items = new List<Dated> { new Dated { Start = utc } }
+            // A null entry in a list is skipped.
+            Items = new List<Dated> { new Dated { Start = utc }, null }
         };
 
         new TimeZoneConverter().Apply(dto, DateTimeKind.Local, false, null);
