@@ -70,6 +70,10 @@ public class CheckInTests(TabletFixture fx)
         await fx.Tablet.Command($"tap {TabletFixture.Line(fx.Screen(), "Diesel") + 1}");
         await Type(T("Niveau"), "30");
         await fx.Do("tap {" + T("Globals_OK") + "}", "tap {" + T("Wizard_CustomerFeedback") + "}", "type {[text} Slight smell of smoke", "tap {" + T("Globals_OK") + "}");
+        // A supplement's count stops at 0: minus on 0 charges no negative refuelling.
+        var amount = await fx.Do("tap {" + T("Wizard_Supplements") + "}", "tap {Refuelling}", "tap {FAMinusCircle}", "tap {FAMinusCircle}");
+        Assert.Matches(@"\{FAMinusCircle\}\n\s*\d+ 0\n", amount);
+        await fx.Do("tap {" + T("Globals_OK") + "}", "tap {" + T("Globals_OK") + "}");
         await Next();
         step = await fx.Do("tap {" + T("Globals_Ja") + "}");            // the checklist is left open
         Assert.Contains("//Articles", step);
