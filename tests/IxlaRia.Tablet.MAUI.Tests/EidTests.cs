@@ -98,6 +98,22 @@ public class EidTests(TabletFixture fx)
         Assert.Equal(("Kapelstraat", "17", "2600", "Berchem"), (model.DriverStreet, model.DriverHouseNumber, model.DriverZipCode, model.DriverCity));
     }
 
+    [Fact]
+    public async Task A_second_card_connected_to_another_similar_driver_takes_that_driver()
+    {
+        await ReadEid();
+        await fx.Do("card " + Namesake("85071266666"));
+        await fx.Do("tap {Tom Claes |}", "tap {" + T("Eid_ConnectDriver") + "}", "tap {[button] " + T("Eid_Popup_Update_Data") + "}");
+        await fx.Do("tap {" + T("Wizard_EIDbluetoothButton") + "}", "tap {" + T("Eid_Button_ReadEidData") + "}");
+        await fx.Do("card " + Card("92030566666", "Sofie", "Janssens", "05 MAA 1992", "Nieuwstraat 8", "2000", "Antwerpen", "V"));
+        var merge = await fx.Do("tap {Sofie Janssens |}", "tap {" + T("Eid_ConnectDriver") + "}");
+        Assert.Contains("Kerkstraat 44", merge);
+
+        await fx.Do("tap {[button] " + T("Eid_Popup_Update_Data") + "}");
+
+        Assert.Equal((203, "sofie.janssens@example.be"), (CustomerModel(fx).DriverID, CustomerModel(fx).DriverEmail));
+    }
+
     [Theory]
     [InlineData(true, "Nieuwstraat", "2000")]
     [InlineData(false, "Kerkstraat", "2018")]
