@@ -108,6 +108,30 @@ public class CheckInTests(TabletFixture fx)
     }
 
     [Fact]
+    public async Task Cancelling_the_fuel_picker_of_a_check_in_without_a_level_closes_it_and_keeps_the_step()
+    {
+        await fx.LogIn();
+        await fx.Do("tap {FAQrcode}", "scan PP_C_1005|PP_P_5006");
+        await fx.Tablet.WaitForScreen("== PlanningDetail");
+        await fx.Do("tap {" + T("Globals_TerugNameVoertuig") + "}");
+        await fx.Tablet.WaitForScreen("//CustomerDriver");
+        await fx.Do("tap {" + T("Wizard_Stap_Driver_Confirm") + "}");
+        await Next();                                                   // resource pictures
+        await Next();                                                   // exterior damages
+        await Next();                                                   // interior damages
+        var step = await Next();                                        // more information, no check-in level yet
+        Assert.Contains("//ResourceData", step);
+        await fx.Tablet.Command($"tap {TabletFixture.Line(fx.Screen(), "Diesel") + 1}");
+        step = await fx.Do("tap {" + T("Global_Annuleren") + "}");
+
+        Assert.DoesNotContain("app error", step);
+        Assert.DoesNotContain("FuelLevelPicker", step);
+        Assert.Equal("//ResourceData", fx.Tablet.Location);
+        await fx.Do("tap {iconbackwhitesmall}");
+        await fx.Do("tap {" + T("Globals_Ja") + "}");                 // the wizard is left unsaved
+    }
+
+    [Fact]
     public async Task After_the_arrivals_a_scanned_1005_is_marked_ready_for_check_in_from_the_main_menu()
     {
         await fx.LogIn();
