@@ -34,7 +34,6 @@ namespace IxlaRia.Tablet.MAUI.ViewModels
 
         private readonly IAuthenticateService _authenticateService;
         private readonly IClientInfo _clientInfo;
-        private readonly IUserDialogs cgg;
         private string _titleBranch = Remember.Remember.UserBranch.Description;
         private QRScanPopup _qrScanPopup;
         private UploadPicturePopup _uploadPicturePopup;
@@ -58,7 +57,7 @@ namespace IxlaRia.Tablet.MAUI.ViewModels
 			_contractService = contractService;
             _localUserInfo = localUserInfo;
             _authenticateService = authenticateService;
-			cgg = userDialogs;
+			this.userDialogs = userDialogs;
 			_wizardDataService = wizardDataService;
 			_settingsService = settingsService;
             _wizardService = wizardService;
@@ -336,7 +335,7 @@ namespace IxlaRia.Tablet.MAUI.ViewModels
                             {
                                 _lastScannedResourcePlanningID = intResourcePlanning;
                             }
-                            using (cgg.Loading())
+                            using (userDialogs.Loading())
                             {
                                 await _contractService.GetBookingInfo(int_contractID, BookingInfoDone, this.onError);
                             }
@@ -347,7 +346,7 @@ namespace IxlaRia.Tablet.MAUI.ViewModels
                         if (int.TryParse(resourceScan.Replace(prefix_resource, ""), out int_resourceid))
                         {
                             codeHandled = true;
-                            cgg.ShowLoading();
+                            userDialogs.ShowLoading();
                             await _contractService.GetContractTabletInfoByResourceId(int_resourceid, BookingInfoDone, ResourcePlanningByResourceIdError);
                         }
                     }
@@ -370,7 +369,7 @@ namespace IxlaRia.Tablet.MAUI.ViewModels
 
         private void ResourcePlanningByResourceIdReceived(GetContractTabletInfoResponse response)
         {
-            cgg.HideHud();
+            userDialogs.HideHud();
             if (response.Data.Count > 0)
             {
                 var first = response.Data[0];
@@ -379,33 +378,33 @@ namespace IxlaRia.Tablet.MAUI.ViewModels
         }
         private void ResourcePlanningByResourceIdError(string obj)
         {
-            cgg.HideHud();
+            userDialogs.HideHud();
             DisplayAlertWithOK(TranslateExtension.Translate("Scanned_UnknownCode") + " : " + obj);
         }
 
         private async void GotoWizard(int contractId, List<int> resourcePlanningIDs)
         {
-            cgg.ShowLoading();
+            userDialogs.ShowLoading();
             await _wizardService.GetWizardModel(contractId, resourcePlanningIDs, WhenWizardModelDone, WhenError);
         }
 
         private void WhenError(string message)
         {
-            cgg.HideHud();
+            userDialogs.HideHud();
             DisplayAlertWithOK(message);
         }
 
         private async void WhenWizardModelDone(CheckInCheckOutDataModel wizardModel)
         {
             _wizardDataService.SetWizardModel(wizardModel);
-            cgg.HideHud();
+            userDialogs.HideHud();
             WizardHelper.SetStep(WizardHelper.WizardSteps[0].Name);
             await Shell.Current.GoToAsync(WizardHelper.GetFirstStep());
         }
 
         public virtual void onError(string message)
         {
-            cgg.HideHud();
+            userDialogs.HideHud();
             DisplayAlertWithOK(message);
         }
 
@@ -417,7 +416,7 @@ namespace IxlaRia.Tablet.MAUI.ViewModels
         public ICommand TappedSelectDepartureCommand => new Command(async () =>
         {
             HidePlanningDetailControl();
-            cgg.ShowLoading();
+            userDialogs.ShowLoading();
             if (this.SelectedBooking.ResourcePlannings.Count(x => x.BoundCheckoutCheckinOptionWizard) > 0)
             {
                 await _wizardService.GetWizardModel(
@@ -430,7 +429,7 @@ namespace IxlaRia.Tablet.MAUI.ViewModels
             }
             else
             {
-                cgg.HideHud();
+                userDialogs.HideHud();
                 DisplayAlertWithOK(TranslateExtension.Translate("Popup_GeenWizardGeselecteerd"));
             }
         });
@@ -439,7 +438,7 @@ namespace IxlaRia.Tablet.MAUI.ViewModels
         {
 			try
 			{
-                using (cgg.Loading())
+                using (userDialogs.Loading())
                 {
                     await _contractService.GetCustomerDriverTabletInfo(ScannedContractID, WhenCustomerModelDone, onError);
                 }
@@ -479,7 +478,7 @@ namespace IxlaRia.Tablet.MAUI.ViewModels
         {
             if (String.IsNullOrWhiteSpace(SelectedBooking.SignContractURL))
             {
-                cgg.ShowLoading();
+                userDialogs.ShowLoading();
                 _contractService.CreateCustomerView(this.SelectedBooking.ContractID.GetValueOrDefault(), ContractCreateCustomerViewDone, WhenError);
             }
             else
@@ -489,7 +488,7 @@ namespace IxlaRia.Tablet.MAUI.ViewModels
         }
         private void ContractCreateCustomerViewDone(string contractUrl)
         {
-            cgg.HideHud();
+            userDialogs.HideHud();
             PopupNavigation.Instance.PushAsync(new WebPage(contractUrl));
         }
 
@@ -506,7 +505,7 @@ namespace IxlaRia.Tablet.MAUI.ViewModels
         private async void SelectArrival()
         {
             HidePlanningDetailControl();
-            cgg.ShowLoading();
+            userDialogs.ShowLoading();
             if (this.SelectedBooking.ResourcePlannings.Count(x => x.BoundCheckoutCheckinOptionWizard) > 0)
             {
                 await this._wizardService.GetWizardModel(
@@ -519,14 +518,14 @@ namespace IxlaRia.Tablet.MAUI.ViewModels
             }
             else
             {
-                cgg.HideHud();
+                userDialogs.HideHud();
                 this.DisplayAlertWithOK(TranslateExtension.Translate("Popup_GeenWizardGeselecteerd"));
             }
         }
 
         private async void BookingInfoDone(GetContractSummaryTabletInfoResponse summary)
         {
-            cgg.HideHud();
+            userDialogs.HideHud();
             this.SelectedBooking = summary.Data.FirstOrDefault();
             if (this.SelectedBooking == null)
             {
@@ -665,7 +664,7 @@ namespace IxlaRia.Tablet.MAUI.ViewModels
         private void OnGetWizardReceived(CheckInCheckOutDataModel wizardModel)
         {
             HidePlanningDetailControl();
-            cgg.HideHud();
+            userDialogs.HideHud();
             Shell.Current.GoToAsync(WizardHelper.GetFirstStep());
         }
 

@@ -23,7 +23,6 @@ namespace IxlaRia.Tablet.MAUI.ViewModels;
 
 public class SelectArrivalViewModel : BaseSaveWizard, IPlanningDetailViewModel
 {
-    private IUserDialogs cgg => userDialogs;
     private readonly IContractService _contractService;
     private readonly IWizardService _wizardService;
     private readonly IPoolService _poolService;
@@ -122,7 +121,7 @@ public class SelectArrivalViewModel : BaseSaveWizard, IPlanningDetailViewModel
             return;
         }
 
-        var wizard = this.cgg.Loading();
+        var wizard = this.userDialogs.Loading();
 
         try
         {
@@ -150,7 +149,7 @@ public class SelectArrivalViewModel : BaseSaveWizard, IPlanningDetailViewModel
 
     private async void OpenDetail()
     {
-        this.cgg.ShowLoading();
+        this.userDialogs.ShowLoading();
         await _contractService.GetBookingInfo(SelectedArrival.ContractId, BookingInfoDone, OnError);
     }
 
@@ -195,7 +194,7 @@ public class SelectArrivalViewModel : BaseSaveWizard, IPlanningDetailViewModel
 
         // The loading HUD shown by OpenDetail or DoSelectArrival is hidden here, once the data has
         // arrived.
-        cgg.HideHud();
+        userDialogs.HideHud();
 
         ShowPlanningDetailControl();
         DetailLoading = false;
@@ -303,14 +302,14 @@ public class SelectArrivalViewModel : BaseSaveWizard, IPlanningDetailViewModel
 
     private async Task<bool> DoSelectArrival(int resourcePlanningId)
     {
-        cgg.ShowLoading();
+        userDialogs.ShowLoading();
 
         ArrivalsModel arrival = _arrivalsList.Where(x => x.Id == resourcePlanningId).FirstOrDefault();
         SelectedArrival = arrival;
 
         if (arrival == null)
         {
-            cgg.HideHud();
+            userDialogs.HideHud();
             return false;
         }
 
