@@ -13,9 +13,9 @@ public partial class EidDataPage : ContentPage
     /// <summary>
     /// Private and sealed, so only this page can create it and nothing derives from it.
     /// </summary>
-    private sealed partial class ali
+    private sealed partial class ComparableDriverRowTemplate
     {
-        public ali()
+        public ComparableDriverRowTemplate()
         {
         }
     }

@@ -7,7 +7,7 @@ namespace IxlaRia.Tablet.MAUI.Pages.Wizard
 {
     public partial class EidDataPage : global::Microsoft.Maui.Controls.ContentPage
     {
-        private sealed partial class ali
+        private sealed partial class ComparableDriverRowTemplate
         {
             /// <summary>
             /// Builds one result row as a ViewCell; the list calls this once per row, so every row

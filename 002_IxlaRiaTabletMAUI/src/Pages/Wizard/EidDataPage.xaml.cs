@@ -16,8 +16,8 @@ public partial class EidDataPage : ContentPage
     {
         InitializeComponent();
 
-        // The result rows are built by ali.LoadDataTemplate (EidDataPage.3.xaml.cs).
-        ComparableDriversListView.ItemTemplate = new DataTemplate(new ali().LoadDataTemplate);
+        // The result rows are built by ComparableDriverRowTemplate.LoadDataTemplate (EidDataPage.3.xaml.cs).
+        ComparableDriversListView.ItemTemplate = new DataTemplate(new ComparableDriverRowTemplate().LoadDataTemplate);
 
         BindingContext = viewModel;
     }
