@@ -7,7 +7,7 @@ namespace IxlaRia.Tablet.MAUI.Pages.Wizard;
 
 public partial class StepArticlesPage : ContentPage
 {
-    private sealed partial class alk
+    private sealed partial class EditButtonCellTemplate
     {
         internal object LoadDataTemplate()
         {

@@ -49,7 +49,7 @@ namespace IxlaRia.Tablet.MAUI.Pages.Wizard
         }
 
         /// <summary>
-        /// The action column's cell: the edit button of alk, looked up by name on this page.
+        /// The action column's cell: the edit button of EditButtonCellTemplate, looked up by name on this page.
         /// </summary>
         private sealed class ActionCellTemplate
         {
@@ -59,11 +59,11 @@ namespace IxlaRia.Tablet.MAUI.Pages.Wizard
             {
                 var scope = new Microsoft.Maui.Controls.Internals.NameScope();
                 ((Microsoft.Maui.Controls.Internals.INameScope)scope).RegisterName("stepArticlesPage", root);
-                return new alk { _scope0 = scope }.LoadDataTemplate();
+                return new EditButtonCellTemplate { _scope0 = scope }.LoadDataTemplate();
             }
         }
 
-        private sealed partial class alk
+        private sealed partial class EditButtonCellTemplate
         {
             internal object _scope0;
         }
