@@ -235,7 +235,7 @@ public partial class DamageAnnotationControl : AbsoluteLayout
         // layout on the UI thread.
         Application.Current.Dispatcher.Dispatch(() =>
         {
-            thisView.ClearFrog();
+            thisView.ClearDamages();
             foreach (var damage in damagesToDraw)
             {
                 thisView.Children.Add(damage);
@@ -281,16 +281,16 @@ public partial class DamageAnnotationControl : AbsoluteLayout
     /// <summary>
     /// Removes only the DamageOnVehicle children, so the background image stays.
     /// </summary>
-    void ClearFrog()
+    void ClearDamages()
     {
-        var frogsToRemove = Children
+        var damagesToRemove = Children
             .OfType<DamageOnVehicle>()
             .Select(child => child as DamageOnVehicle)
             .ToList();
 
-        foreach (var frog in frogsToRemove)
+        foreach (var damage in damagesToRemove)
         {
-            Children.Remove(frog);
+            Children.Remove(damage);
         }
     }
 }
