@@ -285,7 +285,6 @@ public partial class DamageAnnotationControl : AbsoluteLayout
     {
         var damagesToRemove = Children
             .OfType<DamageOnVehicle>()
-            .Select(child => child as DamageOnVehicle)
             .ToList();
 
         foreach (var damage in damagesToRemove)

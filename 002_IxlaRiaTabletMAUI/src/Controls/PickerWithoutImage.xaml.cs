@@ -13,7 +13,7 @@ public partial class PickerWithoutImage : AbsoluteLayout
 
     public object SelectedItem
     {
-        get => (object)GetValue(SelectedItemProperty);
+        get => GetValue(SelectedItemProperty);
         set => SetValue(SelectedItemProperty, value);
     }
 

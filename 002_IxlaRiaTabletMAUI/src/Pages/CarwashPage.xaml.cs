@@ -293,7 +293,7 @@ public partial class CarwashPage : ContentPage
     private static string Translate(string key)
     {
         // IxlaRiaPicker null service provider; relies on TranslateExtension not using it.
-        return (string)((IMarkupExtension)new TranslateExtension { Text = key }).ProvideValue(null!);
+        return (string)new TranslateExtension { Text = key }.ProvideValue(null!);
     }
 
 }

@@ -1,4 +1,3 @@
-using Microsoft.Maui.Controls.Xaml;
 using IxlaRia.Tablet.MAUI.Controls;
 using IxlaRia.Tablet.MAUI.Translate;
 using IxlaRia.Tablet.MAUI.ViewModels;
@@ -287,5 +286,5 @@ public partial class InspectionPage : ContentPage
     /// ProvideValue is called with a null service provider.
     /// </summary>
     private static string Translate(string key) =>
-        (string)((IMarkupExtension)new TranslateExtension { Text = key }).ProvideValue(null);
+        (string)new TranslateExtension { Text = key }.ProvideValue(null);
 }

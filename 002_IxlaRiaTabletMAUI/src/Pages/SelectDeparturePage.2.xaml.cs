@@ -347,6 +347,6 @@ public partial class SelectDeparturePage : ContentPage
 
 	private static string TranslateText(string key)
 	{
-		return (string)((IMarkupExtension)new TranslateExtension { Text = key }).ProvideValue(null!);
+		return (string)new TranslateExtension { Text = key }.ProvideValue(null!);
 	}
 }

@@ -275,7 +275,7 @@ public partial class SettingsPage : ContentPage
 		this.Resources.TryGetValue(key, out object? value) ? value : Application.Current!.Resources[key];
 
 	private static string Localize(string key) =>
-		(string)((IMarkupExtension)new TranslateExtension { Text = key }).ProvideValue(null!);
+		(string)new TranslateExtension { Text = key }.ProvideValue(null!);
 
 	// SaveSettings was written for another app: ServerError, SettingsRepository, PageService, Rest,
 	// SyncViewModel and AuthenticationViewModel exist nowhere here, and nothing here calls it. The

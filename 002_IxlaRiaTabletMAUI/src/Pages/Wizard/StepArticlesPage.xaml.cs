@@ -93,7 +93,7 @@ namespace IxlaRia.Tablet.MAUI.Pages.Wizard
                 Resources.TryGetValue(key, out var value) ? value : Application.Current!.Resources[key];
 
             string Translate(string key) =>
-                (string)((IMarkupExtension)new TranslateExtension { Text = key }).ProvideValue(null);
+                (string)new TranslateExtension { Text = key }.ProvideValue(null);
 
             stepArticlesPage = this;
             YesNoConverter = new YesNoConverter();

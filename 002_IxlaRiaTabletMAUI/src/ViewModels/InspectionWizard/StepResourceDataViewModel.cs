@@ -263,7 +263,7 @@ namespace IxlaRia.Tablet.MAUI.ViewModels.InspectionWizard
         {
             if (BaseResourceDataModel.ResourceFuelVolume != null && IsPrimaryFuelLevel)
             {
-                FuelLevel = (decimal)(FuelVolume / 8 * level);
+                FuelLevel = FuelVolume / 8 * level;
                 // The backing field is set directly so the text follows the eighth without being
                 // parsed and clamped again.
                 _fuelLevelAsString = FuelLevel.ToString(CultureInfo.InvariantCulture);
@@ -271,7 +271,7 @@ namespace IxlaRia.Tablet.MAUI.ViewModels.InspectionWizard
             }
             if (BaseResourceDataModel.ResourceSecondaryFuelVolume != null && IsSecondaryFuelLevel)
             {
-                SecondaryFuelLevel = (decimal)(SecondaryFuelVolume / 8 * level);
+                SecondaryFuelLevel = SecondaryFuelVolume / 8 * level;
                 _fuelLevelAsString = SecondaryFuelLevel.ToString(CultureInfo.InvariantCulture);
                 OnPropertyChanged(nameof(SecondaryFuelLevel));
             }
