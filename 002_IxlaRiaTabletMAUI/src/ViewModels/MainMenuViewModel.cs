@@ -421,10 +421,10 @@ namespace IxlaRia.Tablet.MAUI.ViewModels
             {
                 await _wizardService.GetWizardModel(
                     this.SelectedBooking.ContractID.GetValueOrDefault(),
-                    this.SelectedBooking.ResourcePlannings.Where(x => !x.BoundCheckoutCheckinOptionNone && x.StatusID == 3).Select(x => x.ResourcePlanningID.GetValueOrDefault()).ToList(),
+                    this.SelectedBooking.ResourcePlannings.Where(x => !x.BoundCheckoutCheckinOptionNone && x.StatusID == (int?)EntityStatus.Checkout).Select(x => x.ResourcePlanningID.GetValueOrDefault()).ToList(),
                     this.WhenWizardModelDone,
                     this.WhenError,
-                    this.SelectedBooking.ResourcePlannings.Where(x => x.BoundCheckoutCheckinOptionAutomatic && x.StatusID == 3).Select(x => x.ResourcePlanningID.GetValueOrDefault()).ToList(),
+                    this.SelectedBooking.ResourcePlannings.Where(x => x.BoundCheckoutCheckinOptionAutomatic && x.StatusID == (int?)EntityStatus.Checkout).Select(x => x.ResourcePlanningID.GetValueOrDefault()).ToList(),
                     _lastScannedResourcePlanningID);
             }
             else
@@ -510,10 +510,10 @@ namespace IxlaRia.Tablet.MAUI.ViewModels
             {
                 await this._wizardService.GetWizardModel(
                     this.SelectedBooking.ContractID.GetValueOrDefault(),
-                    this.SelectedBooking.ResourcePlannings.Where(x => !x.BoundCheckoutCheckinOptionNone && x.ResourcePlanningID != null && x.StatusID == 1).Select(x => x.ResourcePlanningID.Value).ToList(),
+                    this.SelectedBooking.ResourcePlannings.Where(x => !x.BoundCheckoutCheckinOptionNone && x.ResourcePlanningID != null && x.StatusID == (int)ResourcePlanningStatus.CheckedOut).Select(x => x.ResourcePlanningID.Value).ToList(),
                     this.WhenWizardModelDone,
                     this.WhenError,
-                    this.SelectedBooking.ResourcePlannings.Where(x => x.BoundCheckoutCheckinOptionAutomatic && x.ResourcePlanningID != null && x.StatusID == 1).Select(x => x.ResourcePlanningID.Value).ToList(),
+                    this.SelectedBooking.ResourcePlannings.Where(x => x.BoundCheckoutCheckinOptionAutomatic && x.ResourcePlanningID != null && x.StatusID == (int)ResourcePlanningStatus.CheckedOut).Select(x => x.ResourcePlanningID.Value).ToList(),
                     _lastScannedResourcePlanningID);
             }
             else
@@ -555,7 +555,7 @@ namespace IxlaRia.Tablet.MAUI.ViewModels
                 (WizardHelper.CheckOutCheckInWizardSteps.First() == "WIZARD_CONTRACT_CUSTOMERDRIVER" || (SelectedBooking.DriverID ?? 0) > 0);
             this.SelectedBooking.IsContractSignEnabled = this.SelectedBooking.ClientID != 0;
 
-            if (this.SelectedBooking.ActiveResourcePlanning.StatusID != 1 && this.SelectedBooking.ActiveResourcePlanning.ToDate < DateTime.Now)
+            if (this.SelectedBooking.ActiveResourcePlanning.StatusID != (int)ResourcePlanningStatus.CheckedOut && this.SelectedBooking.ActiveResourcePlanning.ToDate < DateTime.Now)
             {
                 alertValidationsNotBlockers.Add(TranslateExtension.Translate("Validation_InvalidCheckOutDate"));
                 this.SelectedBooking.CheckOutEnabled = false;
@@ -567,7 +567,7 @@ namespace IxlaRia.Tablet.MAUI.ViewModels
             }
             else
             {
-                if (this.SelectedBooking.ActiveResourcePlanning.StatusID == 1)
+                if (this.SelectedBooking.ActiveResourcePlanning.StatusID == (int)ResourcePlanningStatus.CheckedOut)
                 {
                     Remember.Remember.Direction = CheckDirectionEnum.CheckIn;
                     IsArrival = true;

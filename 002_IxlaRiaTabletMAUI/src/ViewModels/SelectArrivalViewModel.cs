@@ -127,7 +127,7 @@ public class SelectArrivalViewModel : BaseSaveWizard, IPlanningDetailViewModel
         {
             // The first list holds the open plannings that aren't bound to None. The second holds
             // the open ones bound to Automatic.
-            await _wizardService.GetWizardModel(SelectedBooking.ContractID.GetValueOrDefault(), SelectedBooking.ResourcePlannings.Where(x => !x.BoundCheckoutCheckinOptionNone && x.StatusID == 1).Select(x=>x.ResourcePlanningID.GetValueOrDefault()).ToList(), WhenWizardModelDone, OnError, SelectedBooking.ResourcePlannings.Where(x => x.BoundCheckoutCheckinOptionAutomatic && x.StatusID == 1).Select(x => x.ResourcePlanningID.GetValueOrDefault()).ToList(), SelectedBooking.ActiveResourcePlanning.ResourcePlanningID);
+            await _wizardService.GetWizardModel(SelectedBooking.ContractID.GetValueOrDefault(), SelectedBooking.ResourcePlannings.Where(x => !x.BoundCheckoutCheckinOptionNone && x.StatusID == (int)ResourcePlanningStatus.CheckedOut).Select(x=>x.ResourcePlanningID.GetValueOrDefault()).ToList(), WhenWizardModelDone, OnError, SelectedBooking.ResourcePlannings.Where(x => x.BoundCheckoutCheckinOptionAutomatic && x.StatusID == (int)ResourcePlanningStatus.CheckedOut).Select(x => x.ResourcePlanningID.GetValueOrDefault()).ToList(), SelectedBooking.ActiveResourcePlanning.ResourcePlanningID);
         }
         finally
         {
@@ -179,7 +179,7 @@ public class SelectArrivalViewModel : BaseSaveWizard, IPlanningDetailViewModel
         SelectedBooking = bookingInfo.Data.FirstOrDefault();
         // Prefer the open (status 1) top-level planning that matches the tapped arrival. If there
         // is none, take the first open top-level planning, and if that fails too, 0.
-        SelectedBooking.ActiveResourcePlanningID = SelectedBooking.ResourcePlannings.FirstOrDefault(x => x.ParentResourcePlanningID == null && x.StatusID == 1 && x.ResourcePlanningID == SelectedArrival.Id)?.ResourcePlanningID ?? SelectedBooking.ResourcePlannings.FirstOrDefault(x => x.ParentResourcePlanningID == null && x.StatusID == 1)?.ResourcePlanningID ?? default;
+        SelectedBooking.ActiveResourcePlanningID = SelectedBooking.ResourcePlannings.FirstOrDefault(x => x.ParentResourcePlanningID == null && x.StatusID == (int)ResourcePlanningStatus.CheckedOut && x.ResourcePlanningID == SelectedArrival.Id)?.ResourcePlanningID ?? SelectedBooking.ResourcePlannings.FirstOrDefault(x => x.ParentResourcePlanningID == null && x.StatusID == (int)ResourcePlanningStatus.CheckedOut)?.ResourcePlanningID ?? default;
         ValidationInfo = bookingInfo.ValidationInfo;
         InternalReferenceAvailable = SelectedBooking.ResourceInternalReference != null && ShowInternalReference;
         EvaluateAlerts();
