@@ -259,8 +259,8 @@ namespace IxlaRia.Tablet.MAUI.Model
             {
                 switch (_alertLevel)
                 {
-                    case 1: return Color.FromArgb("#ed9c28");
-                    case 2: return Color.FromArgb("#ff0000");
+                    case (int)FontAlertLevels.Yellow: return Color.FromArgb("#ed9c28");
+                    case (int)FontAlertLevels.Red: return Color.FromArgb("#ff0000");
                     default: return Color.FromArgb("#3e6477"); // Diğer durumlar
                 }
             }
