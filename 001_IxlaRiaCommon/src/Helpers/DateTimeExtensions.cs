@@ -177,8 +177,7 @@ namespace IxlaRia.Common.Helpers
             var newEndDate = startDate < endDate ? endDate : startDate;
             var timeDifference = newEndDate - newStartDate;
             // The cast truncates partial minutes.
-            int totalMinutes = (int)timeDifference.TotalMinutes;
-            return totalMinutes;
+            return (int)timeDifference.TotalMinutes;
         }
 
         /// <summary>
@@ -191,8 +190,7 @@ namespace IxlaRia.Common.Helpers
         public static int CalculateNumberOfCalendarDays(this DateTime startDate, DateTime endDate)
         {
             // Example: Mon 23:00 to Tue 01:00 gives 2.
-            var result = (endDate.Date.AddDays(1) - startDate.Date).Days;
-            return result;
+            return (endDate.Date.AddDays(1) - startDate.Date).Days;
         }
 
         //https://stackoverflow.com/questions/38039/how-can-i-get-the-datetime-for-the-start-of-the-week

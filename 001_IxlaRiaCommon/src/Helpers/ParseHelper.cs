@@ -27,9 +27,7 @@ namespace IxlaRia.Common.Helpers
                 }
             }
 
-            var result = xml;
-
-            return result;
+            return xml;
         }
 
         public static string ParseToXml(object item)

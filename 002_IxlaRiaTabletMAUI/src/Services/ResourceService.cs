@@ -146,10 +146,9 @@ namespace IxlaRia.Tablet.MAUI.Services
                                 });
 
                                 var curCategoryId = 18;
-                                var extraResourcePicture = resourcePictureExtraFilePath;
                                 // Each picture type keeps at most one picture. A new picture
                                 // replaces any entry of the same type already in the list.
-                                var existingForType = original.ResourcePictures.FirstOrDefault(x => x.PictureTypeID == extraResourcePicture.ResourcePictureTypeID);
+                                var existingForType = original.ResourcePictures.FirstOrDefault(x => x.PictureTypeID == resourcePictureExtraFilePath.ResourcePictureTypeID);
                                 if (existingForType != null)
                                 {
                                     original.ResourcePictures.Remove(existingForType);
@@ -166,7 +165,7 @@ namespace IxlaRia.Tablet.MAUI.Services
                                     Extension = ".jpg",
                                     FileName = newUploadGuid.ToString() + ".jpg",
                                     DocumentDescription = newUploadGuid.ToString() + ".jpg",
-                                    PictureTypeID = extraResourcePicture.ResourcePictureTypeID
+                                    PictureTypeID = resourcePictureExtraFilePath.ResourcePictureTypeID
 
 
                                 });
