@@ -1,4 +1,4 @@
-using System; using System.Collections.Concurrent; using System.Collections.Generic; using System.IO; using System.Net.Http; using System.Text; using System.Text.RegularExpressions; using IxlaRia.Tablet.MAUI.Remember; using IxlaRia.Tablet.MAUI.Model; using Microsoft.Maui.Controls; using Microsoft.Maui.Controls.Xaml;  namespace IxlaRia.Tablet.MAUI.Translate { [ContentProperty(nameof(Text))] public class TranslateExtension : IMarkupExtension { public string Text { get; set; }  public object ProvideValue(IServiceProvider serviceProvider) { if (Text == null) { return ""; } if (string.IsNullOrEmpty(Remember.Remember.UserLanguage)) { Remember.Remember.UserLanguage = "NL"; } if (Remember.Remember.Labels.ContainsKey(Remember.Remember.UserLanguage)) { if (Remember.Remember.Labels[Remember.Remember.UserLanguage].ContainsKey(Text)) { if (string.IsNullOrEmpty(Remember.Remember.Labels[Remember.Remember.UserLanguage][Text])) { if (Remember.Remember.Labels.TryGetValue("NL", out var test)) { test.TryGetValue(Text, out var t);  if (!string.IsNullOrEmpty(t)) { return t; } } } else { return Remember.Remember.Labels[Remember.Remember.UserLanguage][Text];  } } return Text; }  return Text; }
+using System; using System.Collections.Concurrent; using System.Collections.Generic; using System.IO; using System.Net.Http; using System.Text; using System.Text.RegularExpressions; using IxlaRia.Tablet.MAUI.Remember; using IxlaRia.Tablet.MAUI.Model; using Microsoft.Maui.Controls; using Microsoft.Maui.Controls.Xaml;  namespace IxlaRia.Tablet.MAUI.Translate { [ContentProperty(nameof(Text))] public class TranslateExtension : IMarkupExtension { public string Text { get; set; }  public object ProvideValue(IServiceProvider serviceProvider) { if (Text == null) { return ""; } if (string.IsNullOrEmpty(Remember.Remember.UserLanguage)) { Remember.Remember.UserLanguage = "NL"; } if (Remember.Remember.Labels.ContainsKey(Remember.Remember.UserLanguage)) { if (Remember.Remember.Labels[Remember.Remember.UserLanguage].ContainsKey(Text)) { if (string.IsNullOrEmpty(Remember.Remember.Labels[Remember.Remember.UserLanguage][Text])) { if (Remember.Remember.Labels.TryGetValue("NL", out var dutchLabels)) { dutchLabels.TryGetValue(Text, out var t);  if (!string.IsNullOrEmpty(t)) { return t; } } } else { return Remember.Remember.Labels[Remember.Remember.UserLanguage][Text];  } } return Text; }  return Text; }
 
             /// <summary>
             /// Resolves a label key for use from code. Unlike ProvideValue, a null, empty or
@@ -26,11 +26,11 @@ using System; using System.Collections.Concurrent; using System.Collections.Gene
                         // fallback and returns the key.
                         if (string.IsNullOrEmpty(Remember.Remember.Labels[Remember.Remember.UserLanguage][Text]))
                         {
-                            if (Remember.Remember.Labels.TryGetValue("NL", out var test))
+                            if (Remember.Remember.Labels.TryGetValue("NL", out var dutchLabels))
                             {
                                 // The result of TryGetValue is ignored because a missing Dutch key
                                 // leaves t null, which the empty check below already handles.
-                                test.TryGetValue(Text, out var t);
+                                dutchLabels.TryGetValue(Text, out var t);
                                 if (!string.IsNullOrEmpty(t))
                                 {
                                     return t;
