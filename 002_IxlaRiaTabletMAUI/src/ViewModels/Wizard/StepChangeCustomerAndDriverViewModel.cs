@@ -490,7 +490,7 @@ public class StepChangeCustomerAndDriverViewModel : BaseDamageViewModel
                             if (customerInfo != null)
                             {
                                 WizardModelForCustomer.NumberOfEIDReadings += 1;
-                                var con = Application.Current.Handler.MauiContext.Services.GetService<EidDataViewModel>();
+                                var eidDataViewModel = Application.Current.Handler.MauiContext.Services.GetService<EidDataViewModel>();
                                 // Compares the stored customer with the card's name, street,
                                 // postcode and municipality. Street values are trimmed before
                                 // comparing; the other fields must match exactly. Any difference
@@ -504,7 +504,7 @@ public class StepChangeCustomerAndDriverViewModel : BaseDamageViewModel
                                    )
                                 {
 
-                                    _mergeCustomerPage = new MergeCustomer(con, customerInfo.CustomerID.GetValueOrDefault(), customerInfo.CustomerName, customerInfo.StreetHouseBoxNumber,
+                                    _mergeCustomerPage = new MergeCustomer(eidDataViewModel, customerInfo.CustomerID.GetValueOrDefault(), customerInfo.CustomerName, customerInfo.StreetHouseBoxNumber,
                                         customerInfo.ZipCode, customerInfo.City, MergeCustomerMode.StepChangeCustomerAndDriverPage, this);
                                     // The popup is pushed on the main thread because this code may
                                     // resume on a scanner callback thread.
