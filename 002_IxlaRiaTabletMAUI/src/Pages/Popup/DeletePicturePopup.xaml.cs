@@ -8,21 +8,21 @@ namespace IxlaRia.Tablet.MAUI.Pages.Popup;
 public partial class DeletePicturePopup : PopupPage
 {
     /// <summary>
-    /// Either view model may be passed; vm takes precedence, and the XAML buttons bind
+    /// Either view model may be passed; pictureViewModel takes precedence, and the XAML buttons bind
     /// DoDeletePictureCommand and DoNotDeletePictureCommand on it.
     /// </summary>
-    public DeletePicturePopup(BaseViewModelPicture vm = null, MainMenuViewModel vm2 = null)
+    public DeletePicturePopup(BaseViewModelPicture pictureViewModel = null, MainMenuViewModel mainMenuViewModel = null)
     {
         InitializeComponent();
 
-        if (vm != null)
+        if (pictureViewModel != null)
         {
-            BindingContext = vm;
+            BindingContext = pictureViewModel;
         }
         else
         {
             // If both are null, the binding context is null and neither button runs anything.
-            BindingContext = vm2;
+            BindingContext = mainMenuViewModel;
         }
     }
 }
