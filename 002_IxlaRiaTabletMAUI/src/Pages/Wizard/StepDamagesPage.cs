@@ -14,41 +14,41 @@ public partial class StepDamagesPage : ContentPage
         /// </summary>
         internal object? LoadDataTemplate()
         {
-            var view0 = new Grid();
-            var view5 = new Border { Margin = new Microsoft.Maui.Thickness(4d, 0d) };
+            var grid = new Grid();
+            var border = new Border { Margin = new Microsoft.Maui.Thickness(4d, 0d) };
             // A "Primary" resource may be a Brush or a Color; a Color is wrapped in a brush, and a
             // missing or other-typed value leaves the border with no stroke.
-            view5.Stroke = FindResource("Primary") switch
+            border.Stroke = FindResource("Primary") switch
             {
                 Brush brush => brush,
                 Color color => new SolidColorBrush(color),
                 _ => null
             };
-            view5.SetBinding(VisualElement.BackgroundColorProperty, new Binding("BgColor"));
-            view5.StrokeShape = new RoundRectangle { CornerRadius = new Microsoft.Maui.CornerRadius(8d) };
+            border.SetBinding(VisualElement.BackgroundColorProperty, new Binding("BgColor"));
+            border.StrokeShape = new RoundRectangle { CornerRadius = new Microsoft.Maui.CornerRadius(8d) };
 
-            var view1 = new VerticalStackLayout { Padding = new Microsoft.Maui.Thickness(8d) };
+            var lines = new VerticalStackLayout { Padding = new Microsoft.Maui.Thickness(8d) };
 
             // The cast unboxes whatever the resource holds, so a missing "DefaultFontSize" key
             // (null) or a non-double value throws here; the ! only silences the compiler.
-            var view2 = new Label { FontAttributes = FontAttributes.Bold, FontSize = (double)FindResource("DefaultFontSize")! };
-            view2.SetBinding(Label.TextProperty, new Binding("DamageInfoLine1"));
-            view2.SetBinding(Label.TextColorProperty, new Binding("TxtColor"));
-            view1.Children.Add(view2);
+            var line1Label = new Label { FontAttributes = FontAttributes.Bold, FontSize = (double)FindResource("DefaultFontSize")! };
+            line1Label.SetBinding(Label.TextProperty, new Binding("DamageInfoLine1"));
+            line1Label.SetBinding(Label.TextColorProperty, new Binding("TxtColor"));
+            lines.Children.Add(line1Label);
 
-            var view3 = new Label { FontAttributes = FontAttributes.Bold, FontSize = (double)FindResource("DefaultFontSize")! };
-            view3.SetBinding(Label.TextProperty, new Binding("DamageInfoLine2"));
-            view3.SetBinding(Label.TextColorProperty, new Binding("TxtColor"));
-            view1.Children.Add(view3);
+            var line2Label = new Label { FontAttributes = FontAttributes.Bold, FontSize = (double)FindResource("DefaultFontSize")! };
+            line2Label.SetBinding(Label.TextProperty, new Binding("DamageInfoLine2"));
+            line2Label.SetBinding(Label.TextColorProperty, new Binding("TxtColor"));
+            lines.Children.Add(line2Label);
 
-            var view4 = new Label { FontAttributes = FontAttributes.Bold, FontSize = (double)FindResource("DefaultFontSize")! };
-            view4.SetBinding(Label.TextProperty, new Binding("DamageInfoLine3"));
-            view4.SetBinding(Label.TextColorProperty, new Binding("TxtColor"));
-            view1.Children.Add(view4);
+            var line3Label = new Label { FontAttributes = FontAttributes.Bold, FontSize = (double)FindResource("DefaultFontSize")! };
+            line3Label.SetBinding(Label.TextProperty, new Binding("DamageInfoLine3"));
+            line3Label.SetBinding(Label.TextColorProperty, new Binding("TxtColor"));
+            lines.Children.Add(line3Label);
 
-            view5.Content = view1;
-            view0.Children.Add(view5);
-            return view0;
+            border.Content = lines;
+            grid.Children.Add(border);
+            return grid;
         }
 
         /// <summary>
