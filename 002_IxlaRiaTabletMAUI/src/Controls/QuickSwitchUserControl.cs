@@ -72,11 +72,11 @@ namespace IxlaRia.Tablet.MAUI.Controls
             }
              // The remainder keeps the hash's sign, so the hue fraction lies strictly between -1
              // and 1. Example: 3105 % 360 = 225, giving 0.625.
-             double hash2 = hash % 360;
-             hash2 /= 360;
+             double hue = hash % 360;
+             hue /= 360;
 
 
-           return  Color.FromHsla(hash2, S , L, 1.0);
+           return  Color.FromHsla(hue, S , L, 1.0);
 
 
 
