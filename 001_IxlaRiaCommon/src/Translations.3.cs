@@ -1,6 +1,0 @@
-namespace IxlaRia.Common
-{
-    public partial class Translations
-    {
-    }
-}
