@@ -1,9 +1,0 @@
-namespace IxlaRia.Common
-{
-    public partial class Translations
-    {
-        public partial class CONTRACT
-        {
-        }
-    }
-}
