@@ -38,7 +38,7 @@ public partial class CarwashPage : ContentPage
 
     /// <summary>
     /// Row template of the resource list; the rows are built by CreatePitStopResourceTemplate
-    /// (CarwashPage.2.xaml.cs).
+    /// (CarwashPage.RowTemplate.xaml.cs).
     /// </summary>
     private object LoadPitStopResourceCell() => CreatePitStopResourceTemplate().CreateContent();
 

@@ -29,7 +29,7 @@ public partial class InspectionPage : ContentPage
     public InspectionViewModel ViewModel => (InspectionViewModel)BindingContext;
 
     /// <summary>
-    /// Row template of the resource list, built by CreateResourceTemplate (InspectionPage.2.xaml.cs).
+    /// Row template of the resource list, built by CreateResourceTemplate (InspectionPage.RowTemplate.xaml.cs).
     /// </summary>
     private object CreateResourceInspectionCell() => CreateResourceTemplate().CreateContent();
 

@@ -16,7 +16,7 @@ public partial class EidDataPage : ContentPage
     {
         InitializeComponent();
 
-        // The result rows are built by ComparableDriverRowTemplate.LoadDataTemplate (EidDataPage.3.xaml.cs).
+        // The result rows are built by ComparableDriverRowTemplate.LoadDataTemplate (EidDataPage.RowTemplate.xaml.cs).
         ComparableDriversListView.ItemTemplate = new DataTemplate(new ComparableDriverRowTemplate().LoadDataTemplate);
 
         BindingContext = viewModel;

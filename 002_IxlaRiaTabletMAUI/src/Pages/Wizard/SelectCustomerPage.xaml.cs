@@ -32,7 +32,7 @@ public partial class SelectCustomerPage : ContentPage
 	{
 		InitializeComponent();
 
-        // The result rows are built by LoadDataTemplate (SelectCustomerPage.2.xaml.cs).
+        // The result rows are built by LoadDataTemplate (SelectCustomerPage.RowTemplate.xaml.cs).
         CustomerListView.ItemTemplate = new DataTemplate(LoadDataTemplate);
 
         var icnStaticIcon = new FontAwesomeIcon(Icon.FASearch);
