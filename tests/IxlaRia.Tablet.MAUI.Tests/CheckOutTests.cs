@@ -289,6 +289,40 @@ public class CheckOutTests(TabletFixture fx)
         Assert.Equal(3, (int)planning["StatusID"]);
     }
 
+    [Fact]
+    public async Task A_damage_supplement_is_charged_once_after_going_back_and_forth_through_the_damage_steps()
+    {
+        // Contract 1004; nothing is saved. An exterior damage charges Young driver.
+        await StartWizard("1-FTC-404");
+        await TapText("Wizard_Stap_Driver_Confirm");
+        await Forward();
+        await Forward();
+        Assert.Equal("//ExteriorDamage", fx.Tablet.Location);
+        await TapText("Damage_Add");
+        await fx.Do("pick {[picker] " + await T("Wizard_Supplement_ToCharge") + "} Young driver");
+
+        // Forward, back twice, then forward through both damage steps to the more-information step.
+        await ForwardAgain();
+        await fx.Do("tap {<iconbackbluesmall>}");
+        await fx.Do("tap {<iconbackbluesmall>}");
+        Assert.Equal("//ResourcePictures", fx.Tablet.Location);
+        await Forward();
+        await ForwardAgain();
+        await ForwardAgain();
+        Assert.Equal("//ResourceData", fx.Tablet.Location);
+
+        // The damage's supplement is counted once.
+        await TapText("Wizard_Supplements");
+        var screen = await fx.Tablet.WaitForScreen("SupplementDetail");
+        Assert.Contains("Young driver | 1 x", screen);
+        await TapText("Globals_OK");
+
+        // Home, yes: back to the departures.
+        await fx.Do("tap {<iconbackwhitesmall>}");
+        await Answer(true);
+        await fx.Tablet.WaitForScreen("//Departures");
+    }
+
     private static async Task WaitFor(Func<Task<bool>> condition)
     {
         for (int i = 0; i < 100 && !await condition(); i++)
