@@ -7,7 +7,6 @@ using System.Linq;
 using IxlaRia.Common.Exceptions;
 using Common.Logging;
 using System.Reflection;
-using System.Runtime.CompilerServices;
 
 namespace IxlaRia.Common
 {
@@ -111,7 +110,7 @@ namespace IxlaRia.Common
             // A collection passed in is flattened, so each element is walked on its own rather
             // than the collection object.
             ProcessCollections(entity, work);
-            var visited = new HashSet<object>(new ReferenceComparer());
+            var visited = new HashSet<object>(ReferenceEqualityComparer.Instance);
             while (work.Count > 0)
             {
                 var w = work.Dequeue();
@@ -135,7 +134,7 @@ namespace IxlaRia.Common
 
             var work = new Queue<object>();
             ProcessCollections(entity, work);
-            var visited = new HashSet<object>(new ReferenceComparer());
+            var visited = new HashSet<object>(ReferenceEqualityComparer.Instance);
             while (work.Count > 0)
             {
                 var w = work.Dequeue();
@@ -154,7 +153,7 @@ namespace IxlaRia.Common
 
             var work = new Queue<object>();
             ProcessCollections(entity, work);
-            var visited = new HashSet<object>(new ReferenceComparer());
+            var visited = new HashSet<object>(ReferenceEqualityComparer.Instance);
             while (work.Count > 0)
             {
                 var w = work.Dequeue();
@@ -240,12 +239,6 @@ namespace IxlaRia.Common
                 else //  we'll process the property
                     work.Enqueue(propertyValue);
             }
-        }
-
-        private sealed class ReferenceComparer : IEqualityComparer<object>
-        {
-            public new bool Equals(object x, object y) => ReferenceEquals(x, y);
-            public int GetHashCode(object obj) => RuntimeHelpers.GetHashCode(obj);
         }
     }
 }

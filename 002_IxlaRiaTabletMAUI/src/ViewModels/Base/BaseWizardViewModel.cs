@@ -186,8 +186,8 @@ public class BaseWizardViewModel : BaseViewModelPicture
         {
             _isBusyNavigating = value;
             // The cached commands are told to re-evaluate CanExecute so bound buttons refresh.
-            (TappedForwardCommand as AsyncRelayCommand)?.NotifyCanExecuteChanged();
-            (TappedBackwardCommand as AsyncRelayCommand)?.NotifyCanExecuteChanged();
+            _tappedForwardCommand?.NotifyCanExecuteChanged();
+            _tappedBackwardCommand?.NotifyCanExecuteChanged();
         }
     }
 

@@ -323,19 +323,13 @@ namespace IxlaRia.Tablet.MAUI.ViewModels.Wizard
             if (CheckArticleAmount(Article, Amount) && !_isBusy)
             {
                 _isBusy = true;
-                try
+                using (userDialogs.Loading())
                 {
-                    using (userDialogs.Loading())
-                    {
-                        // Difference is sent as the quantity still out after this return, together
-                        // with whether the rent or sale continues for it.
-                        await _articleService.CheckInArticle(Article.ArticleID.GetValueOrDefault(), Amount, WizardModelForCheckInCheckout.ContractID, rentalTypeID, whenSaveDone, OnError, Difference.GetValueOrDefault(), ContinueRentOrSell);
-                    }
+                    // Difference is sent as the quantity still out after this return, together
+                    // with whether the rent or sale continues for it.
+                    await _articleService.CheckInArticle(Article.ArticleID.GetValueOrDefault(), Amount, WizardModelForCheckInCheckout.ContractID, rentalTypeID, whenSaveDone, OnError, Difference.GetValueOrDefault(), ContinueRentOrSell);
                 }
-                finally
-                {
-                    _isBusy = false;
-                }
+                _isBusy = false;
             }
 
             // The list is reloaded even when validation failed, so the grid always reflects the
