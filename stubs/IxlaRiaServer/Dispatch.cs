@@ -20,25 +20,20 @@ public class Dispatch
 {
     /// <summary>The StatusCode member each answer gets, as [data, no data, error], for the operations whose
     /// callers read it otherwise than by its name (the app's checks follow the real server's wire values):
-    /// ContractService, PoolService and CustomerService.SearchCustomer take UNAUTHORIZED to the data and
-    /// report NO_RESULT as "No data found"; the saves, look-ups and ArticleService take NO_RESULT as
-    /// success, ERROR as no data (FindCustomerByRRNR: unknown card) and -1 as an error. Other operations
-    /// answer by the names' meaning (see Resp).</summary>
-    private static readonly string[] DataIsUnauthorized = ["UNAUTHORIZED", "NO_RESULT", "ERROR"], DataIsNoResult = ["NO_RESULT", "ERROR", "-1"];
+    /// the saves and look-ups take NO_RESULT as success, ERROR as no data (FindCustomerByRRNR: unknown
+    /// card) and -1 as an error; ArticleService reads ERROR and -1 the same way. Other operations answer
+    /// by the names' meaning (see Resp).</summary>
+    private static readonly string[] DataIsNoResult = ["NO_RESULT", "ERROR", "-1"], DataIsSuccess = ["SUCCESS", "ERROR", "-1"];
     public static readonly Dictionary<string, string[]> Codes = new(StringComparer.OrdinalIgnoreCase)
     {
-        ["Contract/GetContractsToBeSigned"] = DataIsUnauthorized, ["Contract/GetArrivals"] = DataIsUnauthorized, ["Contract/GetDepartures"] = DataIsUnauthorized,
-        ["Contract/GetContractSummaryTabletInfo"] = DataIsUnauthorized, ["Contract/GetContractTabletInfoByResourceId"] = DataIsUnauthorized,
-        ["Contract/GetContractResourcePlanningByResourceId"] = DataIsUnauthorized, ["Contract/CreateCustomerView"] = DataIsUnauthorized,
-        ["Contract/LinkCustomerToContract"] = DataIsUnauthorized, ["Customer/SearchCustomers"] = DataIsUnauthorized, ["Pool/GetPoolsForUser"] = DataIsUnauthorized,
         ["Contract/GetContractPricingSupplements"] = DataIsNoResult, ["Contract/SaveMarkResourceForCheckin"] = DataIsNoResult,
         ["Contract/SaveContractTabletInfoWithConflictingSaveInfo"] = DataIsNoResult, ["Customer/SaveCustomerDriverTabletInfo"] = DataIsNoResult,
         ["Customer/FindCustomerByRRN"] = DataIsNoResult, ["Customer/GetMarketingChannels"] = DataIsNoResult, ["User/GetUserByUsername"] = DataIsNoResult,
         ["User/StoreTabletInfo"] = DataIsNoResult, ["TimeRegistration/SaveTimeRegistration"] = DataIsNoResult, ["TimeRegistration/CarwashSessionSave"] = DataIsNoResult,
-        ["ArticleContract/GetContractArticles"] = DataIsNoResult, ["ArticleContract/GetContractStockMovements"] = DataIsNoResult,
-        ["ArticleContract/SearchArticles"] = DataIsNoResult, ["ArticleContract/GetArticleRentalTypes"] = DataIsNoResult,
-        ["ArticleContract/AddArticleToContract"] = DataIsNoResult, ["ArticleContract/RemoveArticleFromContract"] = DataIsNoResult,
-        ["ArticleContract/CheckOutArticle"] = DataIsNoResult, ["ArticleContract/CheckInArticle"] = DataIsNoResult,
+        ["ArticleContract/GetContractArticles"] = DataIsSuccess, ["ArticleContract/GetContractStockMovements"] = DataIsSuccess,
+        ["ArticleContract/SearchArticles"] = DataIsSuccess, ["ArticleContract/GetArticleRentalTypes"] = DataIsSuccess,
+        ["ArticleContract/AddArticleToContract"] = DataIsSuccess, ["ArticleContract/RemoveArticleFromContract"] = DataIsSuccess,
+        ["ArticleContract/CheckOutArticle"] = DataIsSuccess, ["ArticleContract/CheckInArticle"] = DataIsSuccess,
     };
 
     private record Op(MethodInfo Method, Func<JObject, Session, R> Handler);

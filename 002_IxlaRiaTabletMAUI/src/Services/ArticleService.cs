@@ -1,8 +1,8 @@
-using System; using System.Collections.Generic; using System.Collections.ObjectModel; using System.Text; using System.Threading.Tasks; using IxlaRia.Tablet.MAUI.Helpers; using IxlaRia.Tablet.MAUI.Proxy; using IxlaRia.Tablet.MAUI.Services.Interfaces;  namespace IxlaRia.Tablet.MAUI.Services { public class ArticleService : IArticleService { private readonly IArticleContractClient _articleContractClient; private readonly ILocalUserInfo _localUserInfo;  public ArticleService(IArticleContractClient articleContractClient, ILocalUserInfo localUserInfo) { _articleContractClient = articleContractClient; _localUserInfo = localUserInfo; }  public async Task<bool> GetContractArticles(int contractID, Action<GenericStatusResponseOfArticleContractInfo> whenDone, Action<string> onError) {             try {                 var request = new GetContractArticlesRequest(_localUserInfo) { ContractID = contractID };  var result = await _articleContractClient.GetContractArticlesAsync(request);  switch (result.StatusCode.Value) { case (GenericStatusResponseOfArticleContractInfoStatusCode)(-1): onError?.Invoke("Error getting booking info. " + result.Message); break; case GenericStatusResponseOfArticleContractInfoStatusCode.ERROR: onError?.Invoke("No data found"); break; case GenericStatusResponseOfArticleContractInfoStatusCode.SUCCESS: onError?.Invoke("Unauthorized"); break; default: var bceList = result.Data; for (var i = 0; i < result.Data.Count; i++) { bceList[i].UniqueID = i + 1; }  result.Data = bceList; whenDone?.Invoke(result); break; }  return true; } catch (Exception ex) { ExceptionHelper.HandleException(onError, ex); return false; } }
+using System; using System.Collections.Generic; using System.Collections.ObjectModel; using System.Text; using System.Threading.Tasks; using IxlaRia.Tablet.MAUI.Helpers; using IxlaRia.Tablet.MAUI.Proxy; using IxlaRia.Tablet.MAUI.Services.Interfaces;  namespace IxlaRia.Tablet.MAUI.Services { public class ArticleService : IArticleService { private readonly IArticleContractClient _articleContractClient; private readonly ILocalUserInfo _localUserInfo;  public ArticleService(IArticleContractClient articleContractClient, ILocalUserInfo localUserInfo) { _articleContractClient = articleContractClient; _localUserInfo = localUserInfo; }  public async Task<bool> GetContractArticles(int contractID, Action<GenericStatusResponseOfArticleContractInfo> whenDone, Action<string> onError) {             try {                 var request = new GetContractArticlesRequest(_localUserInfo) { ContractID = contractID };  var result = await _articleContractClient.GetContractArticlesAsync(request);  switch (result.StatusCode.Value) { case (GenericStatusResponseOfArticleContractInfoStatusCode)(-1): onError?.Invoke("Error getting booking info. " + result.Message); break; case GenericStatusResponseOfArticleContractInfoStatusCode.ERROR: onError?.Invoke("No data found"); break; case GenericStatusResponseOfArticleContractInfoStatusCode.UNAUTHORIZED: onError?.Invoke("Unauthorized"); break; default: var bceList = result.Data; for (var i = 0; i < result.Data.Count; i++) { bceList[i].UniqueID = i + 1; }  result.Data = bceList; whenDone?.Invoke(result); break; }  return true; } catch (Exception ex) { ExceptionHelper.HandleException(onError, ex); return false; } }
 
             /// <summary>
             /// Works like the other calls. The backend result is sent to whenDone only when the
-            /// status matches none of the three listed codes. The -1, ERROR and SUCCESS codes each
+            /// status matches none of the three listed codes. The -1, ERROR and UNAUTHORIZED codes each
             /// go to onError with a fixed message.
             /// </summary>
             public async Task<bool> GetContractStockmovements(int contractID, Action<GenericStatusResponseOfArticleMovementOverview> whenDone, Action<string> onError)
@@ -25,7 +25,7 @@ using System; using System.Collections.Generic; using System.Collections.ObjectM
                             onError?.Invoke("No data found");
                             break;
 
-                        case GenericStatusResponseOfArticleMovementOverviewStatusCode.SUCCESS:
+                        case GenericStatusResponseOfArticleMovementOverviewStatusCode.UNAUTHORIZED:
                             onError?.Invoke("Unauthorized");
                             break;
 
@@ -73,7 +73,7 @@ using System; using System.Collections.Generic; using System.Collections.ObjectM
                             onError?.Invoke("No data found");
                             break;
 
-                        case GenericStatusResponseOfArticleSearchStatusCode.SUCCESS:
+                        case GenericStatusResponseOfArticleSearchStatusCode.UNAUTHORIZED:
                             onError?.Invoke("Unauthorized");
                             break;
 
@@ -109,7 +109,7 @@ using System; using System.Collections.Generic; using System.Collections.ObjectM
                             onError?.Invoke("No data found");
                             break;
 
-                        case GenericStatusResponseOfArticleRentalTypeStatusCode.SUCCESS:
+                        case GenericStatusResponseOfArticleRentalTypeStatusCode.UNAUTHORIZED:
                             onError?.Invoke("Unauthorized");
                             break;
 
@@ -162,7 +162,7 @@ using System; using System.Collections.Generic; using System.Collections.ObjectM
                             onError?.Invoke("No data found");
                             break;
 
-                        case GenericStatusResponseOfArticleContractInfoStatusCode.SUCCESS:
+                        case GenericStatusResponseOfArticleContractInfoStatusCode.UNAUTHORIZED:
                             onError?.Invoke("Unauthorized");
                             break;
 
@@ -211,7 +211,7 @@ using System; using System.Collections.Generic; using System.Collections.ObjectM
                             onError?.Invoke("No data found");
                             break;
 
-                        case GenericStatusResponseOfArticleContractInfoStatusCode.SUCCESS:
+                        case GenericStatusResponseOfArticleContractInfoStatusCode.UNAUTHORIZED:
                             onError?.Invoke("Unauthorized");
                             break;
 
@@ -265,7 +265,7 @@ using System; using System.Collections.Generic; using System.Collections.ObjectM
                             onError?.Invoke("No data found");
                             break;
 
-                        case GenericStatusResponseOfArticleContractInfoStatusCode.SUCCESS:
+                        case GenericStatusResponseOfArticleContractInfoStatusCode.UNAUTHORIZED:
                             onError?.Invoke("Unauthorized");
                             break;
 
@@ -323,7 +323,7 @@ using System; using System.Collections.Generic; using System.Collections.ObjectM
                             onError?.Invoke("No data found");
                             break;
 
-                        case GenericStatusResponseOfArticleContractInfoStatusCode.SUCCESS:
+                        case GenericStatusResponseOfArticleContractInfoStatusCode.UNAUTHORIZED:
                             onError?.Invoke("Unauthorized");
                             break;
 

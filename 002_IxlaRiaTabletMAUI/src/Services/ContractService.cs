@@ -39,7 +39,7 @@ public class ContractService : IContractService
     }
 
     /// <summary>
-    /// Returns true even when onError was called for an ERROR, NO_RESULT or SUCCESS status. Callers
+    /// Returns true even when onError was called for an ERROR, NO_RESULT or UNAUTHORIZED status. Callers
     /// must rely on the callbacks to know whether data arrived.
     /// </summary>
     public async Task<bool> GetContractsToBeSigned(Action<List<ContractCustomerViewForTablet>> whenDone, Action<string> onError)
@@ -50,7 +50,7 @@ public class ContractService : IContractService
 
             var getContractOrError = await _contractClient.GetContractsToBeSignedAsync(request, new CancellationToken(false));
 
-            // Only a status other than ERROR, NO_RESULT and SUCCESS reaches whenDone. SUCCESS is
+            // Only a status other than ERROR, NO_RESULT and UNAUTHORIZED reaches whenDone. UNAUTHORIZED is
             // reported through onError as "Unauthorized". The same mapping is repeated in every
             // status check of this class except GetSupplements and SaveCustomerDriverTabletInfo.
             if (getContractOrError.StatusCode == GetContractsToBeSignedResponseStatusCode.ERROR)
@@ -61,7 +61,7 @@ public class ContractService : IContractService
             {
                 onError?.Invoke("No data found");
             }
-            else if (getContractOrError.StatusCode == GetContractsToBeSignedResponseStatusCode.SUCCESS)
+            else if (getContractOrError.StatusCode == GetContractsToBeSignedResponseStatusCode.UNAUTHORIZED)
             {
                 onError?.Invoke("Unauthorized");
             }
@@ -115,7 +115,7 @@ public class ContractService : IContractService
                 {
                     onError?.Invoke("No data found");
                 }
-                else if (getArrivalOrError.StatusCode == GetArrivalsResponseStatusCode.SUCCESS)
+                else if (getArrivalOrError.StatusCode == GetArrivalsResponseStatusCode.UNAUTHORIZED)
                 {
                     onError?.Invoke("Unauthorized");
                 }
@@ -196,7 +196,7 @@ public class ContractService : IContractService
             {
                 onError?.Invoke("No data found");
             }
-            else if (getDepartureOrError.StatusCode == GetDeparturesResponseStatusCode.SUCCESS)
+            else if (getDepartureOrError.StatusCode == GetDeparturesResponseStatusCode.UNAUTHORIZED)
             {
                 onError?.Invoke("Unauthorized");
             }
@@ -270,7 +270,7 @@ public class ContractService : IContractService
             {
                 onError?.Invoke("No data found");
             }
-            else if (booking.StatusCode == GetContractSummaryTabletInfoResponseStatusCode.SUCCESS)
+            else if (booking.StatusCode == GetContractSummaryTabletInfoResponseStatusCode.UNAUTHORIZED)
             {
                 onError?.Invoke("Unauthorized");
             }
@@ -313,7 +313,7 @@ public class ContractService : IContractService
             {
                 onError?.Invoke("No data found");
             }
-            else if (booking.StatusCode == GetContractSummaryTabletInfoResponseStatusCode.SUCCESS)
+            else if (booking.StatusCode == GetContractSummaryTabletInfoResponseStatusCode.UNAUTHORIZED)
             {
                 onError?.Invoke("Unauthorized");
             }
@@ -352,7 +352,7 @@ public class ContractService : IContractService
             {
                 onError?.Invoke("No data found");
             }
-            else if (booking.StatusCode == GetContractResourcePlanningByResourceIdResponseStatusCode.SUCCESS)
+            else if (booking.StatusCode == GetContractResourcePlanningByResourceIdResponseStatusCode.UNAUTHORIZED)
             {
                 onError?.Invoke("Unauthorized");
             }
@@ -405,7 +405,7 @@ public class ContractService : IContractService
                     onError?.Invoke(response.Message);
                 }
             }
-            else if (response.StatusCode == CreateCustomerViewResponseStatusCode.SUCCESS)
+            else if (response.StatusCode == CreateCustomerViewResponseStatusCode.UNAUTHORIZED)
             {
                 onError?.Invoke("Unauthorized");
             }
@@ -460,7 +460,7 @@ public class ContractService : IContractService
                     onError?.Invoke(response.Message);
                 }
             }
-            else if (response.StatusCode == GenericResponseOfBooleanStatusCode.SUCCESS)
+            else if (response.StatusCode == GenericResponseOfBooleanStatusCode.UNAUTHORIZED)
             {
                 onError?.Invoke("Unauthorized");
             }

@@ -89,7 +89,7 @@ namespace IxlaRia.Tablet.MAUI.Services
                 {
                     onError?.Invoke("No data found");
                 }
-                else if (result.StatusCode.Value == GenericStatusResponseOfTabletCustomerSearchStatusCode.SUCCESS)
+                else if (result.StatusCode.Value == GenericStatusResponseOfTabletCustomerSearchStatusCode.UNAUTHORIZED)
                 {
                     onError?.Invoke("Unauthorized");
                 }

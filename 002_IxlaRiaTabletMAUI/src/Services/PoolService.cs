@@ -31,9 +31,9 @@ namespace IxlaRia.Tablet.MAUI.Services
                 }
                 else if (result.StatusCode.Value != GetPoolsForUserResponseStatusCode.NO_RESULT)
                 {
-                    // A SUCCESS status is reported as "Unauthorized"; whenDone runs only for any
+                    // An UNAUTHORIZED status is reported as "Unauthorized"; whenDone runs only for any
                     // other status not matched.
-                    if (result.StatusCode.Value == GetPoolsForUserResponseStatusCode.SUCCESS)
+                    if (result.StatusCode.Value == GetPoolsForUserResponseStatusCode.UNAUTHORIZED)
                     {
                         onError?.Invoke("Unauthorized");
                     }
