@@ -37,6 +37,7 @@ public partial class SelectDeparturePage : ContentPage
         // SEARCH TEXT
         var searchBar = new SearchBar();
         searchBar.SetBinding(SearchBar.TextProperty, nameof(SelectDepartureViewModel.SearchText));
+        searchBar.SearchButtonPressed += Entry_Completed;
 
         // TOGGLE
         var onlyTodaySwitch = new Switch { VerticalOptions = LayoutOptions.Center };
@@ -46,10 +47,12 @@ public partial class SelectDeparturePage : ContentPage
         var branchPicker = new Picker();
         branchPicker.SetBinding(Picker.ItemsSourceProperty, nameof(SelectDepartureViewModel.BranchesList));
         branchPicker.SetBinding(Picker.SelectedItemProperty, nameof(SelectDepartureViewModel.SelectedBranch));
+        branchPicker.SelectedIndexChanged += BranchPicker_SelectedIndexChanged;
 
         var poolPicker = new Picker();
         poolPicker.SetBinding(Picker.ItemsSourceProperty, nameof(SelectDepartureViewModel.AvailablePools));
         poolPicker.SetBinding(Picker.SelectedItemProperty, nameof(SelectDepartureViewModel.SelectedPool));
+        poolPicker.SelectedIndexChanged += PoolPicker_SelectedIndexChanged;
 
         var filters = new Grid
         {
@@ -87,6 +90,7 @@ public partial class SelectDeparturePage : ContentPage
         // DATA
         var departuresList = new ListView { IsPullToRefreshEnabled = false };
         departuresList.SetBinding(ItemsView<Cell>.ItemsSourceProperty, nameof(SelectDepartureViewModel.Departures));
+        departuresList.ItemTemplate = new DataTemplate(new DepartureRowTemplate { root = this }.LoadDataTemplate);
         departuresList.SetBinding(ListView.RefreshCommandProperty, nameof(SelectDepartureViewModel.RefreshCommand));
 
         // REFRESH
