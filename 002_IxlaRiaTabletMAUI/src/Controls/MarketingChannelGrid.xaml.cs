@@ -135,7 +135,7 @@ public partial class MarketingChannelGrid
                 checkbox.CheckedChanged += Checkbox_CheckedChanged;
                 stack.Children.Add(checkbox);
                 // Column 1 = ALL BRAND
-                Grid.SetRow(stack, 1);
+                Grid.SetRow(stack, communicationTypes.IndexOf(marketing.CommunicationTypeID) + 1);
                 Grid.SetColumn(stack, 1);
                 control.Children.Add(stack);
 
