@@ -1,4 +1,5 @@
 using System.Text.RegularExpressions;
+using IxlaRia.Tablet.MAUI.Controls;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -148,6 +149,9 @@ public class CheckOutTests(TabletFixture fx)
 
         // Marketing channels: the privacy policy of the channel, then the first consent.
         Assert.Contains("//MarketingChannels", screen);
+        // The SMS channel's row (row 2) holds both its checkboxes: the all-brands one and its brand's one.
+        Assert.Equal(2, fx.Tablet.Loop.Invoke(() => ((IVisualTreeElement)fx.Tablet.TopPage).GetVisualTreeDescendants().OfType<MarketingChannelGrid>().Single()
+            .Children.OfType<StackLayout>().Count(s => Grid.GetRow(s) == 2 && s.Children.OfType<ConsentCheckbox>().Any(c => c.MarketingChannelID == 2))));
         await fx.Do("tap {E-mail}");
         screen = await fx.Tablet.WaitForScreen("PrivacyPolicyPopup");
         Assert.Contains("Rentix uses your e-mail address", screen);
